@@ -1,0 +1,31 @@
+using UnityEngine;
+
+[NodeToolTip("Compares the unique InstanceID of the attached Texture variables and outputs accordingly.")]
+[FriendlyName("Compare Textures", "Compares the unique InstanceID of the attached Texture variables and outputs accordingly.")]
+[NodePath("Conditions/Comparison")]
+[NodeCopyright("Copyright 2014 by OblaDor LLC")]
+public class uScriptCon_CompareTextures : uScriptLogic
+{
+	private bool m_CompareValue = false;
+	
+	public bool Same { get { return m_CompareValue; } }
+	public bool Different { get { return !m_CompareValue; } }
+	
+	public void In (	[FriendlyName("A", "The first Texture.")] Texture2D A, 
+				   		[FriendlyName("B", "The second Texture.")] Texture2D B,
+				   		[DefaultValue(true), SocketState(false, false), FriendlyName("Report Null", "Whether or not to report null Texture in the console.")] bool ReportNull)
+	{
+		m_CompareValue = false;
+		
+		// Unity's overloaded null test treats a destroyed texture as null. Two nulls are Same, and
+		// exactly one null is Different.
+		if (null == A && null == B)
+		{
+			m_CompareValue = true;
+		}
+		else if (null != A && null != B)
+		{
+			m_CompareValue = (A.GetInstanceID() == B.GetInstanceID());
+		}		
+	}
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+[NodePath("Conditions/GameObjects")]
+[NodeCopyright("Copyright 2014 by OblaDor LLC")]
+[NodeToolTip("Outputs true or false depending upon whether the Target Game Object's Transform has a parent.")]
+[FriendlyName("Has Parent?", "Outputs true or false depending upon whether the Target Game Object's Transform has a parent.")]
+public class uScriptCon_HasParent : uScriptLogic
+{
+	private bool hasParent = false;
+
+	public bool True { get { return hasParent; } }
+	public bool False { get { return !hasParent; } }
+
+	public void In([FriendlyName("Target", "The Target Game Object.")] GameObject targetObject)
+	{
+		// A null target leaves hasParent at its value from the previous call.
+		if (targetObject == null)
+		{
+			return;
+		}
+		
+		hasParent = targetObject.transform.parent != null;
+	}
+}

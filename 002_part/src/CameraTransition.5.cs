@@ -1,0 +1,355 @@
+using UnityEngine;
+using System;
+
+[System.Serializable]
+[NodePath("Graphs")]
+
+[FriendlyName("Camera Transition", "This Visual Script is used by the \"Camara Transition\" prefab to manage camera fade transition through a set of schemes set via the prefab inspector.; Variables; uScript_CameraController_Asset.prefab; Camera Schema Ease Delay Attack Release Sustain; 0.06f 0.1f 0.11f 0.4f 0.03f 1f 0.45f 0;typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single); CrossFade Exposure; 0.49f 2.28f 0.36f 1.55f 0.06f 0.89f 0.06f 1.39f 0 0.44f 0.3f 1.57f 1.38f 2f 0.07f 0.45f;typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single) typeof(System.Single);")]
+public partial class CameraTransition : uScriptLogic
+{
+/// <summary>
+/// Stores the owner object first, then passes that same object to every node in the graph so they
+/// all act on one parent. Each node field needs its own call here. A node added to the graph but
+/// not listed here would not get this parent. Calling this again replaces the parent on every
+/// listed node.
+/// </summary>
+public override void SetParent(GameObject g) { parentGameObject = g;
+logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_0.SetParent(g);
+logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_1.SetParent(g);
+logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_2.SetParent(g);
+logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_6.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_14.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_17.SetParent(g);
+logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_20.SetParent(g);
+logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_21.SetParent(g);
+logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_33.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_34.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_36.SetParent(g);
+logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_37.SetParent(g);
+logic_uScriptAct_DivideInt_uScriptAct_DivideInt_42.SetParent(g);
+logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_46.SetParent(g);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.SetParent(g);
+logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49.SetParent(g);
+logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_51.SetParent(g);
+logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_53.SetParent(g);
+logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_59.SetParent(g);
+logic_uScriptAct_SetVector3_uScriptAct_SetVector3_65.SetParent(g);
+logic_uScriptAct_SetVector3_uScriptAct_SetVector3_67.SetParent(g);
+logic_uScriptAct_SetVector3_uScriptAct_SetVector3_69.SetParent(g);
+logic_uScriptAct_SetVector3_uScriptAct_SetVector3_71.SetParent(g);
+logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_78.SetParent(g);
+logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_79.SetParent(g);
+logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_85.SetParent(g);
+logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_88.SetParent(g);
+logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_91.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_96.SetParent(g);
+logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_98.SetParent(g);
+logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_101.SetParent(g);
+logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_106.SetParent(g);
+logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_107.SetParent(g);
+logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_110.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_111.SetParent(g);
+logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_112.SetParent(g);
+logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_115.SetParent(g);
+logic_uScriptAct_SetBool_uScriptAct_SetBool_116.SetParent(g);
+logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_120.SetParent(g);
+logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_122.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_129.SetParent(g);
+logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_132.SetParent(g);
+logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_140.SetParent(g);
+logic_uScriptAct_SetVector3_uScriptAct_SetVector3_141.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_142.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_145.SetParent(g);
+logic_uScriptAct_SetVector3_uScriptAct_SetVector3_147.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_149.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_151.SetParent(g);
+logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_153.SetParent(g);
+logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_156.SetParent(g);
+logic_uScriptAct_SetGameObjectRotationQuaternion_uScriptAct_SetGameObjectRotationQuaternion_158.SetParent(g);
+logic_uScriptCon_CompareString_uScriptCon_CompareString_165.SetParent(g);
+logic_uScriptAct_ClampInt_uScriptAct_ClampInt_168.SetParent(g);
+logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_172.SetParent(g);
+logic_uScriptAct_SetInt_uScriptAct_SetInt_173.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_176.SetParent(g);
+logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_178.SetParent(g);
+logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_181.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_185.SetParent(g);
+logic_uScriptCon_CompareString_uScriptCon_CompareString_191.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_193.SetParent(g);
+logic_uScriptAct_SmoothStepFloat_uScriptAct_SmoothStepFloat_195.SetParent(g);
+logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_197.SetParent(g);
+logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_200.SetParent(g);
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_202.SetParent(g);
+logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_204.SetParent(g);
+logic_uScriptAct_TransformRotateAround_uScriptAct_TransformRotateAround_210.SetParent(g);
+logic_uScriptAct_SetGameObjectRotationQuaternion_uScriptAct_SetGameObjectRotationQuaternion_211.SetParent(g);
+logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_214.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_219.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_229.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_234.SetParent(g);
+logic_uScriptCon_CompareString_uScriptCon_CompareString_236.SetParent(g);
+logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_238.SetParent(g);
+logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_241.SetParent(g);
+logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_246.SetParent(g);
+logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_249.SetParent(g);
+logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_250.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_259.SetParent(g);
+logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_263.SetParent(g);
+logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_266.SetParent(g);
+logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_271.SetParent(g);
+logic_uScriptAct_SetBool_uScriptAct_SetBool_272.SetParent(g);
+logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_274.SetParent(g);
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_276.SetParent(g);
+logic_uScriptAct_SmoothStepFloat_uScriptAct_SmoothStepFloat_280.SetParent(g);
+logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_281.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_285.SetParent(g);
+logic_uScriptAct_SetInt_uScriptAct_SetInt_286.SetParent(g);
+logic_uScriptAct_SetInt_uScriptAct_SetInt_288.SetParent(g);
+logic_uScriptAct_SetInt_uScriptAct_SetInt_290.SetParent(g);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.SetParent(g);
+logic_uScriptAct_SlerpQuaternion_uScriptAct_SlerpQuaternion_294.SetParent(g);
+logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_295.SetParent(g);
+logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_297.SetParent(g);
+logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_300.SetParent(g);
+logic_uScriptCon_CompareVector3_uScriptCon_CompareVector3_303.SetParent(g);
+logic_uScriptAct_SetVector3_uScriptAct_SetVector3_306.SetParent(g);
+logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_308.SetParent(g);
+logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_316.SetParent(g);
+logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_326.SetParent(g);
+logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_328.SetParent(g);
+logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_329.SetParent(g);
+logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_333.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_335.SetParent(g);
+logic_uScriptCon_CompareString_uScriptCon_CompareString_339.SetParent(g);
+logic_uScriptAct_SetParent_uScriptAct_SetParent_344.SetParent(g);
+logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_346.SetParent(g);
+logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_348.SetParent(g);
+logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_349.SetParent(g);
+logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_355.SetParent(g);
+logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_357.SetParent(g);
+logic_uScriptAct_SetBool_uScriptAct_SetBool_359.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_361.SetParent(g);
+logic_uScriptAct_SetInt_uScriptAct_SetInt_364.SetParent(g);
+logic_uScriptAct_SendSignal_uScriptAct_SendSignal_366.SetParent(g);
+logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_370.SetParent(g);
+logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_371.SetParent(g);
+logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_373.SetParent(g);
+logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_375.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_382.SetParent(g);
+logic_uScriptAct_Delay_uScriptAct_Delay_383.SetParent(g);
+logic_uScriptAct_SetBool_uScriptAct_SetBool_385.SetParent(g);
+logic_uScriptAct_Delay_uScriptAct_Delay_386.SetParent(g);
+logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_389.SetParent(g);
+logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_393.SetParent(g);
+logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_395.SetParent(g);
+logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_401.SetParent(g);
+logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_403.SetParent(g);
+logic_uScriptAct_SaveTexture2DToPNG_uScriptAct_SaveTexture2DToPNG_406.SetParent(g);
+logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_411.SetParent(g);
+logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_416.SetParent(g);
+logic_uScriptAct_RenderTextureToTexture2D_uScriptAct_RenderTextureToTexture2D_418.SetParent(g);
+logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_421.SetParent(g);
+logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_424.SetParent(g);
+logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_427.SetParent(g);
+logic_uScriptAct_RenderTextureToTexture2D_uScriptAct_RenderTextureToTexture2D_437.SetParent(g);
+logic_uScriptCon_CompareString_uScriptCon_CompareString_443.SetParent(g);
+logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_445.SetParent(g);
+logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_450.SetParent(g);
+logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_452.SetParent(g);
+logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_454.SetParent(g);
+logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_460.SetParent(g);
+logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_462.SetParent(g);
+logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_466.SetParent(g);
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_467.SetParent(g);
+logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_474.SetParent(g);
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_475.SetParent(g);
+logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_479.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_484.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_489.SetParent(g);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_493.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_496.SetParent(g);
+logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_500.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_504.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_509.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_512.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_513.SetParent(g);
+logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_517.SetParent(g);
+logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_518.SetParent(g);
+logic_uScriptAct_SmoothStepFloat_uScriptAct_SmoothStepFloat_519.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_524.SetParent(g);
+logic_uScriptAct_SetInt_uScriptAct_SetInt_526.SetParent(g);
+logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_528.SetParent(g);
+logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_533.SetParent(g);
+logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_536.SetParent(g);
+logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_537.SetParent(g);
+logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_541.SetParent(g);
+logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_542.SetParent(g);
+logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_544.SetParent(g);
+logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_545.SetParent(g);
+logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_547.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_548.SetParent(g);
+logic_uScriptAct_SetBool_uScriptAct_SetBool_552.SetParent(g);
+logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_556.SetParent(g);
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_557.SetParent(g);
+logic_uScriptAct_SetInt_uScriptAct_SetInt_560.SetParent(g);
+logic_uScriptAct_SetColorAlpha_uScriptAct_SetColorAlpha_561.SetParent(g);
+logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_563.SetParent(g);
+logic_uScriptAct_SetFloat_uScriptAct_SetFloat_569.SetParent(g);
+logic_uScriptAct_Delay_uScriptAct_Delay_570.SetParent(g);
+logic_uScriptAct_SetBool_uScriptAct_SetBool_572.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_573.SetParent(g);
+logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_577.SetParent(g);
+logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_578.SetParent(g);
+logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_581.SetParent(g);
+logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_582.SetParent(g);
+logic_uScriptAct_Delay_uScriptAct_Delay_584.SetParent(g);
+logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_586.SetParent(g);
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_588.SetParent(g);
+logic_uScriptAct_SetBool_uScriptAct_SetBool_590.SetParent(g);
+logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_591.SetParent(g);
+logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_592.SetParent(g);
+logic_uScriptAct_RaycastVector3_uScriptAct_RaycastVector3_593.SetParent(g);
+}
+/// <summary>
+/// Subscribes handlers to all six outputs of the three manual switches (47, 292, 492) and to the
+/// Finally event of the game-object loop 349. OnDestroy removes exactly this set, so any
+/// subscription added here needs a matching removal there.
+/// </summary>
+public void Awake()
+{
+// Each += builds a new delegate instance. The later -= still removes it, because C# delegates
+// compare equal when they name the same method on the same object.
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output1 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output2 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output3 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output4 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output5 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output6 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output1 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output2 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output3 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output4 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output5 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output6 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_292);
+// Only the loop's Finally event is wired. No handler is attached here for individual iterations.
+logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_349.Finally += new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_349);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output1 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output2 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output3 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output4 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output5 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output6 += new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_492);
+}
+/// <summary>
+/// Unity runs Start after Awake and after the first OnEnable, so by this point
+/// RegisterForUnityHooks has already run once. The flag is set only after SyncUnityHooks returns.
+/// </summary>
+public void Start()
+{
+
+    SyncUnityHooks();
+
+    m_RegisteredForEvents = true;
+}
+/// <summary>
+/// Runs on every enable, including the first one before Start. The flag records that listeners are
+/// registered, and OnDisable clears it.
+/// </summary>
+public void OnEnable()
+{
+
+    RegisterForUnityHooks();
+
+    m_RegisteredForEvents = true;
+}
+/// <summary>
+/// These four delay nodes are the same four that Update drives. A new Delay node needs a line here
+/// as well as a check in Update. The delays are notified before the graph's event listeners are
+/// removed.
+/// </summary>
+public void OnDisable()
+{
+logic_uScriptAct_Delay_uScriptAct_Delay_383.OnDisable();
+logic_uScriptAct_Delay_uScriptAct_Delay_386.OnDisable();
+logic_uScriptAct_Delay_uScriptAct_Delay_570.OnDisable();
+logic_uScriptAct_Delay_uScriptAct_Delay_584.OnDisable();
+
+    UnregisterEventListeners();
+
+    // Cleared last, so the flag stays true until unregistering has finished.
+    m_RegisteredForEvents = false;
+}
+/// <summary>
+/// Unity calls Update only while the component is enabled. The delays below therefore advance only
+/// between OnEnable and OnDisable.
+/// </summary>
+public void Update()
+{
+    // Listener sync comes first in every frame, ahead of any delay relay.
+    SyncEventListeners();
+// Each delay is polled on its own flag, so several can fire in the same frame, always in the order
+// 383, 386, 570, 584. A delay whose flag is false costs only this check.
+if(logic_uScriptAct_Delay_DrivenDelay_383)
+{ Relay_DrivenDelay_383();
+}if(logic_uScriptAct_Delay_DrivenDelay_386)
+{ Relay_DrivenDelay_386();
+}if(logic_uScriptAct_Delay_DrivenDelay_570)
+{ Relay_DrivenDelay_570();
+}if(logic_uScriptAct_Delay_DrivenDelay_584)
+{ Relay_DrivenDelay_584();
+}}
+/// <summary>
+/// Undoes the Awake subscriptions one for one. The handler named in each -= must match the one in
+/// Awake. Removing a delegate that is not subscribed does nothing in C#, so a mismatch leaves the
+/// original handler attached to the switch.
+/// </summary>
+public void OnDestroy()
+{
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output1 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output2 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output3 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output4 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output5 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_47.Output6 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_47);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output1 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output2 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output3 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output4 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output5 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_292);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_292.Output6 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_292);
+logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_349.Finally -= new uScriptCon_ForLoopGameObject.uScriptEventHandler(uScriptCon_ForLoopGameObject_Finally_349);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output1 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output1_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output2 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output2_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output3 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output3_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output4 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output4_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output5 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output5_492);
+logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_492.Output6 -= new uScriptCon_ManualSwitch.uScriptEventHandler(uScriptCon_ManualSwitch_Output6_492);
+}
+/// <summary>
+/// Camera render events from node 3 arrive here. Each handler ignores its sender and arguments and
+/// forwards straight to the matching relay, so the relay runs synchronously inside the camera's
+/// event.
+/// </summary>
+private void Instance_PreCull_3(object o, System.EventArgs e)
+{
+Relay_PreCull_3();
+}
+private void Instance_PreRender_3(object o, System.EventArgs e)
+{
+Relay_PreRender_3();
+}
+private void Instance_PostRender_3(object o, System.EventArgs e)
+{
+Relay_PostRender_3();
+}
+private void Instance_RenderObject_3(object o, System.EventArgs e)
+{
+Relay_RenderObject_3();
+}
+private void Instance_WillRenderObject_3(object o, System.EventArgs e)
+{
+Relay_WillRenderObject_3();
+}
+}

@@ -1,0 +1,290 @@
+using UnityEngine;
+
+public partial class HoverCraft : uScriptLogic
+{
+   /// <summary>
+   /// Hands the graph's owning game object to this logic and then to every node field it holds, so
+   /// that each node works against the same object as the graph itself. The same argument goes to
+   /// each node unchanged, so a null here reaches every node as null, and no node is skipped or
+   /// given a different object. Each node field in the class needs its own line in this list; a
+   /// node left out would keep whatever parent it had before.
+   /// </summary>
+   public override void SetParent(GameObject g) {
+      // The graph's own parent is stored before any node is told. Anything a node's SetParent
+      // reads back from this logic then already sees the new object rather than the old one.
+      parentGameObject = g;
+      // The nodes are called one at a time in a fixed order and none of these calls depends on
+      // another's result. The order carries no meaning, so lines can be added or reordered freely
+      // as long as every node field stays covered once.
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_4.SetParent(g);
+      logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_9.SetParent(g);
+      logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_12.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_14.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_17.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_22.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_24.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_30.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_31.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_33.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_34.SetParent(g);
+      logic_uScriptAct_GetTransformChildCount_uScriptAct_GetTransformChildCount_36.SetParent(g);
+      logic_uScriptAct_GetTransform_uScriptAct_GetTransform_37.SetParent(g);
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_41.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_42.SetParent(g);
+      logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_44.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_48.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_54.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_56.SetParent(g);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_59.SetParent(g);
+      logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_61.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_64.SetParent(g);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_66.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_74.SetParent(g);
+      logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_78.SetParent(g);
+      logic_uScriptAct_CrossVector3_uScriptAct_CrossVector3_79.SetParent(g);
+      logic_uScriptAct_DotVector3_uScriptAct_DotVector3_83.SetParent(g);
+      logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_86.SetParent(g);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_89.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_90.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_93.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_100.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_106.SetParent(g);
+      logic_uScriptAct_CrossVector3_uScriptAct_CrossVector3_108.SetParent(g);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_110.SetParent(g);
+      logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_115.SetParent(g);
+      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_121.SetParent(g);
+      logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_122.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_127.SetParent(g);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_128.SetParent(g);
+      // Force and torque nodes like this one receive the same object as the rest of the graph. The
+      // forces and torques they apply therefore act on the vehicle this logic belongs to, not on
+      // some other body.
+      logic_uScriptAct_AddForceAtPosition_uScriptAct_AddForceAtPosition_129.SetParent(g);
+      logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_132.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_138.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_146.SetParent(g);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_149.SetParent(g);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_152.SetParent(g);
+      logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_157.SetParent(g);
+      logic_uScriptAct_DotVector3_uScriptAct_DotVector3_158.SetParent(g);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_160.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_161.SetParent(g);
+      logic_uScriptAct_AddTorque_uScriptAct_AddTorque_163.SetParent(g);
+      logic_uScriptAct_AddForceAtPosition_uScriptAct_AddForceAtPosition_165.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_167.SetParent(g);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_175.SetParent(g);
+      logic_uScriptAct_DotVector3_uScriptAct_DotVector3_177.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_180.SetParent(g);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_184.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_185.SetParent(g);
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_191.SetParent(g);
+      logic_uScriptAct_SetParent_uScriptAct_SetParent_194.SetParent(g);
+      logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_197.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_198.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_199.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_200.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_203.SetParent(g);
+      logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_206.SetParent(g);
+      logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_209.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_213.SetParent(g);
+      logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_215.SetParent(g);
+      logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_218.SetParent(g);
+      logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_223.SetParent(g);
+      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_225.SetParent(g);
+      logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_230.SetParent(g);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_231.SetParent(g);
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_238.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_239.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_241.SetParent(g);
+      // The centre of mass and inertia tensor nodes receive the same object as the force nodes.
+      // The mass settings and the forces then always describe one and the same body.
+      logic_uScriptAct_SetRigidbodyCenterOfMass_uScriptAct_SetRigidbodyCenterOfMass_242.SetParent(g);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_243.SetParent(g);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_244.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_245.SetParent(g);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_248.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_251.SetParent(g);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_257.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_261.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_262.SetParent(g);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_264.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_273.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_275.SetParent(g);
+      logic_uScriptAct_SetBoundsExtent_uScriptAct_SetBoundsExtent_280.SetParent(g);
+      logic_uScriptAct_EncapsulateBounds_uScriptAct_EncapsulateBounds_282.SetParent(g);
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_285.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_289.SetParent(g);
+      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_294.SetParent(g);
+      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_296.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_300.SetParent(g);
+      logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_302.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_308.SetParent(g);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_312.SetParent(g);
+      logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_315.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_318.SetParent(g);
+      logic_uScriptAct_AddTorque_uScriptAct_AddTorque_320.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_323.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_330.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_342.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_346.SetParent(g);
+      logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_347.SetParent(g);
+      logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_348.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_349.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_350.SetParent(g);
+      logic_uScriptAct_SetRigidbodyCenterOfMass_uScriptAct_SetRigidbodyCenterOfMass_352.SetParent(g);
+      logic_uScriptAct_AddForceAtPosition_uScriptAct_AddForceAtPosition_356.SetParent(g);
+      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_363.SetParent(g);
+      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_364.SetParent(g);
+      logic_uScriptAct_AddForceAtPosition_uScriptAct_AddForceAtPosition_372.SetParent(g);
+      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_378.SetParent(g);
+      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_380.SetParent(g);
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_381.SetParent(g);
+      logic_uScriptAct_SetRigidbodyKinematic_uScriptAct_SetRigidbodyKinematic_384.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_385.SetParent(g);
+      logic_uScriptAct_SetRigidbodyInertiaTensor_uScriptAct_SetRigidbodyInertiaTensor_387.SetParent(g);
+      logic_uScriptAct_SetRigidbodyCenterOfMass_uScriptAct_SetRigidbodyCenterOfMass_389.SetParent(g);
+      logic_uScriptAct_SetRigidbodyInertiaTensor_uScriptAct_SetRigidbodyInertiaTensor_393.SetParent(g);
+      logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_396.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_399.SetParent(g);
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_404.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_409.SetParent(g);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_411.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_413.SetParent(g);
+      logic_uScriptAct_MaxFloat_uScriptAct_MaxFloat_416.SetParent(g);
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_417.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_423.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_424.SetParent(g);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_425.SetParent(g);
+      logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_435.SetParent(g);
+      logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_440.SetParent(g);
+      logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_442.SetParent(g);
+      // The voxel root nodes get the same parent as the bounds and collider nodes listed nearby. A
+      // rebuilt root and the bounds sized from it then refer to one vehicle.
+      logic_uScriptAct_ResetVoxelRoot_uScriptAct_ResetVoxelRoot_446.SetParent(g);
+      logic_uScriptAct_ConfigureVoxelRoot_uScriptAct_ConfigureVoxelRoot_448.SetParent(g);
+      logic_uScriptAct_ExpandBounds_uScriptAct_ExpandBounds_449.SetParent(g);
+      logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_450.SetParent(g);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_453.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_459.SetParent(g);
+      logic_uScriptAct_SetBoxColliderDimensions_uScriptAct_SetBoxColliderDimensions_460.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_463.SetParent(g);
+      logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_468.SetParent(g);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_474.SetParent(g);
+      logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_476.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_481.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_483.SetParent(g);
+      logic_uScriptAct_SetRigidbodyKinematic_uScriptAct_SetRigidbodyKinematic_489.SetParent(g);
+      logic_uScriptAct_SetRigidbodyConstraints_uScriptAct_SetRigidbodyConstraints_490.SetParent(g);
+      logic_uScriptAct_SetRigidbodyKinematic_uScriptAct_SetRigidbodyKinematic_493.SetParent(g);
+      logic_uScriptAct_SetRigidbodyConstraints_uScriptAct_SetRigidbodyConstraints_495.SetParent(g);
+      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_499.SetParent(g);
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_502.SetParent(g);
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_506.SetParent(g);
+      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_511.SetParent(g);
+      logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_514.SetParent(g);
+      logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_516.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_522.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_524.SetParent(g);
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_531.SetParent(g);
+      logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_536.SetParent(g);
+      logic_uScriptAct_SetVoxelNodeAsRoot_uScriptAct_SetVoxelNodeAsRoot_540.SetParent(g);
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_543.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_545.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_547.SetParent(g);
+      // Persistent data readers and writers are bound here like any other node. Saved settings are
+      // therefore read and written in the context of this graph's object only.
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_548.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_551.SetParent(g);
+      logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_552.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_555.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_557.SetParent(g);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_559.SetParent(g);
+      logic_uScriptAct_SetBoundsCenter_uScriptAct_SetBoundsCenter_560.SetParent(g);
+      logic_uScriptAct_GetTransformChildCount_uScriptAct_GetTransformChildCount_568.SetParent(g);
+      logic_uScriptAct_GetTransform_uScriptAct_GetTransform_569.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_574.SetParent(g);
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_575.SetParent(g);
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_577.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_578.SetParent(g);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_579.SetParent(g);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_580.SetParent(g);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_581.SetParent(g);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_582.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_583.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_586.SetParent(g);
+      logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_587.SetParent(g);
+      logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_589.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_592.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_597.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_599.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_601.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_603.SetParent(g);
+      logic_uScriptAct_Base64StringEncode_uScriptAct_Base64StringEncode_608.SetParent(g);
+      logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_615.SetParent(g);
+      logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_617.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_618.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_619.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_622.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_628.SetParent(g);
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_634.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_636.SetParent(g);
+      logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_637.SetParent(g);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_639.SetParent(g);
+      logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_640.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_643.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_644.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_645.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_646.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_647.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_658.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_659.SetParent(g);
+      logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_663.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_664.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_666.SetParent(g);
+      logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_667.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_672.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_680.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_681.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_682.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_685.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_686.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_687.SetParent(g);
+      logic_uScriptAct_SetVector3_uScriptAct_SetVector3_689.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_691.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_692.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_693.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_698.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_700.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_701.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_703.SetParent(g);
+      logic_uScriptCon_IsDebugBuild_uScriptCon_IsDebugBuild_705.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_706.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_710.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_713.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_715.SetParent(g);
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_716.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_721.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_723.SetParent(g);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_725.SetParent(g);
+      logic_uScriptAct_StringFormat_uScriptAct_StringFormat_729.SetParent(g);
+      logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_732.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_734.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_736.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_738.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_741.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_742.SetParent(g);
+      logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_743.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_747.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_749.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_756.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_757.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_760.SetParent(g);
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_761.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_762.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_764.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_767.SetParent(g);
+      // The graph events node is passed the parent last, but that is only where it falls in the
+      // list. Nothing here waits on it, and the graph does not run until SetParent has returned.
+      logic_uScript_GraphEvents_uScript_GraphEvents_768.SetParent(g);
+   }
+}

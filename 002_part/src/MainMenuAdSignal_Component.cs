@@ -1,0 +1,78 @@
+using System;
+/// <summary>
+/// Scene wrapper that drives the MainMenuAdSignal graph through Unity's lifecycle callbacks.
+/// </summary>
+[UnityEngine.AddComponentMenu("uScript/Graphs/MainMenuAdSignal")]
+public class MainMenuAdSignal_Component : uScriptCode
+{
+   /// <summary>
+   /// Holds the graph instance; the properties below read and write its fields directly.
+   /// </summary>
+   public MainMenuAdSignal ExposedVariables = new MainMenuAdSignal();
+   
+   public UnityEngine.GameObject AdsManager
+   {
+      get
+      {
+         return ExposedVariables.AdsManager;
+      }
+      set
+      {
+         ExposedVariables.AdsManager = value;
+      }
+   }
+   public UnityEngine.GameObject GameplayEventRoot
+   {
+      get
+      {
+         return ExposedVariables.GameplayEventRoot;
+      }
+      set
+      {
+         ExposedVariables.GameplayEventRoot = value;
+      }
+   }
+   void  Awake()
+   {
+      // Disable the GUILayout for performance reasons
+      useGUILayout = false;
+   
+      ExposedVariables.Awake();
+      // Awake passes the owning object to the graph, so every node has it before any event
+      // arrives.
+      ExposedVariables.SetParent(gameObject);
+      
+      //This is to verify that the generated code matches the runtime code
+      if("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   
+   void  Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   
+   void  Update()
+   {
+      ExposedVariables.Update();
+   }
+   
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}

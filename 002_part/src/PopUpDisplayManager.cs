@@ -1,0 +1,359 @@
+using UnityEngine;
+
+public partial class PopUpDisplayManager : uScriptLogic
+{
+   /// <summary>
+   /// Brings every event hookup in line with the objects the fields currently reference. Each
+   /// watched field is paired with a "_previous" cache. When the two differ, or while
+   /// m_RegisteredForEvents is false, handlers are removed from the cached object, the cache is
+   /// updated, and handlers are added to the current object. Calling this every frame is cheap once
+   /// nothing changes.
+   /// </summary>
+   private void SyncUnityHooks()
+   {
+      SyncEventListeners();
+      // While m_RegisteredForEvents is false, this block runs even if the button is unchanged.
+      // Previous and current are then the same object. Because removal runs before addition, each
+      // handler ends up attached exactly once rather than twice.
+      if ( PopUpButtonPositive_previous != PopUpButtonPositive || m_RegisteredForEvents == false ) 
+      {
+         // Unity's overloaded equality treats a destroyed object as null. A previous button that
+         // was already destroyed is skipped, and no removal is attempted on it.
+         if ( null != PopUpButtonPositive_previous )
+         {
+            uScript_NGUI_Input castObject;
+            castObject = PopUpButtonPositive_previous.GetComponent<uScript_NGUI_Input>();
+            if ( null != castObject  )
+            {
+               // Removing with a freshly built delegate works because delegate equality compares
+               // the target instance and the method. It does not compare the delegate object
+               // itself, so this matches the one added earlier.
+               castObject.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_121 );
+               castObject.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_121 );
+               castObject.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_121 );
+               castObject.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_121 );
+               castObject.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_121 );
+               castObject.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_121 );
+               castObject.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_121 );
+               castObject.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_121 );
+               castObject.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_121 );
+               castObject.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_121 );
+               castObject.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_121 );
+               castObject.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_121 );
+               castObject.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_121 );
+               castObject.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_121 );
+               castObject.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_121 );
+            }
+         }
+         // The cache is updated before the null test below. Clearing the field to null therefore
+         // still records the change. The next call will not try to unhook the old button a second
+         // time.
+         PopUpButtonPositive_previous = PopUpButtonPositive;
+         if ( null != PopUpButtonPositive )
+         {
+            uScript_NGUI_Input castObject;
+            castObject = PopUpButtonPositive.GetComponent<uScript_NGUI_Input>();
+            if ( null == castObject  )
+            {
+               // The input relay component is added when missing, so a plain button still raises
+               // these events. The null test that follows uses Unity's overloaded equality, which
+               // also treats a destroyed component as null.
+               castObject = PopUpButtonPositive.AddComponent<uScript_NGUI_Input>();
+            }
+            if ( null != castObject  )
+            {
+               castObject.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_121 );
+               castObject.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_121 );
+               castObject.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_121 );
+               castObject.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_121 );
+               castObject.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_121 );
+               castObject.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_121 );
+               castObject.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_121 );
+               castObject.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_121 );
+               castObject.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_121 );
+               castObject.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_121 );
+               castObject.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_121 );
+               castObject.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_121 );
+               castObject.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_121 );
+               castObject.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_121 );
+               castObject.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_121 );
+            }
+         }
+      }
+      // These objects carry no handlers in this graph. Only their cache is kept current, so the
+      // change test stays consistent with the other fields.
+      if ( local_PopUpOpener_UnityEngine_GameObject_previous != local_PopUpOpener_UnityEngine_GameObject || m_RegisteredForEvents == false  )
+      {
+         local_PopUpOpener_UnityEngine_GameObject_previous = local_PopUpOpener_UnityEngine_GameObject;
+      }
+      if ( local_MessageLabel_UnityEngine_GameObject_previous != local_MessageLabel_UnityEngine_GameObject || m_RegisteredForEvents == false  )
+      {
+         local_MessageLabel_UnityEngine_GameObject_previous = local_MessageLabel_UnityEngine_GameObject;
+      }
+      if ( local_TitleLabel_UnityEngine_GameObject_previous != local_TitleLabel_UnityEngine_GameObject || m_RegisteredForEvents == false  )
+      {
+         local_TitleLabel_UnityEngine_GameObject_previous = local_TitleLabel_UnityEngine_GameObject;
+      }
+      // The tween relay raises the finish event that the pop-up graph waits on. Hooking it to the
+      // current tween object means a swapped tween still reports completion.
+      if ( local_PopUpTween_UnityEngine_GameObject_previous != local_PopUpTween_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
+      {
+         if ( null != local_PopUpTween_UnityEngine_GameObject_previous )
+         {
+            uScript_NGUI_UITweener castObject;
+            castObject = local_PopUpTween_UnityEngine_GameObject_previous.GetComponent<uScript_NGUI_UITweener>();
+            if ( null != castObject  )
+            {
+               // Only the finish handler is attached to the tween, so only that one needs removing
+               // from the old object.
+               castObject.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(  Instance_TweenerFinishedEvent_163 );
+            }
+         }
+         local_PopUpTween_UnityEngine_GameObject_previous = local_PopUpTween_UnityEngine_GameObject;
+         if ( null != local_PopUpTween_UnityEngine_GameObject )
+         {
+            uScript_NGUI_UITweener castObject;
+            castObject = local_PopUpTween_UnityEngine_GameObject.GetComponent<uScript_NGUI_UITweener>();
+            if ( null == castObject  )
+            {
+               // The tweener relay is added when absent. Without it, the finish event would never
+               // be raised for this object.
+               castObject = local_PopUpTween_UnityEngine_GameObject.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if ( null != castObject  )
+            {
+               castObject.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(  Instance_TweenerFinishedEvent_163 );
+            }
+         }
+      }
+      if ( local_ConfirmationTarget_UnityEngine_GameObject_previous != local_ConfirmationTarget_UnityEngine_GameObject || m_RegisteredForEvents == false  )
+      {
+         local_ConfirmationTarget_UnityEngine_GameObject_previous = local_ConfirmationTarget_UnityEngine_GameObject;
+      }
+      if ( local_CurrentOpener_UnityEngine_GameObject_previous != local_CurrentOpener_UnityEngine_GameObject || m_RegisteredForEvents == false  )
+      {
+         local_CurrentOpener_UnityEngine_GameObject_previous = local_CurrentOpener_UnityEngine_GameObject;
+      }
+      if ( local_HoverObject_UnityEngine_GameObject_previous != local_HoverObject_UnityEngine_GameObject || m_RegisteredForEvents == false  )
+      {
+         local_HoverObject_UnityEngine_GameObject_previous = local_HoverObject_UnityEngine_GameObject;
+      }
+      if ( local_SelectedObject_UnityEngine_GameObject_previous != local_SelectedObject_UnityEngine_GameObject || m_RegisteredForEvents == false  )
+      {
+         local_SelectedObject_UnityEngine_GameObject_previous = local_SelectedObject_UnityEngine_GameObject;
+      }
+      // The panel carries two separate relay components: key input, and enable/disable/destroy.
+      // Both are detached from the old panel before either is attached to the new one. The panel's
+      // relays therefore never report to this graph from two objects at once.
+      if ( local_PopUpPanel_UnityEngine_GameObject_previous != local_PopUpPanel_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
+      {
+         if ( null != local_PopUpPanel_UnityEngine_GameObject_previous )
+         {
+            uScript_Input castObject;
+            castObject = local_PopUpPanel_UnityEngine_GameObject_previous.GetComponent<uScript_Input>();
+            if ( null != castObject  )
+            {
+               castObject.KeyEvent -= new uScript_Input.uScriptEventHandler(  Instance_KeyEvent_221 );
+            }
+            // This is a separate variable because the panel's lifecycle relay is a different
+            // component type from its input relay.
+            uScript_GameObject castObject1;
+            castObject1 = local_PopUpPanel_UnityEngine_GameObject_previous.GetComponent<uScript_GameObject>();
+            if ( null != castObject1  )
+            {
+               castObject1.EnableEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_EnableEvent_48 );
+               castObject1.DisableEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_DisableEvent_48 );
+               castObject1.DestroyEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_DestroyEvent_48 );
+            }
+         }
+         local_PopUpPanel_UnityEngine_GameObject_previous = local_PopUpPanel_UnityEngine_GameObject;
+         if ( null != local_PopUpPanel_UnityEngine_GameObject )
+         {
+            uScript_Input castObject;
+            castObject = local_PopUpPanel_UnityEngine_GameObject.GetComponent<uScript_Input>();
+            if ( null == castObject  )
+            {
+               // The key relay is added when the panel lacks one, so key presses reach the pop-up
+               // while it is shown.
+               castObject = local_PopUpPanel_UnityEngine_GameObject.AddComponent<uScript_Input>();
+            }
+            if ( null != castObject  )
+            {
+               castObject.KeyEvent += new uScript_Input.uScriptEventHandler(  Instance_KeyEvent_221 );
+            }
+            uScript_GameObject castObject1;
+            castObject1 = local_PopUpPanel_UnityEngine_GameObject.GetComponent<uScript_GameObject>();
+            if ( null == castObject1  )
+            {
+               // The lifecycle relay is added when missing, so enabling, disabling or destroying
+               // the panel raises events here.
+               castObject1 = local_PopUpPanel_UnityEngine_GameObject.AddComponent<uScript_GameObject>();
+            }
+            if ( null != castObject1  )
+            {
+               castObject1.EnableEvent += new uScript_GameObject.uScriptEventHandler(  Instance_EnableEvent_48 );
+               castObject1.DisableEvent += new uScript_GameObject.uScriptEventHandler(  Instance_DisableEvent_48 );
+               castObject1.DestroyEvent += new uScript_GameObject.uScriptEventHandler(  Instance_DestroyEvent_48 );
+            }
+         }
+      }
+      // The cancel button follows the same remove, record, add order as the confirm button, with
+      // its own handler set. Swapping the two buttons' objects therefore moves each handler set
+      // correctly.
+      if ( PopUpButtonNegative_previous != PopUpButtonNegative || m_RegisteredForEvents == false ) 
+      {
+         if ( null != PopUpButtonNegative_previous )
+         {
+            uScript_NGUI_Input castObject;
+            castObject = PopUpButtonNegative_previous.GetComponent<uScript_NGUI_Input>();
+            if ( null != castObject  )
+            {
+               castObject.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_123 );
+               castObject.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_123 );
+               castObject.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_123 );
+               castObject.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_123 );
+               castObject.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_123 );
+               castObject.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_123 );
+               castObject.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_123 );
+               castObject.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_123 );
+               castObject.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_123 );
+               castObject.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_123 );
+               castObject.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_123 );
+               castObject.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_123 );
+               castObject.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_123 );
+               castObject.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_123 );
+               castObject.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_123 );
+            }
+         }
+         PopUpButtonNegative_previous = PopUpButtonNegative;
+         if ( null != PopUpButtonNegative )
+         {
+            uScript_NGUI_Input castObject;
+            castObject = PopUpButtonNegative.GetComponent<uScript_NGUI_Input>();
+            if ( null == castObject  )
+            {
+               castObject = PopUpButtonNegative.AddComponent<uScript_NGUI_Input>();
+            }
+            if ( null != castObject  )
+            {
+               castObject.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_123 );
+               castObject.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_123 );
+               castObject.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_123 );
+               castObject.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_123 );
+               castObject.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_123 );
+               castObject.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_123 );
+               castObject.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_123 );
+               castObject.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_123 );
+               castObject.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_123 );
+               castObject.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_123 );
+               castObject.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_123 );
+               castObject.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_123 );
+               castObject.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_123 );
+               castObject.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_123 );
+               castObject.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_123 );
+            }
+         }
+      }
+      // The dismiss button has its own handler set as well. Reusing another button's handlers here
+      // would merge its input with that button's.
+      if ( PopUpButtonDismiss_previous != PopUpButtonDismiss || m_RegisteredForEvents == false )
+      {
+         if ( null != PopUpButtonDismiss_previous )
+         {
+            uScript_NGUI_Input castObject;
+            castObject = PopUpButtonDismiss_previous.GetComponent<uScript_NGUI_Input>();
+            if ( null != castObject  )
+            {
+               castObject.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_208 );
+               castObject.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_208 );
+               castObject.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_208 );
+               castObject.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_208 );
+               castObject.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_208 );
+               castObject.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_208 );
+               castObject.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_208 );
+               castObject.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_208 );
+               castObject.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_208 );
+               castObject.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_208 );
+               castObject.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_208 );
+               castObject.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_208 );
+               castObject.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_208 );
+               castObject.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_208 );
+               castObject.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_208 );
+            }
+         }
+         PopUpButtonDismiss_previous = PopUpButtonDismiss;
+         if ( null != PopUpButtonDismiss )
+         {
+            uScript_NGUI_Input castObject;
+            castObject = PopUpButtonDismiss.GetComponent<uScript_NGUI_Input>();
+            if ( null == castObject  )
+            {
+               castObject = PopUpButtonDismiss.AddComponent<uScript_NGUI_Input>();
+            }
+            if ( null != castObject  )
+            {
+               castObject.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_208 );
+               castObject.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_208 );
+               castObject.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_208 );
+               castObject.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_208 );
+               castObject.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_208 );
+               castObject.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_208 );
+               castObject.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_208 );
+               castObject.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_208 );
+               castObject.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_208 );
+               castObject.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_208 );
+               castObject.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_208 );
+               castObject.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_208 );
+               castObject.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_208 );
+               castObject.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_208 );
+               castObject.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_208 );
+            }
+         }
+      }
+      // Unlike the other blocks, this one rebinds only when the connection is null or registration
+      // has not happened yet. A later change of parentGameObject is not detected once the
+      // connection is set.
+      if ( null == owner_Connection_5 || m_RegisteredForEvents == false )
+      {
+         // The owner connection is always taken from parentGameObject. Custom string-list events
+         // are therefore heard only on the object that hosts this graph.
+         owner_Connection_5 = parentGameObject;
+         if ( null != owner_Connection_5 )
+         {
+            uScript_CustomEventStringList component;
+            component = owner_Connection_5.GetComponent<uScript_CustomEventStringList>();
+            if ( null == component )
+            {
+               // The string-list relay is added when absent, so custom events sent to the owner
+               // reach this graph.
+               component = owner_Connection_5.AddComponent<uScript_CustomEventStringList>();
+            }
+            if ( null != component )
+            {
+               component.OnCustomEventString += new uScript_CustomEventStringList.uScriptEventHandler( Instance_OnCustomEventString_0 );
+            }
+         }
+      }
+      if ( null == owner_Connection_139 || m_RegisteredForEvents == false )
+      {
+         // This is a second owner connection for plain custom events. It is filled from the same
+         // parentGameObject but tracked separately, so each relay type is added once.
+         owner_Connection_139 = parentGameObject;
+         if ( null != owner_Connection_139 )
+         {
+            uScript_CustomEvent component;
+            component = owner_Connection_139.GetComponent<uScript_CustomEvent>();
+            if ( null == component )
+            {
+               // The custom-event relay is added when missing. Without it, plain custom events
+               // sent to the owner would not arrive here.
+               component = owner_Connection_139.AddComponent<uScript_CustomEvent>();
+            }
+            if ( null != component )
+            {
+               component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler( Instance_OnCustomEvent_140 );
+            }
+         }
+      }
+   }
+}

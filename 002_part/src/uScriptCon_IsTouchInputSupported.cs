@@ -1,0 +1,33 @@
+using UnityEngine;
+
+[NodeToolTip("Outputs true if the current device supports touch input.")]
+[NodePath("Conditions/Application")]
+[NodeCopyright("Copyright 2015 by OblaDor LLC")]
+[FriendlyName("Is Touch Input Supported?", "Outputs true if the current device supports touch input.")]
+public class uScriptCon_IsTouchInputSupported : uScriptLogic
+{
+    /// <summary>
+    /// Each read queries the native utility again. In has no effect on the outputs.
+    /// </summary>
+    public bool True
+    {
+        get
+        {
+            const bool isSupported = true;
+            // Comparing with the constant true yields the call's own result.
+            return (WELTAREXNativeUtilities.IsTouchInputSupported() == isSupported) ? true : false;
+        }
+    }
+
+    public bool False
+    {
+        get
+        {
+            return !WELTAREXNativeUtilities.IsTouchInputSupported();
+        }
+    }
+
+    public void In()
+    {
+    }
+}
