@@ -414,7 +414,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         bool local_DefaultValue_id = (bool)false;
         bool local_PersistentValueOut_id = (bool)false;
 
@@ -473,7 +473,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_Key_id = string.Empty;
         string local_Collectionkey_id = "Ads";
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -516,7 +516,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_Key_id = string.Empty;
         string local_Collectionkey_id = "Ads";
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -1515,7 +1515,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         bool local_Value_id = (bool)true;
 
 
@@ -1646,7 +1646,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -1699,7 +1699,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -1756,7 +1756,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -1809,7 +1809,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -1865,7 +1865,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -1922,7 +1922,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -1975,7 +1975,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2032,7 +2032,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2085,7 +2085,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2142,7 +2142,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2200,7 +2200,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2253,7 +2253,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2306,7 +2306,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2363,7 +2363,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2420,7 +2420,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2477,7 +2477,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2530,7 +2530,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2583,7 +2583,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2636,7 +2636,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2741,7 +2741,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.Bool;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         bool local_DefaultValue_id = (bool)false;
         bool local_PersistentValueOut_id = (bool)false;
 
@@ -2891,7 +2891,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -2944,7 +2944,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         string local_DefaultValue_id = string.Empty;
         string local_PersistentValueOut_id = string.Empty;
 
@@ -3001,7 +3001,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         bool local_Value_id = (bool)true;
 
 
@@ -3163,7 +3163,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         bool local_DefaultValue_id = (bool)false;
         bool local_PersistentValueOut_id = (bool)false;
 
@@ -3217,7 +3217,7 @@ public class AdsInitialization : uScriptLogic
     {
         string local_DataKey_id = string.Empty;
         string local_CollectionKey_id = string.Empty;
-        PersistentData.DataType local_Type_id = PersistentData.DataType.String;
+        PersistentData.DataType local_Type_id = PersistentData.DataType.Temporary;
         bool local_DefaultValue_id = (bool)false;
         bool local_PersistentValueOut_id = (bool)false;
 

@@ -11,7 +11,7 @@ public partial class AdsManagerVideo : uScriptLogic
       int total = 0;
       // The sum is written back into local_UnityReward, so calling this relay twice for one video
       // adds the bonus twice.
-      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_228.In(reward, bonus, ref total);
+      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_228.In(reward, bonus, out total);
       local_UnityReward_System_Int32 = total;
       if (logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_228.Out)
       {
@@ -73,7 +73,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // A missing key gives a 0-minute cooldown, so only the seconds value delays the next offer.
       int defaultValue = 0;
       int value = 0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_237.In(key, collection, dataType, defaultValue, ref value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_237.In(key, collection, dataType, defaultValue, out value);
       local_TimerMins_System_Int32 = value;
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_237.Out)
       {
@@ -95,7 +95,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // OSXEditor is only the starting value passed by reference; the action overwrites it with
       // the real platform.
       UnityEngine.RuntimePlatform platform = UnityEngine.RuntimePlatform.OSXEditor;
-      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_243.In(ref platform);
+      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_243.In(out platform);
       local_Platform_UnityEngine_RuntimePlatform = platform;
       if (logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_243.Out)
       {
@@ -112,7 +112,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // set.
       bool defaultValue = false;
       bool value = false;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_245.In(key, collection, dataType, defaultValue, ref value);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_245.In(key, collection, dataType, defaultValue, out value);
       local_iOSShowMain_System_Boolean = value;
       if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_245.Out)
       {
@@ -148,7 +148,7 @@ public partial class AdsManagerVideo : uScriptLogic
       PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool defaultValue = false;
       bool value = false;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_249.In(key, collection, dataType, defaultValue, ref value);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_249.In(key, collection, dataType, defaultValue, out value);
       local_iOSShowSummary_System_Boolean = value;
       if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_249.Out)
       {
@@ -218,7 +218,7 @@ public partial class AdsManagerVideo : uScriptLogic
       PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int value = 0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_254.In(key, collection, dataType, defaultValue, ref value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_254.In(key, collection, dataType, defaultValue, out value);
       local_UnityReward_System_Int32 = value;
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_254.Out)
       {
@@ -280,7 +280,7 @@ public partial class AdsManagerVideo : uScriptLogic
       PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool defaultValue = false;
       bool value = false;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_267.In(key, collection, dataType, defaultValue, ref value);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_267.In(key, collection, dataType, defaultValue, out value);
       // A missing reduced-ads entry means the device is treated as fully supported.
       local_ReducedAdsSupport_System_Boolean = value;
       if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_267.Out)

@@ -499,7 +499,7 @@ public partial class AdsManagerVideo : uScriptLogic
         //pin_value
         System.String saveGroup = "Ads" as System.String;
         //pin_value
-        PersistentData.DataType  dataType = PersistentData.DataType.File;
+        PersistentData.DataType  dataType = PersistentData.DataType.Temporary;
         //pin_value
         System.String defaultData = string.Empty;
         System.String data = string.Empty;
@@ -507,7 +507,7 @@ public partial class AdsManagerVideo : uScriptLogic
         // AdVideoFallback key. An empty default means a missing entry reads back as an empty
         // string.
         key = local_AdVideoFallback_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_285.In( key, saveGroup, dataType, defaultData, ref data );
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_285.In( key, saveGroup, dataType, defaultData, out data );
         // The read value is copied into the shared signal string before Out is checked, so the
         // copy happens even when Out is false.
         local_SignalString_System_String = (System.String)data;

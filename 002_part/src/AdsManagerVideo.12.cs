@@ -1072,4 +1072,157 @@ Relay_TurnOff_486();
 if(logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_522.InActive){
 Relay_TurnOn_486();
 }}
+
+/// <summary>
+/// The relays below were called but missing. Each runs its declared node the way the graph's
+/// other chains run theirs and goes on to the relay that nothing else calls (250, 285, 492, 503,
+/// 505, 54), so the Chartboost reload, the fallback, the IronSource reward and the AdColony watch
+/// chains are whole again.
+/// </summary>
+private void Relay_In_546()
+{
+string value_0 = string.Empty;
+string value_1 = string.Empty;
+string value_2 = string.Empty;
+value_2 = local_CBCancelAxis_System_String;
+
+logic_uScriptAct_CB_CreateWithAppId_uScriptAct_CB_CreateWithAppId_546.In( value_0 , value_1 , value_2 );
+if(logic_uScriptAct_CB_CreateWithAppId_uScriptAct_CB_CreateWithAppId_546.Out){
+Relay_In_250();
+}}
+
+/// <summary>
+/// No video anywhere: on a reduced-ads device the saved fallback network is asked to reload.
+/// </summary>
+private void Relay_In_538()
+{
+bool value = false;
+value = local_ReducedAdsSupport_System_Boolean;
+
+logic_uScriptCon_CompareBool_uScriptCon_CompareBool_538.In( value );
+if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_538.True){
+Relay_In_285();
+}}
+
+/// <summary>
+/// Both mediation branches make AdEventListener the object whose ad components this graph
+/// listens to; the handlers are moved onto it when the hooks are next synced.
+/// </summary>
+private void Relay_In_537()
+{
+UnityEngine.GameObject value_0 = null;
+UnityEngine.GameObject value_1 = null;
+if( (UnityEngine.Object)AdEventListener_previous != (UnityEngine.Object)AdEventListener || !m_RegisteredForEvents ){
+AdEventListener_previous = AdEventListener;
+}
+value_0 = AdEventListener;
+
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_537.In( value_0 , out value_1 );
+local_EventListener_UnityEngine_GameObject = value_1;
+}
+
+private void Relay_In_535()
+{
+UnityEngine.GameObject value_0 = null;
+UnityEngine.GameObject value_1 = null;
+if( (UnityEngine.Object)AdEventListener_previous != (UnityEngine.Object)AdEventListener || !m_RegisteredForEvents ){
+AdEventListener_previous = AdEventListener;
+}
+value_0 = AdEventListener;
+
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_535.In( value_0 , out value_1 );
+local_EventListener_UnityEngine_GameObject = value_1;
+}
+
+/// <summary>
+/// IronSource reward: the coin reward is read, then goes through the owner bonus (492) to the
+/// coins (527).
+/// </summary>
+private void Relay_In_525()
+{
+string value_0 = string.Empty;
+string value_1 = "Ads";
+PersistentData.DataType value_2 = (PersistentData.DataType)1;
+int value_3 = 0;
+int value_4 = 0;
+value_0 = local_494_System_String;
+
+logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_525.In( value_0 , value_1 , value_2 , value_3 , out value_4 );
+local_UnityReward_System_Int32 = value_4;
+if(logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_525.Out){
+Relay_In_492();
+}}
+
+private void Relay_In_527()
+{
+string value_0 = string.Empty;
+string value_1 = "Default";
+PersistentData.DataType value_2 = (PersistentData.DataType)0;
+int value_3 = 0;
+int value_4 = 0;
+value_0 = local_Coins_System_String;
+
+value_3 = local_UnityReward_System_Int32;
+
+logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_527.In( value_0 , value_1 , value_2 , value_3 , value_4 );
+if(logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_527.Out){
+Relay_In_505();
+}}
+
+private void Relay_In_523()
+{
+string value_0 = string.Empty;
+string value_1 = "Ads";
+PersistentData.DataType value_2 = (PersistentData.DataType)1;
+int value_3 = 0;
+int value_4 = 0;
+value_0 = local_VidTimerSecs_System_String;
+
+logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_523.In( value_0 , value_1 , value_2 , value_3 , out value_4 );
+local_TimerSecs_System_Int32 = value_4;
+if(logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_523.Out){
+Relay_In_503();
+}}
+
+/// <summary>
+/// AdColony watch request, as for the other networks: the name is checked, the sender kept, and
+/// the ad-active flag set before the video (54).
+/// </summary>
+private void Relay_OnReceiveSignal_548()
+{
+local_Signal_System_String = event_UnityEngine_GameObject_Signal_548;
+local_SenderData_UnityEngine_GameObject = event_UnityEngine_GameObject_EventData_548;
+if( (UnityEngine.Object)local_SenderData_UnityEngine_GameObject_previous != (UnityEngine.Object)local_SenderData_UnityEngine_GameObject || !m_RegisteredForEvents ){
+local_SenderData_UnityEngine_GameObject_previous = local_SenderData_UnityEngine_GameObject;
+}
+Relay_In_553();
+}
+
+private void Relay_In_553()
+{
+string value_0 = string.Empty;
+string value_1 = string.Empty;
+value_0 = local_Signal_System_String;
+
+value_1 = local_552_System_String;
+
+logic_uScriptCon_CompareString_uScriptCon_CompareString_553.In( value_0 , value_1 );
+if(logic_uScriptCon_CompareString_uScriptCon_CompareString_553.Same){
+Relay_In_555();
+}}
+
+private void Relay_In_555()
+{
+UnityEngine.GameObject value_0 = null;
+UnityEngine.GameObject value_1 = null;
+value_0 = local_SenderData_UnityEngine_GameObject;
+
+logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_555.In( value_0 , out value_1 );
+local_Sender_UnityEngine_GameObject = value_1;
+if( (UnityEngine.Object)local_Sender_UnityEngine_GameObject_previous != (UnityEngine.Object)local_Sender_UnityEngine_GameObject || !m_RegisteredForEvents ){
+local_Sender_UnityEngine_GameObject_previous = local_Sender_UnityEngine_GameObject;
+}
+if(logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_555.Out){
+Relay_In_54();
+}}
 }

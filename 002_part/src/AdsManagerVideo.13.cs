@@ -280,7 +280,7 @@ public partial class AdsManagerVideo : uScriptLogic
     {
         string key = string.Empty;
         string collection = string.Empty;
-        PersistentData.DataType dataType = PersistentData.DataType.Local;
+        PersistentData.DataType dataType = PersistentData.DataType.Temporary;
         bool defaultValue = false;
         bool result = false;
         key = local_VideosDisabledKey_System_String;

@@ -6,35 +6,6 @@ public partial class AdsManagerVideo : uScriptLogic
 {
     #region // Member Variables //
 
-    GameObject InputBlocker_previous = null;
-
-    GameObject SoundManager_previous = null;
-
-    GameObject AdEventListener_previous = null;
-
-    GameObject local_EventListener_UnityEngine_GameObject_previous = null;
-
-    GameObject local_SenderData_UnityEngine_GameObject_previous = null;
-
-    GameObject local_Sender_UnityEngine_GameObject_previous = null;
-
-    GameObject owner_Connection_270 = null;
-
-    GameObject owner_Connection_531 = null;
-
-    GameObject owner_Connection_532 = null;
-
-    GameObject owner_Connection_549 = null;
-
-    GameObject owner_Connection_559 = null;
-
-    GameObject owner_Connection_568 = null;
-
-    GameObject owner_Connection_577 = null;
-
-    GameObject owner_Connection_586 = null;
-
-    GameObject owner_Connection_595 = null;
 
     #endregion
     #region // uScript Management Methods //
@@ -655,23 +626,6 @@ public partial class AdsManagerVideo : uScriptLogic
             }
         }
     }
-
-    /// <summary>
-    /// Public GameObject fields are serialized by Unity and can be set in the Inspector. The value
-    /// assigned there becomes the first value cached by SyncUnityHooks.
-    /// </summary>
-    public GameObject InputBlocker = default(GameObject);
-
-    /// <summary>
-    /// Changes here are only picked up at the next sync; the field itself triggers nothing.
-    /// </summary>
-    public GameObject SoundManager = default(GameObject);
-
-    /// <summary>
-    /// Tracked by SyncUnityHooks the same way as InputBlocker and SoundManager, with no
-    /// subscriptions of its own in this method.
-    /// </summary>
-    public GameObject AdEventListener = default(GameObject);
 
 
     #endregion

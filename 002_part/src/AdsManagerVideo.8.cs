@@ -29,7 +29,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_Coins_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       int amount = local_Amount_System_Int32;
       int defaultValue = 0;
       logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_7.In(key, collection, dataType, amount, defaultValue);
@@ -50,7 +50,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimer_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       int hours = 0;
       int minutes = local_TimerMins_System_Int32;
       int seconds = local_TimerSecs_System_Int32;
@@ -398,7 +398,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_28_System_String;
       string collection = "Ads";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_27.In(key, collection, dataType, defaultValue, out result);
@@ -437,7 +437,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_Coins_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       int amount = local_UnityReward_System_Int32;
       int defaultValue = 0;
       logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_32.In(key, collection, dataType, amount, defaultValue);
@@ -540,7 +540,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_Coins_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       int amount = local_CBVidReward_System_Int32;
       int defaultValue = 0;
       logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_42.In(key, collection, dataType, amount, defaultValue);
@@ -560,7 +560,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_AdActiveKey_System_String;
       string collection = local_AdActiveCollection_System_String;
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = true;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_47.In(key, collection, dataType, value);
       bool local_48_Out = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_47.Out;
@@ -579,7 +579,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_AdActiveKey_System_String;
       string collection = local_AdActiveCollection_System_String;
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = true;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_51.In(key, collection, dataType, value);
       bool local_52_Out = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_51.Out;
@@ -597,7 +597,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_AdActiveKey_System_String;
       string collection = local_AdActiveCollection_System_String;
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = true;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_54.In(key, collection, dataType, value);
       bool local_55_Out = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_54.Out;
@@ -616,7 +616,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_AdActiveKey_System_String;
       string collection = local_AdActiveCollection_System_String;
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = false;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_57.In(key, collection, dataType, value);
    }
@@ -626,7 +626,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_AdActiveKey_System_String;
       string collection = local_AdActiveCollection_System_String;
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = false;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_59.In(key, collection, dataType, value);
    }
@@ -636,7 +636,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_AdActiveKey_System_String;
       string collection = local_AdActiveCollection_System_String;
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = false;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_62.In(key, collection, dataType, value);
    }
@@ -650,7 +650,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimer_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       int hours = 0;
       int minutes = local_TimerMins_System_Int32;
       int seconds = local_TimerSecs_System_Int32;
@@ -667,7 +667,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimer_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       int hours = 0;
       int minutes = local_TimerMins_System_Int32;
       int seconds = local_TimerSecs_System_Int32;
@@ -688,7 +688,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimerMins_System_String;
       string collection = "Ads";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_74.In(key, collection, dataType, defaultValue, out result);
@@ -705,7 +705,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimerSecs_System_String;
       string collection = "Ads";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_77.In(key, collection, dataType, defaultValue, out result);
@@ -726,7 +726,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimerMins_System_String;
       string collection = "Ads";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_80.In(key, collection, dataType, defaultValue, out result);
@@ -743,7 +743,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimerSecs_System_String;
       string collection = "Ads";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_82.In(key, collection, dataType, defaultValue, out result);
@@ -760,7 +760,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimerMins_System_String;
       string collection = "Ads";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_86.In(key, collection, dataType, defaultValue, out result);
@@ -777,7 +777,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_VidTimerSecs_System_String;
       string collection = "Ads";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_88.In(key, collection, dataType, defaultValue, out result);
@@ -798,7 +798,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_LuckyPigAdBonus_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_93.In(key, collection, dataType, defaultValue, out result);
@@ -819,7 +819,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_LuckyPig_System_String;
       string collection = "PurchasedModels";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       bool defaultValue = false;
       bool result = false;
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_97.In(key, collection, dataType, defaultValue, out result);
@@ -856,7 +856,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_LuckyPigAdBonus_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_101.In(key, collection, dataType, defaultValue, out result);
@@ -892,7 +892,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_LuckyPig_System_String;
       string collection = "PurchasedModels";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       bool defaultValue = false;
       bool result = false;
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_104.In(key, collection, dataType, defaultValue, out result);
@@ -909,7 +909,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_LuckyPigAdBonus_System_String;
       string collection = "Default";
-      PersistentData.DataType dataType = PersistentData.DataType.Bool;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       int defaultValue = 0;
       int result = 0;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_110.In(key, collection, dataType, defaultValue, out result);
@@ -949,7 +949,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string key = local_LuckyPig_System_String;
       string collection = "PurchasedModels";
-      PersistentData.DataType dataType = PersistentData.DataType.Int;
+      PersistentData.DataType dataType = PersistentData.DataType.Persistent;
       bool defaultValue = false;
       bool result = false;
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_113.In(key, collection, dataType, defaultValue, out result);

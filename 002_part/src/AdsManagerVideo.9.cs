@@ -7,7 +7,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_126.Stop(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_126.Stop(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_126 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_126.AfterDelay)
         {
@@ -20,7 +20,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_126.Remaining(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_126.Remaining(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_126 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_126.AfterDelay)
         {
@@ -31,7 +31,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_126()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_126 = logic_uScriptAct_Delay_uScriptAct_Delay_126.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_126 = logic_uScriptAct_Delay_uScriptAct_Delay_126.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_126 && logic_uScriptAct_Delay_uScriptAct_Delay_126.AfterDelay)
         {
             Relay_In_26();
@@ -43,7 +43,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_127.In(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_127.In(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_127 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_127.AfterDelay)
         {
@@ -56,7 +56,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_127.Stop(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_127.Stop(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_127 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_127.AfterDelay)
         {
@@ -69,7 +69,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_127.Remaining(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_127.Remaining(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_127 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_127.AfterDelay)
         {
@@ -80,7 +80,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_127()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_127 = logic_uScriptAct_Delay_uScriptAct_Delay_127.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_127 = logic_uScriptAct_Delay_uScriptAct_Delay_127.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_127 && logic_uScriptAct_Delay_uScriptAct_Delay_127.AfterDelay)
         {
             Relay_In_36();
@@ -314,7 +314,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string collection = local_AdActiveCollection_System_String;
         // The ad-active flag is set in session data before the show is triggered, so it is in
         // place while the ad plays.
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_147.In(key, collection, PersistentData.DataType.Session, true);
+        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_147.In(key, collection, PersistentData.DataType.Temporary, true);
         if (logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_147.Out)
         {
             Relay_In_148();
@@ -328,7 +328,7 @@ public partial class AdsManagerVideo : uScriptLogic
         bool singleFrame = true;
         // A zero duration with singleFrame set defers the next step by a frame instead of a time
         // span.
-        logic_uScriptAct_Delay_uScriptAct_Delay_148.In(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_148.In(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_148 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_148.AfterDelay)
         {
@@ -343,7 +343,7 @@ public partial class AdsManagerVideo : uScriptLogic
         bool singleFrame = true;
         // Stop and Remaining also move on to the next step once the delay reports that it has
         // elapsed.
-        logic_uScriptAct_Delay_uScriptAct_Delay_148.Stop(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_148.Stop(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_148 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_148.AfterDelay)
         {
@@ -356,7 +356,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_148.Remaining(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_148.Remaining(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_148 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_148.AfterDelay)
         {
@@ -368,7 +368,7 @@ public partial class AdsManagerVideo : uScriptLogic
     {
         float timeLeft = 0f;
         // Processing continues only when the node reports it is driven and the delay has elapsed.
-        logic_uScriptAct_Delay_DrivenDelay_148 = logic_uScriptAct_Delay_uScriptAct_Delay_148.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_148 = logic_uScriptAct_Delay_uScriptAct_Delay_148.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_148 && logic_uScriptAct_Delay_uScriptAct_Delay_148.AfterDelay)
         {
             Relay_In_152();
@@ -381,7 +381,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string androidAdUnit = local_AdMobAndVid_System_String;
         string shownAdUnit = string.Empty;
         // Both platform units are passed in, and the node picks the one for the running platform.
-        logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_152.In(iosAdUnit, androidAdUnit, ref shownAdUnit);
+        logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_152.In(iosAdUnit, androidAdUnit, out shownAdUnit);
         if (logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_152.Out)
         {
             Relay_In_264();
@@ -462,7 +462,7 @@ public partial class AdsManagerVideo : uScriptLogic
         // A missing key pays nothing, but the chain still runs and the timer still starts.
         string key = local_183_System_String;
         int value = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_159.In(key, "Ads", PersistentData.DataType.Session, 0, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_159.In(key, "Ads", PersistentData.DataType.Temporary, 0, out value);
         local_UnityReward_System_Int32 = value;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_159.Out)
         {
@@ -476,7 +476,7 @@ public partial class AdsManagerVideo : uScriptLogic
         int value = 0;
         // The cooldown minutes and seconds are read one after the other before the timer is
         // written, because that write uses both locals.
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_160.In(key, "Ads", PersistentData.DataType.Session, 0, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_160.In(key, "Ads", PersistentData.DataType.Temporary, 0, out value);
         local_TimerMins_System_Int32 = value;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_160.Out)
         {
@@ -488,7 +488,7 @@ public partial class AdsManagerVideo : uScriptLogic
     {
         string key = local_LuckyPigAdBonus_System_String;
         int value = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_161.In(key, "Default", PersistentData.DataType.Session, 0, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_161.In(key, "Default", PersistentData.DataType.Temporary, 0, out value);
         local_Bonus_System_Int32 = value;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_161.Out)
         {
@@ -551,7 +551,7 @@ public partial class AdsManagerVideo : uScriptLogic
         int total = 0;
         // The bonus is folded into the reward local in place. For example, a reward of 50 and a
         // bonus of 25 gives 75, and that 75 is both credited and reported.
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_168.In(reward, bonus, ref total);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_168.In(reward, bonus, out total);
         local_UnityReward_System_Int32 = total;
         if (logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_168.Out)
         {
@@ -563,7 +563,7 @@ public partial class AdsManagerVideo : uScriptLogic
     {
         string key = local_VidTimerSecs_System_String;
         int value = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_170.In(key, "Ads", PersistentData.DataType.Session, 0, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_170.In(key, "Ads", PersistentData.DataType.Temporary, 0, out value);
         local_TimerSecs_System_Int32 = value;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_170.Out)
         {
@@ -590,7 +590,7 @@ public partial class AdsManagerVideo : uScriptLogic
         bool value = false;
         // Ownership of the special item is persistent, not session, so the bonus survives
         // restarts. It defaults to false when no purchase is recorded.
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_178.In(key, "PurchasedModels", PersistentData.DataType.Persistent, false, ref value);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_178.In(key, "PurchasedModels", PersistentData.DataType.Persistent, false, out value);
         local_GotPig__System_Boolean = value;
         if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_178.Out)
         {
@@ -603,7 +603,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string iosAdUnit = local_AdMobiOSVid_System_String;
         string androidAdUnit = local_AdMobAndVid_System_String;
         string loadedAdUnit = string.Empty;
-        logic_uScriptAct_GMA_LoadInterstitial_uScriptAct_GMA_LoadInterstitial_192.In(iosAdUnit, androidAdUnit, ref loadedAdUnit);
+        logic_uScriptAct_GMA_LoadInterstitial_uScriptAct_GMA_LoadInterstitial_192.In(iosAdUnit, androidAdUnit, out loadedAdUnit);
     }
 
     private void Relay_OnAdInterstitialLoaded_199()
@@ -734,7 +734,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_208.In(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_208.In(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_208 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_208.AfterDelay)
         {
@@ -747,7 +747,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_208.Stop(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_208.Stop(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_208 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_208.AfterDelay)
         {
@@ -760,7 +760,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float duration = 0f;
         float timeLeft = 0f;
         bool singleFrame = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_208.Remaining(duration, ref timeLeft, singleFrame);
+        logic_uScriptAct_Delay_uScriptAct_Delay_208.Remaining(duration, out timeLeft, singleFrame);
         logic_uScriptAct_Delay_DrivenDelay_208 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_208.AfterDelay)
         {
@@ -771,7 +771,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_208()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_208 = logic_uScriptAct_Delay_uScriptAct_Delay_208.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_208 = logic_uScriptAct_Delay_uScriptAct_Delay_208.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_208 && logic_uScriptAct_Delay_uScriptAct_Delay_208.AfterDelay)
         {
             Relay_In_210();
@@ -784,7 +784,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string collection = local_AdActiveCollection_System_String;
         // This is the same flag-then-one-frame-delay sequence used before the other network's
         // show.
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_209.In(key, collection, PersistentData.DataType.Session, true);
+        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_209.In(key, collection, PersistentData.DataType.Temporary, true);
         if (logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_209.Out)
         {
             Relay_In_208();
@@ -806,7 +806,7 @@ public partial class AdsManagerVideo : uScriptLogic
         int value = 0;
         // The seconds are read into the same shared local as the earlier path, so only one
         // cooldown should be in progress at a time.
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_212.In(key, "Ads", PersistentData.DataType.Session, 0, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_212.In(key, "Ads", PersistentData.DataType.Temporary, 0, out value);
         local_TimerSecs_System_Int32 = value;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_212.Out)
         {
@@ -850,7 +850,7 @@ public partial class AdsManagerVideo : uScriptLogic
         int value = 0;
         // The bonus again comes from session data and defaults to 0, so a missing key adds
         // nothing.
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_221.In(key, "Default", PersistentData.DataType.Session, 0, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_221.In(key, "Default", PersistentData.DataType.Temporary, 0, out value);
         local_Bonus_System_Int32 = value;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_221.Out)
         {
@@ -864,7 +864,7 @@ public partial class AdsManagerVideo : uScriptLogic
         bool value = false;
         // This is a second reward path with the same item check as the earlier one. It uses its
         // own node instances, so the two paths keep no shared node state.
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_223.In(key, "PurchasedModels", PersistentData.DataType.Persistent, false, ref value);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_223.In(key, "PurchasedModels", PersistentData.DataType.Persistent, false, out value);
         local_GotPig__System_Boolean = value;
         if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_223.Out)
         {

@@ -343,7 +343,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_3()
    {
       System.String value = "";
-      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_3.In(this.local_AdVideoP1_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, "", ref value);
+      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_3.In(this.local_AdVideoP1_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, "", out value);
       this.local_P1_System_String = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_3.Out)
@@ -428,7 +428,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_12()
    {
       System.String value = "";
-      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_12.In(this.local_AdVideoP2_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, "", ref value);
+      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_12.In(this.local_AdVideoP2_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, "", out value);
       this.local_P2_System_String = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_12.Out)
@@ -441,7 +441,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_17()
    {
       System.String value = "";
-      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(this.local_AdVideoP3_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, "", ref value);
+      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(this.local_AdVideoP3_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, "", out value);
       this.local_P3_System_String = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.Out)
@@ -454,7 +454,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_20()
    {
       System.String value = "";
-      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_20.In(this.local_AdVideoP4_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, "", ref value);
+      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_20.In(this.local_AdVideoP4_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, "", out value);
       this.local_P4_System_String = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_20.Out)
@@ -467,7 +467,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_25()
    {
       System.String result = "";
-      this.logic_uScriptAct_SetString_uScriptAct_SetString_25.In(this.local_None_System_String, false, false, false, ref result);
+      this.logic_uScriptAct_SetString_uScriptAct_SetString_25.In(this.local_None_System_String, false, false, false, out result);
       this.external_92 = result;
       #region Out
       if (true == logic_uScriptAct_SetString_uScriptAct_SetString_25.Out)
@@ -507,7 +507,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_31()
    {
       System.String result = "";
-      this.logic_uScriptAct_SetString_uScriptAct_SetString_31.In(this.local_Company_System_String, false, false, false, ref result);
+      this.logic_uScriptAct_SetString_uScriptAct_SetString_31.In(this.local_Company_System_String, false, false, false, out result);
       this.external_92 = result;
       #region Out
       if (true == logic_uScriptAct_SetString_uScriptAct_SetString_31.Out)
@@ -561,7 +561,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_47()
    {
       System.String value = "";
-      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.In(this.local_AdVideoFallback_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, "", ref value);
+      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.In(this.local_AdVideoFallback_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, "", out value);
       this.local_Fallback_System_String = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.Out)
@@ -626,7 +626,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_60()
    {
       System.Boolean value = false;
-      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_60.In(this.local_ReducedAdsDevice_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, false, ref value);
+      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_60.In(this.local_ReducedAdsDevice_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, false, out value);
       this.local_ReducedAdsSupport_System_Boolean = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_60.Out)
@@ -639,7 +639,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_61()
    {
       System.String value = "";
-      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_61.In(this.local_AdVideoReduced_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, "", ref value);
+      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_61.In(this.local_AdVideoReduced_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, "", out value);
       // Stored into the P1 slot, not a separate field. Only picker 70 reads it on this branch.
       this.local_P1_System_String = value;
       #region Out
@@ -719,7 +719,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_71()
    {
       System.Boolean value = false;
-      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_71.In(this.local_SupersonicEnabled_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, false, ref value);
+      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_71.In(this.local_SupersonicEnabled_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, false, out value);
       this.local_SupersonicMediation_System_Boolean = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_71.Out)
@@ -755,7 +755,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_78()
    {
       System.String result = "";
-      this.logic_uScriptAct_SetString_uScriptAct_SetString_78.In(this.local_Supersonic_System_String, false, false, false, ref result);
+      this.logic_uScriptAct_SetString_uScriptAct_SetString_78.In(this.local_Supersonic_System_String, false, false, false, out result);
       this.local_Company_System_String = result;
       #region Out
       if (true == logic_uScriptAct_SetString_uScriptAct_SetString_78.Out)
@@ -783,7 +783,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_83()
    {
       System.Boolean value = false;
-      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_83.In(this.local_VideosDisabledKey_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Data, false, ref value);
+      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_83.In(this.local_VideosDisabledKey_System_String, this.local_AdsCollection_System_String, PersistentData.DataType.Temporary, false, out value);
       this.local_VideosDisabled_System_Boolean = value;
       #region Out
       if (true == logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_83.Out)
@@ -828,7 +828,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
    private void Relay_In_89()
    {
       System.String result = "";
-      this.logic_uScriptAct_SetString_uScriptAct_SetString_89.In(this.local_None_System_String, false, false, false, ref result);
+      this.logic_uScriptAct_SetString_uScriptAct_SetString_89.In(this.local_None_System_String, false, false, false, out result);
       this.external_92 = result;
       #region Out
       if (true == logic_uScriptAct_SetString_uScriptAct_SetString_89.Out)

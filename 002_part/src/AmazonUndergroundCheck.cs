@@ -130,7 +130,7 @@ public class AmazonUndergroundCheck : uScriptLogic
         
         PersistentData.DataType
             Type =
-                PersistentData.DataType.Bool;
+                PersistentData.DataType.Persistent;
         
         
         bool

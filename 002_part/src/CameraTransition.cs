@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[FriendlyName("Camera Transition", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class CameraTransition : uScriptLogic
 {
     /// <summary>

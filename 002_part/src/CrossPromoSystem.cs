@@ -574,7 +574,7 @@ public class CrossPromoSystem : uScriptLogic
         // (System.String) PersistentDataIdentifier
         string local_1_System_String = "Settings";
         // (System.String) Key
-        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.Temporary;
         // (PersistentData.DataType) DataType
         string local_3_System_String = string.Empty;
         // (System.String) DefaultValue
@@ -671,7 +671,7 @@ public class CrossPromoSystem : uScriptLogic
         // (System.String) PersistentDataIdentifier
         string local_1_System_String = "Settings";
         // (System.String) Key
-        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.Temporary;
         // (PersistentData.DataType) DataType
         string local_3_System_String = string.Empty;
         // (System.String) DefaultValue
@@ -700,7 +700,7 @@ public class CrossPromoSystem : uScriptLogic
         // (System.String) PersistentDataIdentifier
         string local_1_System_String = "Settings";
         // (System.String) Key
-        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.Temporary;
         // (PersistentData.DataType) DataType
         string local_3_System_String = string.Empty;
         // (System.String) DefaultValue
@@ -729,7 +729,7 @@ public class CrossPromoSystem : uScriptLogic
         // (System.String) PersistentDataIdentifier
         string local_1_System_String = "Settings";
         // (System.String) Key
-        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.Temporary;
         // (PersistentData.DataType) DataType
         string local_3_System_String = string.Empty;
         // (System.String) DefaultValue
@@ -754,7 +754,7 @@ public class CrossPromoSystem : uScriptLogic
         // (System.String) PersistentDataIdentifier
         string local_1_System_String = "Settings";
         // (System.String) Key
-        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.Temporary;
         // (PersistentData.DataType) DataType
         string local_3_System_String = string.Empty;
         // (System.String) DefaultValue
@@ -779,7 +779,7 @@ public class CrossPromoSystem : uScriptLogic
         // (System.String) PersistentDataIdentifier
         string local_1_System_String = "Settings";
         // (System.String) Key
-        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_2_uScriptAct_GetPersistentDataString_DataType = PersistentData.DataType.Temporary;
         // (PersistentData.DataType) DataType
         string local_3_System_String = string.Empty;
         // (System.String) DefaultValue
@@ -880,7 +880,7 @@ public class CrossPromoSystem : uScriptLogic
         // (System.String) PersistentDataIdentifier
         string local_1_System_String = string.Empty;
         // (System.String) Key
-        PersistentData.DataType local_2_uScriptAct_GetPersistentDataBool_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_2_uScriptAct_GetPersistentDataBool_DataType = PersistentData.DataType.Temporary;
         // (PersistentData.DataType) DataType
         bool local_3_System_Boolean = (bool)(false);
         // (System.Boolean) DefaultValue

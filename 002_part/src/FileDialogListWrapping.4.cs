@@ -4,9 +4,6 @@ using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[FriendlyName("File Dialog LIst Wrapping", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class FileDialogListWrapping : uScriptLogic
 {
     //Relay In and Return Out only nodes

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-[FriendlyName("", "")]
-[NodePath("Graphs")]
-
-[System.Serializable]
 public partial class GameSummarySystem : uScriptLogic
 {
    /// <summary>

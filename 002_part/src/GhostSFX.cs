@@ -28,7 +28,7 @@ public class GhostSFX : uScriptLogic
    private System.Boolean local_SFXOff__System_Boolean = (bool)false;
    private UnityEngine.GameObject owner_Connection_8 = null;
    private UnityEngine.GameObject owner_Connection_14 = null;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_1 = PersistentData.DataType.Player;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_1 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_1 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_1 = (bool)false;
    private UnityEngine.GameObject logic_uScriptAct_PlayAudioSourceSingleArgument_target_5 = default(UnityEngine.GameObject);

@@ -689,15 +689,15 @@ public partial class HoverCraft : uScriptLogic
 	private GameObject logic_uScriptAct_SetGameObjectActive_gameObj_589 = default(GameObject);
 	private GameObject logic_uScriptAct_SendCustomEvent_EventSender_592 = default(GameObject);
 	/// <summary>
-	/// The DataType is Local for these persistent data reads.
+	/// The model reads (597, 599) use the runtime (Temporary) store the model loader reads; 757 the persistent one.
 	/// </summary>
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_597 = PersistentData.DataType.Local;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_597 = PersistentData.DataType.Temporary;
 	/// <summary>
 	/// The read strings start empty. Code that reads them before the persistent data load must
 	/// allow for an empty value.
 	/// </summary>
 	private string logic_uScriptAct_GetPersistentDataString_valueData_597 = "";
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_599 = PersistentData.DataType.Local;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_599 = PersistentData.DataType.Temporary;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_599 = default(int);
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_599 = default(int);
 	private string logic_uScriptAct_Base64StringEncode_encodedString_608 = default(string);
@@ -802,7 +802,7 @@ public partial class HoverCraft : uScriptLogic
 	private string logic_uScriptAct_SetString_Target_749 = default(string);
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_756 = default(int);
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_756 = default(int);
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_757 = PersistentData.DataType.Local;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_757 = PersistentData.DataType.Persistent;
 	private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_757 = (bool)false;
 	private bool logic_uScriptAct_GetPersistentDataBool_valueData_757 = (bool)false;
 	private bool logic_uScriptCon_CompareBool_Bool_760 = (bool)false;

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Multi Node Hovering","")]
-[Serializable]
 public partial class MultiNodeHovering : uScriptLogic
 {
    /// <summary>

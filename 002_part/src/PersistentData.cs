@@ -940,6 +940,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData> {
     private Dictionary<string, DataCollection<string, Data<string>>> dataString;
 
     private bool loaded;
+    private bool appTerminated;
 
 
     /// <summary>

@@ -1,25 +1,6 @@
 using System;
-[FriendlyName("Settings","")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class Settings : uScriptLogic
 {
-    /// <summary>
-    /// Each control field may be left unassigned; UnregisterEventListeners skips a null field
-    /// rather than failing, so any subset of these can be wired up.
-    /// </summary>
-    public UnityEngine.GameObject AboutButton;
-    public UnityEngine.GameObject CheckboxMusic;
-    public UnityEngine.GameObject CheckboxReminders;
-    public UnityEngine.GameObject CheckboxReplay;
-    public UnityEngine.GameObject CheckboxSFX;
-    public UnityEngine.GameObject CheckboxTutorial;
-    public UnityEngine.GameObject FaceBookButton;
-    public UnityEngine.GameObject GooglePlayLoginButton;
-    public UnityEngine.GameObject GooglePlayLogoutButton;
-    public UnityEngine.GameObject PrivacyButton;
-    public UnityEngine.GameObject PurchasesButton;
-    public UnityEngine.GameObject SettingsMenu;
     private void SyncEventListeners()
     {
     }

@@ -125,24 +125,24 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptCon_CompareBool_Bool_11 = (bool)false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_14 = (bool)true;
     /// <summary>
-    /// Every persistent read and write in this class starts with DataType.Memory; changing one
+    /// Every persistent read and write in this class starts with DataType.Persistent; changing one
     /// entry moves only that key to another store, and a value written to one store is not read
     /// back from another.
     /// </summary>
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_17 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_17 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_17 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_17 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_19 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_19 = PersistentData.DataType.Persistent;
     /// <summary>
     /// The writes 19, 130 and 191 store true, while 162, 168, 169 and 226 store false; keep each
     /// pair of on and off writes matched if a checkbox's meaning is inverted.
     /// </summary>
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_19 = (bool)true;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_20 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_20 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_20 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_20 = (bool)false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_21 = (bool)true;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_24 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_24 = PersistentData.DataType.Persistent;
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_25 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_26 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_26 = default(UnityEngine.GameObject);
@@ -154,14 +154,14 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptCon_CompareGameObjects_CompareByName_26 = (bool)false;
     private bool logic_uScriptCon_CompareGameObjects_ReportNull_26 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_27 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_28 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_28 = PersistentData.DataType.Persistent;
     /// <summary>
     /// Both reachability flags start false, so before the first check no network counts as
     /// reachable.
     /// </summary>
     private bool logic_uScriptCon_IsNetworkReachable_carrierNetReachable_31 = (bool)false;
     private bool logic_uScriptCon_IsNetworkReachable_localAreaNetReachable_31 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_33 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_33 = PersistentData.DataType.Persistent;
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_36 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_SendCustomEventStringList_EventSender_40 = default(UnityEngine.GameObject);
     private bool logic_uScriptCon_CompareBool_Bool_42 = (bool)false;
@@ -189,7 +189,7 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptCon_CompareBool_Bool_75 = (bool)false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_78 = (bool)true;
     private bool logic_uScriptCon_CompareBool_Bool_80 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_84 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_84 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_84 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_84 = (bool)false;
     /// <summary>
@@ -198,7 +198,7 @@ public partial class Settings : uScriptLogic
     private string logic_uScriptAct_GetBuildDateTime_date_86 = (string)"";
     private string logic_uScriptAct_GetBuildDateTime_time_86 = (string)"";
     private bool logic_uScriptCon_CompareBool_Bool_91 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_96 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_96 = PersistentData.DataType.Persistent;
     private bool logic_uScriptCon_CompareBool_Bool_98 = (bool)false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_100 = (bool)true;
     /// <summary>
@@ -213,21 +213,21 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptCon_CompareGameObjects_CompareByTag_113 = (bool)false;
     private bool logic_uScriptCon_CompareGameObjects_CompareByName_113 = (bool)false;
     private bool logic_uScriptCon_CompareGameObjects_ReportNull_113 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_119 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_119 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_119 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_119 = (bool)false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_121 = (bool)true;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_124 = PersistentData.DataType.Memory;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_125 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_124 = PersistentData.DataType.Persistent;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_125 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_125 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_125 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_130 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_130 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_130 = (bool)true;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_133 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_133 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_133 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_133 = (bool)false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_135 = (bool)true;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_141 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_141 = PersistentData.DataType.Persistent;
     /// <summary>
     /// This default is true, unlike every other read default here, so this read reports true when
     /// the value has never been stored.
@@ -237,7 +237,7 @@ public partial class Settings : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_hover_143 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_selection_143 = default(UnityEngine.GameObject);
     private bool logic_uScriptAct_SetBool_Target_145 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_147 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_147 = PersistentData.DataType.Persistent;
     /// <summary>
     /// IgnoreChildren is false here and for the toggle below, so these two toggles reach child
     /// objects too; every other toggle starts with it true.
@@ -248,13 +248,13 @@ public partial class Settings : uScriptLogic
     /// Empty until the bundle version is read.
     /// </summary>
     private string logic_uScriptAct_GetBundleVersion_version_157 = (string)"";
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_162 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_162 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_162 = (bool)false;
     private bool logic_uScriptAct_SetBool_Target_163 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_167 = default(UnityEngine.GameObject);
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_168 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_168 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_168 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_169 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_169 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_169 = (bool)false;
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_174 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_174 = default(UnityEngine.GameObject);
@@ -274,7 +274,7 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptCon_CompareBool_Bool_180 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_hover_181 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_selection_181 = default(UnityEngine.GameObject);
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_182 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_182 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_182 = (bool)false;
     /// <summary>
     /// Starts true, so anything testing this value before the first read sees true.
@@ -287,7 +287,7 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptAct_Toggle_IgnoreChildren_186 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_hover_188 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_selection_188 = default(UnityEngine.GameObject);
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_191 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_191 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_191 = (bool)true;
     /// <summary>
     /// Holds the level as read; zero until the read runs.
@@ -295,21 +295,21 @@ public partial class Settings : uScriptLogic
     private int logic_uScriptAct_QualitySettingsGetLevel_qualityLevel_196 = (int)0;
     private string logic_uScriptAct_Concatenate_Result_198 = (string)"";
     private bool logic_uScriptCon_CompareBool_Bool_205 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_207 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_207 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_207 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_210 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_212 = default(UnityEngine.GameObject);
     private bool logic_uScriptCon_CompareBool_Bool_214 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_217 = default(UnityEngine.GameObject);
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_220 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_220 = PersistentData.DataType.Persistent;
     /// <summary>
     /// Starts true, like the value above, so before the first read it counts as set.
     /// </summary>
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_220 = (bool)true;
     private bool logic_uScriptCon_CompareBool_Bool_222 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_226 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_226 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_SetPersistentDataBool_valueData_226 = (bool)false;
-    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_227 = PersistentData.DataType.Memory;
+    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_227 = PersistentData.DataType.Persistent;
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_232 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_233 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_235 = default(UnityEngine.GameObject);

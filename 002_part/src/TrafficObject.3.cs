@@ -4,70 +4,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyNameAttribute("Traffic Object", "")]
 public partial class TrafficObject : uScriptLogic
 {
-   private UnityEngine.GameObject parentGameObject;
-   private bool m_RegisteredForEvents = false;
-   
-   // Public Variables
-   public UnityEngine.GameObject CheatCollider = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject CheatCollider_previous;
-   public UnityEngine.GameObject Honker = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject Honker_previous;
-   public UnityEngine.GameObject LinkForFixedUpdate = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject LinkForFixedUpdate_previous;
-   public UnityEngine.GameObject LinkForNormalUpdate = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject LinkForNormalUpdate_previous;
-   private UnityEngine.GameObject local_CollisionObj_UnityEngine_GameObject = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject local_CollisionObj_UnityEngine_GameObject_previous;
-   private UnityEngine.GameObject local_Owner_UnityEngine_GameObject = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject local_Owner_UnityEngine_GameObject_previous;
-   private UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject_previous;
-   private UnityEngine.GameObject local_Segment_UnityEngine_GameObject = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject local_Segment_UnityEngine_GameObject_previous;
-   private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous;
-   private UnityEngine.GameObject local_Spline_UnityEngine_GameObject = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject local_Spline_UnityEngine_GameObject_previous;
-   public UnityEngine.GameObject RigidBody = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject RigidBody_previous;
-   public UnityEngine.GameObject ScoreCollider = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject ScoreCollider_previous;
-   public UnityEngine.GameObject SignalOnLaneChange = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject SignalOnLaneChange_previous;
-   public UnityEngine.GameObject SignalWithSegmentInfo = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject SignalWithSegmentInfo_previous;
-   public UnityEngine.GameObject Visuals = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject Visuals_previous;
-   public UnityEngine.GameObject VisualsTweeners = default(UnityEngine.GameObject);
-   private UnityEngine.GameObject VisualsTweeners_previous;
-   
-   // Event Listeners
-   private UnityEngine.GameObject owner_Connection_17;
-   private UnityEngine.GameObject owner_Connection_23;
-   private UnityEngine.GameObject owner_Connection_29;
-   private UnityEngine.GameObject owner_Connection_50;
-   private UnityEngine.GameObject owner_Connection_55;
-   private UnityEngine.GameObject owner_Connection_72;
-   private UnityEngine.GameObject owner_Connection_76;
-   private UnityEngine.GameObject owner_Connection_88;
-   private UnityEngine.GameObject owner_Connection_113;
-   private UnityEngine.GameObject owner_Connection_122;
-   private UnityEngine.GameObject owner_Connection_257;
-   private UnityEngine.GameObject owner_Connection_262;
-   private UnityEngine.GameObject owner_Connection_269;
-   private UnityEngine.GameObject owner_Connection_299;
-   private UnityEngine.GameObject owner_Connection_315;
-   private UnityEngine.GameObject owner_Connection_512;
-   private UnityEngine.GameObject owner_Connection_538;
-   private UnityEngine.GameObject owner_Connection_553;
-   private int event_UnityEngine_GameObject_TimesToTrigger_230 = (int)0.0;
-   private int event_UnityEngine_GameObject_TimesToTrigger_364 = (int)0.0;
    
    /// <summary>
    /// Brings every watched object in line with its current field value, unhooking handlers from the

@@ -450,7 +450,7 @@ public partial class TrafficObject:uScriptLogic
       event_UnityEngine_GameObject_RigidBody_186 = (UnityEngine.Rigidbody) e.RigidBody;
       event_UnityEngine_GameObject_Collider_186 = (UnityEngine.Collider) e.Collider;
       event_UnityEngine_GameObject_Transform_186 = (UnityEngine.Transform) e.Transform;
-      event_UnityEngine_GameObject_Contact_186 = (UnityEngine.ContactPoint) e.Contact;
+      event_UnityEngine_GameObject_Contact_186 = (UnityEngine.Vector3) e.Contact;
       event_UnityEngine_GameObject_ContactNormal_186 = (UnityEngine.Vector3) e.ContactNormal;
       event_UnityEngine_GameObject_GameObject_186 = (UnityEngine.GameObject) e.GameObject;
       Relay_OnEnterCollision_186();
@@ -466,7 +466,7 @@ public partial class TrafficObject:uScriptLogic
       event_UnityEngine_GameObject_RigidBody_186 = (UnityEngine.Rigidbody) e.RigidBody;
       event_UnityEngine_GameObject_Collider_186 = (UnityEngine.Collider) e.Collider;
       event_UnityEngine_GameObject_Transform_186 = (UnityEngine.Transform) e.Transform;
-      event_UnityEngine_GameObject_Contact_186 = (UnityEngine.ContactPoint) e.Contact;
+      event_UnityEngine_GameObject_Contact_186 = (UnityEngine.Vector3) e.Contact;
       event_UnityEngine_GameObject_ContactNormal_186 = (UnityEngine.Vector3) e.ContactNormal;
       event_UnityEngine_GameObject_GameObject_186 = (UnityEngine.GameObject) e.GameObject;
       Relay_OnExitCollision_186();
@@ -482,7 +482,7 @@ public partial class TrafficObject:uScriptLogic
       event_UnityEngine_GameObject_RigidBody_186 = (UnityEngine.Rigidbody) e.RigidBody;
       event_UnityEngine_GameObject_Collider_186 = (UnityEngine.Collider) e.Collider;
       event_UnityEngine_GameObject_Transform_186 = (UnityEngine.Transform) e.Transform;
-      event_UnityEngine_GameObject_Contact_186 = (UnityEngine.ContactPoint) e.Contact;
+      event_UnityEngine_GameObject_Contact_186 = (UnityEngine.Vector3) e.Contact;
       event_UnityEngine_GameObject_ContactNormal_186 = (UnityEngine.Vector3) e.ContactNormal;
       event_UnityEngine_GameObject_GameObject_186 = (UnityEngine.GameObject) e.GameObject;
       Relay_WhileInsideCollision_186();

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-[FriendlyName("Traffic Object", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class TrafficObject : uScriptLogic
 {
     private void Instance_BecameInvisible_203(object o, System.EventArgs e)
@@ -337,7 +334,7 @@ public partial class TrafficObject : uScriptLogic
         logic_uScriptAct_SendSignalGameObject_signalName_27 = (System.String)local_GetNextSegment_System_String;
         // The owner connection is sent as signal data, so the receiving segment knows which object
         // asked for the next segment.
-        logic_uScriptAct_SendSignalGameObject_signalData_27 = (System.Object)owner_Connection_29;
+        logic_uScriptAct_SendSignalGameObject_signalData_27 = (UnityEngine.GameObject)owner_Connection_29;
         // SendSignalGameObject - Sends the signal name to the target GameObject.
         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_27.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_27, logic_uScriptAct_SendSignalGameObject_signalName_27, logic_uScriptAct_SendSignalGameObject_signalData_27);
     }
@@ -493,7 +490,7 @@ public partial class TrafficObject : uScriptLogic
         logic_uScriptAct_SendSignalGameObject_signalName_49 = (System.String)local_GetSegmentSpline_System_String;
         // The segment receives GetSegmentSpline along with this object's connection. Node 454 runs
         // only after the send reports Out.
-        logic_uScriptAct_SendSignalGameObject_signalData_49 = (System.Object)owner_Connection_50;
+        logic_uScriptAct_SendSignalGameObject_signalData_49 = (UnityEngine.GameObject)owner_Connection_50;
         // SendSignalGameObject - Sends the signal name to the target GameObject.
         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_49.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_49, logic_uScriptAct_SendSignalGameObject_signalName_49, logic_uScriptAct_SendSignalGameObject_signalData_49);
         if (logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_49.Out)
@@ -583,7 +580,7 @@ public partial class TrafficObject : uScriptLogic
         logic_uScriptAct_SendSignalGameObject_signalName_71 = (System.String)local_NotVisible_System_String;
         // The NotVisible signal goes to Owner, which is set by node 67. If node 67 has not run
         // yet, the target is whatever Owner held before.
-        logic_uScriptAct_SendSignalGameObject_signalData_71 = (System.Object)owner_Connection_72;
+        logic_uScriptAct_SendSignalGameObject_signalData_71 = (UnityEngine.GameObject)owner_Connection_72;
         // SendSignalGameObject - Sends the signal name to the target GameObject.
         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_71.SendSignal(logic_uScriptAct_SendSignalGameObject_objectToSignal_71, logic_uScriptAct_SendSignalGameObject_signalName_71, logic_uScriptAct_SendSignalGameObject_signalData_71);
     }

@@ -362,10 +362,10 @@ public partial class TrafficObject : uScriptLogic
     private bool logic_uScriptCon_CompareBool_Bool_324 = (bool)false;
     private bool logic_uScriptCon_CompareBool_Bool_325 = (bool)false;
     /// <summary>
-    /// This read uses the NearMiss entry with a default of false. If no data is stored, it reads as
+    /// This read uses the persistent store (where the settings keep sfx_off) with a default of false. If no data is stored, it reads as
     /// not set.
     /// </summary>
-    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_328 = PersistentData.DataType.NearMiss;
+    private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_328 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_328 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_328 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_PlayAudioSourceSingleArgument_target_332 = default(UnityEngine.GameObject);

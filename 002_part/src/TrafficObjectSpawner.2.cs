@@ -3,9 +3,6 @@ using uScript;
 using UnityEngine;
 using UnityEngine.UI;
 
-[FriendlyName("Traffic Object Spawner","")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class TrafficObjectSpawner : uScriptLogic
 {
    /// <summary>

@@ -146,7 +146,7 @@ public class UICameraAxisInputCursor : MonoBehaviour
         if(disableCursorObjectOnTouch)
         {
             // Scroll and mouse buttons count as touch too, so any mouse use hides the cursor.
-            bool hasTouch = Input.touchCount > 0 || Input.mouseScrollDelta != Vector3.zero;
+            bool hasTouch = Input.touchCount > 0 || Input.mouseScrollDelta != Vector2.zero;
             for(int i = 0; i < 3; ++i)
             {
                 if(Input.GetMouseButtonDown(i) || Input.GetMouseButton(i))

@@ -615,7 +615,7 @@ public class VidButton : uScriptLogic
     {
         String logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_13_Input_key = (String) "";
         String logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_13_Input_group = "Default";
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_13_Input_type = PersistentData.DataType.Hashtable;
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_13_Input_type = PersistentData.DataType.Persistent;
         bool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_13_Input_defaultValue = (bool) false;
         bool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_13_Output_data = (bool) false;
         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_13_Input_key = local_42_System_String;
@@ -684,7 +684,7 @@ public class VidButton : uScriptLogic
     {
         String logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22_Input_key = (String) "";
         String logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22_Input_group = "Default";
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22_Input_type = PersistentData.DataType.Hashtable;
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22_Input_type = PersistentData.DataType.Persistent;
         int logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22_Input_defaultValue = (int) 0;
         int logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22_Output_data = (int) 0;
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_22_Input_key = local_40_System_String;

@@ -1,0 +1,109 @@
+using System;
+/// <summary>
+/// Scene wrapper that drives the FileDialogSave graph through Unity's lifecycle callbacks.
+/// </summary>
+[UnityEngine.AddComponentMenu("uScript/Graphs/FileDialogSave")]
+public class FileDialogSave_Component : uScriptCode
+{
+   /// <summary>
+   /// Holds the graph instance; the properties below read and write its fields directly.
+   /// </summary>
+   public FileDialogSave ExposedVariables = new FileDialogSave();
+   
+   public UnityEngine.GameObject ButtonCancel
+   {
+      get
+      {
+         return ExposedVariables.ButtonCancel;
+      }
+      set
+      {
+         ExposedVariables.ButtonCancel = value;
+      }
+   }
+   public UnityEngine.GameObject ButtonSave
+   {
+      get
+      {
+         return ExposedVariables.ButtonSave;
+      }
+      set
+      {
+         ExposedVariables.ButtonSave = value;
+      }
+   }
+   public UnityEngine.GameObject FileManager
+   {
+      get
+      {
+         return ExposedVariables.FileManager;
+      }
+      set
+      {
+         ExposedVariables.FileManager = value;
+      }
+   }
+   public string TextInputDefault
+   {
+      get
+      {
+         return ExposedVariables.TextInputDefault;
+      }
+      set
+      {
+         ExposedVariables.TextInputDefault = value;
+      }
+   }
+   public UnityEngine.GameObject TextInput
+   {
+      get
+      {
+         return ExposedVariables.TextInput;
+      }
+      set
+      {
+         ExposedVariables.TextInput = value;
+      }
+   }
+   void  Awake()
+   {
+      // Disable the GUILayout for performance reasons
+      useGUILayout = false;
+   
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      
+      //This is to verify that the generated code matches the runtime code
+      if("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   
+   void  Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   
+   void  Update()
+   {
+      ExposedVariables.Update();
+   }
+   
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}

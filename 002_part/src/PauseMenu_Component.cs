@@ -1,0 +1,87 @@
+using System;
+/// <summary>
+/// Scene wrapper that drives the PauseMenu graph through Unity's lifecycle callbacks.
+/// </summary>
+[UnityEngine.AddComponentMenu("uScript/Graphs/PauseMenu")]
+public class PauseMenu_Component : uScriptCode
+{
+   /// <summary>
+   /// Holds the graph instance; the properties below read and write its fields directly.
+   /// </summary>
+   public PauseMenu ExposedVariables = new PauseMenu();
+   
+   public UnityEngine.GameObject GameplayEventRoot
+   {
+      get
+      {
+         return ExposedVariables.GameplayEventRoot;
+      }
+      set
+      {
+         ExposedVariables.GameplayEventRoot = value;
+      }
+   }
+   public UnityEngine.GameObject PausePanel
+   {
+      get
+      {
+         return ExposedVariables.PausePanel;
+      }
+      set
+      {
+         ExposedVariables.PausePanel = value;
+      }
+   }
+   public UnityEngine.GameObject TimeManager
+   {
+      get
+      {
+         return ExposedVariables.TimeManager;
+      }
+      set
+      {
+         ExposedVariables.TimeManager = value;
+      }
+   }
+   void  Awake()
+   {
+      // Disable the GUILayout for performance reasons
+      useGUILayout = false;
+   
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      
+      //This is to verify that the generated code matches the runtime code
+      if("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   
+   void  Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   
+   void  Update()
+   {
+      ExposedVariables.Update();
+   }
+   
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}

@@ -1,0 +1,161 @@
+using UnityEngine;
+using System;
+
+
+/// <summary>
+/// Watches one int in PersistentData through its modify and remove hooks. Each change raises
+/// Modification, then Equal To, Less Than or Greater Than from comparing the new value with Target
+/// Value. A removed value reports a change to Default Value, and the key is hooked again on the next
+/// Update, which creates it again at Default Value.
+/// </summary>
+[NodePath("Events/Persistent Data")]
+[NodeCopyright("Copyright 2013 by Example Studio LLC")]
+[NodeToolTip("Fires an event signal when the Persistent Data int associated with the Key is modified.")]
+[FriendlyName("Persistent Int Listener", "Fires an event signal when the Persistent Data int associated with the Key is modified.")]
+public class uScript_PersistentDataListenerInt : uScriptEvent
+{
+    public string keyName = string.Empty;
+    public string collection = PersistentData.DefaultCollection;
+    public PersistentData.DataType type = PersistentData.DataType.Persistent;
+    public int targetValue = 0;
+    public int defaultValue = 0;
+
+    private bool hooked = false;
+    private string hookedKey;
+    private string hookedCollection;
+    private PersistentData.DataType hookedType;
+
+    private void OnEnable ()
+    {
+        Hook();
+    }
+
+    private void Update ()
+    {
+        // The Key may be set after the component was added, and a removed value drops the hooks.
+        if (hooked && (keyName != hookedKey || collection != hookedCollection || type != hookedType))
+        {
+            Unhook();
+        }
+        if (!hooked)
+        {
+            Hook();
+        }
+    }
+
+    private void OnDisable ()
+    {
+        Unhook();
+    }
+
+    private void Hook ()
+    {
+        if (string.IsNullOrEmpty(keyName) || !PersistentData.InstanceExists)
+        {
+            return;
+        }
+        hooked = PersistentData.Instance.AssignIntDataEventHandlers(keyName, collection, type, HandleModified, HandleRemoved, defaultValue);
+        hookedKey = keyName;
+        hookedCollection = collection;
+        hookedType = type;
+    }
+
+    private void Unhook ()
+    {
+        if (hooked && PersistentData.InstanceExists)
+        {
+            PersistentData.Instance.RemoveIntDataEventHandlers(hookedKey, hookedCollection, hookedType, HandleModified, HandleRemoved);
+        }
+        hooked = false;
+    }
+
+    private void HandleModified (string stringKey, string dataCollection, PersistentData.DataType dataType, int previousValue, int currentValue)
+    {
+        Raise(stringKey, previousValue, currentValue);
+    }
+
+    private void HandleRemoved (string stringKey, string dataCollection, PersistentData.DataType dataType, int currentValue)
+    {
+        // The entry leaves its dictionary with these handlers attached, so it is hooked again later.
+        hooked = false;
+        Raise(stringKey, currentValue, defaultValue);
+    }
+
+    private void Raise (string stringKey, int previousValue, int currentValue)
+    {
+        PersistentDataEventArgs args = new PersistentDataEventArgs(stringKey, previousValue, currentValue);
+
+        if (ModificationEvent != null)
+        {
+            ModificationEvent(this, args);
+        }
+
+        if (currentValue == targetValue)
+        {
+            if (EqualToTargetEvent != null)
+            {
+                EqualToTargetEvent(this, args);
+            }
+        }
+        else if (currentValue < targetValue)
+        {
+            if (LessThanTargetEvent != null)
+            {
+                LessThanTargetEvent(this, args);
+            }
+        }
+        else if (GreaterThanTargetEvent != null)
+        {
+            GreaterThanTargetEvent(this, args);
+        }
+    }
+
+    [FriendlyName("On Modification")]
+    public event uScriptEventHandler ModificationEvent;
+
+    [FriendlyName("On Equal To Target")]
+    public event uScriptEventHandler EqualToTargetEvent;
+
+    [FriendlyName("On Less Than Target")]
+    public event uScriptEventHandler LessThanTargetEvent;
+
+    [FriendlyName("On Greater Than Target")]
+    public event uScriptEventHandler GreaterThanTargetEvent;
+
+    public delegate void uScriptEventHandler (object sender, PersistentDataEventArgs args);
+
+    public class PersistentDataEventArgs : EventArgs
+    {
+        private string key = default(string);
+        private int previousValue = default(int);
+        private int currentValue = default(int);
+
+        public PersistentDataEventArgs (string inKey, int inPreviousValue, int inCurrentValue)
+        {
+            key = inKey;
+            previousValue = inPreviousValue;
+            currentValue = inCurrentValue;
+        }
+
+        [FriendlyName("Key", "The Key of the modified data.")]
+        public string Key
+        {
+            get
+            { return key; }
+        }
+
+        [FriendlyName("Previous Value", "The value before the modification.")]
+        public int PreviousValue
+        {
+            get
+            { return previousValue; }
+        }
+
+        [FriendlyName("Current Value", "The value after the modification.")]
+        public int CurrentValue
+        {
+            get
+            { return currentValue; }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+// The start: does the host's part of the engine. It creates scene "Init", runs the frame loop, and
+// creates each scene that the game loads as a GameObject carrying <scene>_Component where the
+// build has that class.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public static class Host
+{
+    /// <summary>The scenes entered so far, in order.</summary>
+    public static readonly List<string> Scenes = new List<string>();
+
+    /// <summary>Resets the engine, hooks the scene loader and enters scene "Init".</summary>
+    public static GameObject Boot()
+    {
+        EngineLoop.Reset();
+        Scenes.Clear();
+        EngineLoop.SceneLoader = name => EnterScene(name);
+        EngineLoop.LoadSceneNow("Init");
+        return GameObject.Find("Init");
+    }
+
+    public static void Run(int frames)
+    {
+        for (int i = 0; i < frames; i++) {
+            EngineLoop.Step();
+        }
+    }
+
+    static GameObject EnterScene(string name)
+    {
+        Scenes.Add(name);
+        Console.WriteLine("[scene] " + name);
+        Type component = Type.GetType(name + "_Component, Game");
+        GameObject root = new GameObject(name);
+        if (component == null) {
+            return root;
+        }
+        Component graph = root.AddComponent(component);
+        if (name == "Init") {
+            // The Init scene's splash widget, a blank placeholder: its fade tween finishing is
+            // what moves the graph on to loading.
+            GameObject splash = new GameObject("ScreenWidget");
+            splash.transform.parent = root.transform;
+            splash.AddComponent<UITexture>();
+            splash.AddComponent<TweenAlpha>();
+            ((Init_Component)graph).ScreenWidget = splash;
+        }
+        return root;
+    }
+}
+
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        int frames = args.Length > 0 ? int.Parse(args[0]) : 600;
+        Host.Boot();
+        Host.Run(frames);
+        Console.WriteLine("[end] " + frames + " frames, scenes: " + string.Join(" -> ", Host.Scenes));
+        return 0;
+    }
+}

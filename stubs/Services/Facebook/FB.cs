@@ -1,0 +1,117 @@
+// Stand-in for the Facebook SDK: FB, FBResult, Facebook.HttpMethod. Nobody is logged in unless a test logs a user in; with no network here, every Graph request, feed post and app request answers with an error.
+using System.Collections.Generic;
+using UnityEngine;
+using ServiceStandIns;
+
+namespace Facebook
+{
+	public enum HttpMethod
+	{
+		GET,
+		POST,
+		DELETE,
+	}
+}
+
+public delegate void FacebookDelegate(FBResult result);
+public delegate void InitDelegate();
+public delegate void HideUnityDelegate(bool isUnityShown);
+
+public class FBResult
+{
+	public FBResult(string text, string error = null)
+	{
+		Text = text;
+		Error = error;
+	}
+
+	public string Text { get; private set; }
+	public string Error { get; private set; }
+	public Texture2D Texture { get; private set; }
+}
+
+public static class FB
+{
+	const string Offline = "network unreachable";
+
+	static string userId;
+
+	/// <summary>Every request made, e.g. "API GET me/scores", "Feed", "AppRequest", for tests to read.</summary>
+	public static readonly List<string> Calls = new List<string>();
+
+	public static bool IsInitialized { get; private set; }
+	public static bool IsLoggedIn { get { return userId != null; } }
+	public static string UserId { get { return userId ?? string.Empty; } }
+	public static int ActivateAppCount { get; private set; }
+
+	public static void Init(InitDelegate onInitComplete, HideUnityDelegate onHideUnity = null, string authResponse = null)
+	{
+		IsInitialized = true;
+		if (onInitComplete != null)
+			ServiceCallbacks.Later(() => onInitComplete());
+	}
+
+	public static void ActivateApp()
+	{
+		ActivateAppCount++;
+	}
+
+	/// <summary>Succeeds only for a user a test logged in; otherwise the login is cancelled.</summary>
+	public static void Login(string scope, FacebookDelegate callback = null)
+	{
+		Calls.Add("Login " + scope);
+		FBResult result = IsLoggedIn
+			? new FBResult("{\"is_logged_in\":true,\"user_id\":\"" + userId + "\"}")
+			: new FBResult("{\"is_logged_in\":false}", "login cancelled");
+		Answer(callback, result);
+	}
+
+	public static void Logout()
+	{
+		Calls.Add("Logout");
+		userId = null;
+	}
+
+	public static void API(string query, Facebook.HttpMethod method, FacebookDelegate callback = null, Dictionary<string, string> formData = null)
+	{
+		Calls.Add("API " + method + " " + query);
+		Answer(callback, new FBResult(null, Offline));
+	}
+
+	public static void Feed(string toId, string link, string linkName, string linkCaption, string linkDescription, string picture,
+		string mediaSource, string actionName, string actionLink, string reference, Dictionary<string, string[]> properties, FacebookDelegate callback = null)
+	{
+		Calls.Add("Feed " + link);
+		Answer(callback, new FBResult(null, Offline));
+	}
+
+	public static void AppRequest(string message, string[] to, List<object> filters, string[] excludeIds, int? maxRecipients,
+		string data, string title, FacebookDelegate callback = null)
+	{
+		Calls.Add("AppRequest " + (to != null ? string.Join(",", to) : string.Empty));
+		Answer(callback, new FBResult(null, Offline));
+	}
+
+	static void Answer(FacebookDelegate callback, FBResult result)
+	{
+		if (result.Error != null)
+			Debug.Log("FB: " + result.Error);
+		if (callback != null)
+			ServiceCallbacks.Later(() => callback(result));
+	}
+
+	/// <summary>For tests: logs this user in.</summary>
+	public static void TestLogIn(string testUserId)
+	{
+		userId = testUserId;
+	}
+
+	/// <summary>For tests: logs out and forgets the recorded calls.</summary>
+	public static void TestReset()
+	{
+		userId = null;
+		IsInitialized = false;
+		ActivateAppCount = 0;
+		Calls.Clear();
+	}
+}
