@@ -36,16 +36,20 @@ public static class Host
         if (component == null) {
             return root;
         }
+        // The scene's objects are set up before they wake, as a loaded scene's are.
+        root.SetActive(false);
         Component graph = root.AddComponent(component);
-        if (name == "Init") {
-            // The Init scene's splash widget, a blank placeholder: its fade tween finishing is
-            // what moves the graph on to loading.
+        System.Reflection.PropertyInfo widget = component.GetProperty("ScreenWidget");
+        if (widget != null && widget.PropertyType == typeof(GameObject)) {
+            // The scene's splash widget, a blank placeholder: a texture with a one-second tween
+            // and no target. Init waits for that tween to finish; Load sizes the texture.
             GameObject splash = new GameObject("ScreenWidget");
             splash.transform.parent = root.transform;
             splash.AddComponent<UITexture>();
-            splash.AddComponent<TweenAlpha>();
-            ((Init_Component)graph).ScreenWidget = splash;
+            splash.AddComponent<TweenTransform>();
+            widget.SetValue(graph, splash);
         }
+        root.SetActive(true);
         return root;
     }
 }

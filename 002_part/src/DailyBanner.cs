@@ -155,7 +155,7 @@ public class DailyBanner : uScriptLogic
    /// The graph-event handlers are attached in Awake so the enable event raised from OnEnable is
    /// already routed to this graph.
    /// </summary>
-   void Awake()
+   public void Awake()
    {
       logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptEnable += uScript_GraphEvents_uScriptEnable_25;
       logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptDisable += uScript_GraphEvents_uScriptDisable_25;
@@ -166,12 +166,12 @@ public class DailyBanner : uScriptLogic
    /// owner_Connection_73 are still null, so the null checks in SyncUnityHooks are what attach the
    /// parent listeners on the first run.
    /// </summary>
-   void Start()
+   public void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
    }
-   void OnEnable()
+   public void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
@@ -182,7 +182,7 @@ public class DailyBanner : uScriptLogic
    /// pending wait nor reacts to flags or signals. Clearing the flag lets the next OnEnable
    /// re-subscribe.
    /// </summary>
-   void OnDisable()
+   public void OnDisable()
    {
       // The running two-second wait is told about the disable before the handlers are detached.
       logic_uScriptAct_Delay_uScriptAct_Delay_17.OnDisable();
@@ -317,7 +317,7 @@ public class DailyBanner : uScriptLogic
    /// The graph-event node is destroyed first, and then its three handlers are detached. This
    /// mirrors the subscriptions made in Awake.
    /// </summary>
-   void OnDestroy()
+   public void OnDestroy()
    {
       logic_uScript_GraphEvents_uScript_GraphEvents_25.OnDestroy();
       logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptEnable -= uScript_GraphEvents_uScriptEnable_25;
@@ -406,7 +406,7 @@ public class DailyBanner : uScriptLogic
    /// The delay node only advances while this flag is true, so Update polls it every frame until
    /// the two-second wait reports it is no longer driven. Nothing else moves the wait forward.
    /// </summary>
-   void Update()
+   public void Update()
    {
       SyncEventListeners();
          if ( logic_uScriptAct_Delay_DrivenDelay_17 == true )

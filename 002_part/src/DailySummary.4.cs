@@ -52,7 +52,7 @@ public partial class DailySummary : uScriptLogic
    
    void Instance_TweenerFinishedEvent_126(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
    {
-      event_UnityEngine_GameObject_TweenGroup_126 = (System.String) e.TweenGroup;
+      event_UnityEngine_GameObject_TweenGroup_126 = e.TweenGroup;
       Relay_TweenerFinishedEvent_126();
    }
    

@@ -232,7 +232,7 @@ public class EliteReward : uScriptLogic
     uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_33 = new uScriptAct_GetPersistentDataBool( );
     string logic_uScriptAct_GetPersistentDataBool_keyName_33 = (string) string.Empty;
     string logic_uScriptAct_GetPersistentDataBool_collection_33 = (string) string.Empty;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_33 = (PersistentData.DataType) PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_33 = (PersistentData.DataType) PersistentData.DataType.Persistent;
     /// <summary>
     /// Default false, so a ship never recorded as purchased reads as not owned.
     /// </summary>
@@ -243,7 +243,7 @@ public class EliteReward : uScriptLogic
     uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_39 = new uScriptAct_GetPersistentDataBool( );
     string logic_uScriptAct_GetPersistentDataBool_keyName_39 = (string) string.Empty;
     string logic_uScriptAct_GetPersistentDataBool_collection_39 = (string) string.Empty;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_39 = (PersistentData.DataType) PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_39 = (PersistentData.DataType) PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_39 = (System.Boolean) false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_39;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_Out_39 = true;
@@ -251,7 +251,7 @@ public class EliteReward : uScriptLogic
     uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_44 = new uScriptAct_GetPersistentDataBool( );
     string logic_uScriptAct_GetPersistentDataBool_keyName_44 = (string) string.Empty;
     string logic_uScriptAct_GetPersistentDataBool_collection_44 = (string) string.Empty;
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_44 = (PersistentData.DataType) PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_44 = (PersistentData.DataType) PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_44 = (System.Boolean) false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_44;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_Out_44 = true;
@@ -286,14 +286,14 @@ public class EliteReward : uScriptLogic
     /// Relay_In_53 must use the same collection.
     /// </summary>
     string logic_uScriptAct_GetPersistentDataBool_collection_50 = (string) "Default";
-    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_50 = (PersistentData.DataType) PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_50 = (PersistentData.DataType) PersistentData.DataType.Persistent;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_50 = (System.Boolean) false;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_50;
     System.Boolean logic_uScriptAct_GetPersistentDataBool_Out_50 = true;
     uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_53 = new uScriptAct_SetPersistentDataBool( );
     string logic_uScriptAct_SetPersistentDataBool_keyName_53 = (string) string.Empty;
     string logic_uScriptAct_SetPersistentDataBool_collection_53 = (string) "Default";
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_53 = (PersistentData.DataType) PersistentData.DataType.Local;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_53 = (PersistentData.DataType) PersistentData.DataType.Persistent;
     /// <summary>
     /// Always writes true. Nothing in this class sets the flag back to false, so the fixed
     /// first-time amount is granted once per saved data.

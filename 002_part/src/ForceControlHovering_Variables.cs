@@ -68,7 +68,7 @@ public partial class ForceControlHovering : uScriptLogic
    object logic_GameplayInputRecording_Recording_192 = default(System.Object);
    float logic_GameplayInputRecording_Run_TIme_192 = (float) 0;
    ForceMode logic_uScriptAct_AddForceAtPosition_ForceModeType_41 = default(ForceMode);
-   float logic_uScriptAct_AddForceAtPosition_Scale_41 = default(float);
+   float logic_uScriptAct_AddForceAtPosition_Scale_41 = (float) 1;
    GameObject logic_uScriptAct_AddForceAtPosition_Target_41 = default(GameObject);
    bool logic_uScriptAct_AddForceAtPosition_UseForceMode_41 = default(bool);
    ForceMode logic_uScriptAct_AddTorque_ForceModeType_84 = default(ForceMode);

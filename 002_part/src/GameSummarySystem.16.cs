@@ -117,4 +117,447 @@ DailyScreen_previous = DailyScreen;
 			Relay_In_233();
 			}
 		}
+
+   // Relays whose links were lost: each runs its own node; where the node's successors are not
+   // known the flow ends here.
+   void Relay_OnReceiveSignal_39()
+   {
+      local_Signal_System_String = event_UnityEngine_GameObject_Signal_39;
+   }
+
+   void Relay_OffOut_59()
+   {
+   }
+
+   void Relay_OnOut_59()
+   {
+   }
+
+   void Relay_ToggleOut_59()
+   {
+   }
+
+   void Relay_TurnOn_59()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_59.TurnOn(logic_uScriptAct_Toggle_Target_59, logic_uScriptAct_Toggle_IgnoreChildren_59);
+   }
+
+   void Relay_OnReceiveSignal_63()
+   {
+      local_Signal_System_String = event_UnityEngine_GameObject_Signal_63;
+   }
+
+   void Relay_OffOut_68()
+   {
+   }
+
+   void Relay_OnOut_68()
+   {
+   }
+
+   void Relay_ToggleOut_68()
+   {
+   }
+
+   void Relay_TurnOff_68()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.TurnOff(logic_uScriptAct_Toggle_Target_68, logic_uScriptAct_Toggle_IgnoreChildren_68);
+   }
+
+   void Relay_OffOut_75()
+   {
+   }
+
+   void Relay_OnOut_75()
+   {
+   }
+
+   void Relay_ToggleOut_75()
+   {
+   }
+
+   void Relay_In_84()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_84 = local_85_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_84.In(logic_uScriptAct_GetPersistentDataInt_keyName_84, logic_uScriptAct_GetPersistentDataInt_collection_84, logic_uScriptAct_GetPersistentDataInt_type_84, logic_uScriptAct_GetPersistentDataInt_defaultValue_84, out logic_uScriptAct_GetPersistentDataInt_valueData_84);
+   }
+
+   void Relay_In_89()
+   {
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_89.In(logic_uScriptAct_Concatenate_A_89, logic_uScriptAct_Concatenate_B_89, logic_uScriptAct_Concatenate_Separator_89, out logic_uScriptAct_Concatenate_Result_89);
+   }
+
+   void Relay_OnFixedUpdate_94()
+   {
+   }
+
+   void Relay_OnLateUpdate_94()
+   {
+   }
+
+   void Relay_OnUpdate_94()
+   {
+   }
+
+   void Relay_OffOut_100()
+   {
+   }
+
+   void Relay_OnOut_100()
+   {
+   }
+
+   void Relay_ToggleOut_100()
+   {
+   }
+
+   void Relay_TurnOn_100()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_100.TurnOn(logic_uScriptAct_Toggle_Target_100, logic_uScriptAct_Toggle_IgnoreChildren_100);
+   }
+
+   void Relay_OffOut_103()
+   {
+   }
+
+   void Relay_OnOut_103()
+   {
+   }
+
+   void Relay_ToggleOut_103()
+   {
+   }
+
+   void Relay_TurnOff_191()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_191.TurnOff(logic_uScriptAct_Toggle_Target_191, logic_uScriptAct_Toggle_IgnoreChildren_191);
+   }
+
+   void Relay_OffOut_194()
+   {
+   }
+
+   void Relay_OnOut_194()
+   {
+   }
+
+   void Relay_ToggleOut_194()
+   {
+   }
+
+   void Relay_TurnOff_194()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_194.TurnOff(logic_uScriptAct_Toggle_Target_194, logic_uScriptAct_Toggle_IgnoreChildren_194);
+   }
+
+   void Relay_OffOut_214()
+   {
+   }
+
+   void Relay_OnOut_214()
+   {
+   }
+
+   void Relay_ToggleOut_214()
+   {
+   }
+
+   void Relay_OffOut_222()
+   {
+   }
+
+   void Relay_OnOut_222()
+   {
+   }
+
+   void Relay_ToggleOut_222()
+   {
+   }
+
+   void Relay_TurnOff_222()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_222.TurnOff(logic_uScriptAct_Toggle_Target_222, logic_uScriptAct_Toggle_IgnoreChildren_222);
+   }
+
+   void Relay_In_223()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_223.In();
+   }
+
+   void Relay_In_226()
+   {
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_226.In(logic_uScriptAct_IsActive_Target_226);
+   }
+
+   void Relay_In_230()
+   {
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_230.In(logic_uScriptAct_IsActive_Target_230);
+   }
+
+   void Relay_In_233()
+   {
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_233.In(logic_uScriptCon_CompareInt_A_233, logic_uScriptCon_CompareInt_B_233);
+   }
+
+   void Relay_OffOut_235()
+   {
+   }
+
+   void Relay_OnOut_235()
+   {
+   }
+
+   void Relay_ToggleOut_235()
+   {
+   }
+
+   void Relay_OffOut_238()
+   {
+   }
+
+   void Relay_OnOut_238()
+   {
+   }
+
+   void Relay_ToggleOut_238()
+   {
+   }
+
+   void Relay_OffOut_240()
+   {
+   }
+
+   void Relay_OnOut_240()
+   {
+   }
+
+   void Relay_ToggleOut_240()
+   {
+   }
+
+   void Relay_OffOut_244()
+   {
+   }
+
+   void Relay_OnOut_244()
+   {
+   }
+
+   void Relay_ToggleOut_244()
+   {
+   }
+
+   void Relay_OffOut_246()
+   {
+   }
+
+   void Relay_OnOut_246()
+   {
+   }
+
+   void Relay_ToggleOut_246()
+   {
+   }
+
+   void Relay_In_248()
+   {
+      logic_uScriptCon_RandomSwitch_uScriptCon_RandomSwitch_248.In(logic_uScriptCon_RandomSwitch_MaxOutputUsed_248, out logic_uScriptCon_RandomSwitch_CurrentOutput_248);
+   }
+
+   void Relay_OffOut_249()
+   {
+   }
+
+   void Relay_OnOut_249()
+   {
+   }
+
+   void Relay_ToggleOut_249()
+   {
+   }
+
+   void Relay_In_252()
+   {
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_252.In(logic_uScriptCon_CompareInt_A_252, logic_uScriptCon_CompareInt_B_252);
+   }
+
+   void Relay_In_256()
+   {
+      logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_256.In(out logic_uScriptAct_GetBundleVersion_version_256);
+   }
+
+   void Relay_OffOut_258()
+   {
+   }
+
+   void Relay_OnOut_258()
+   {
+   }
+
+   void Relay_ToggleOut_258()
+   {
+   }
+
+   void Relay_OffOut_263()
+   {
+   }
+
+   void Relay_OnOut_263()
+   {
+   }
+
+   void Relay_ToggleOut_263()
+   {
+   }
+
+   void Relay_In_264()
+   {
+      logic_uScriptCon_RandomSwitch_uScriptCon_RandomSwitch_264.In(logic_uScriptCon_RandomSwitch_MaxOutputUsed_264, out logic_uScriptCon_RandomSwitch_CurrentOutput_264);
+   }
+
+   void Relay_OffOut_265()
+   {
+   }
+
+   void Relay_OnOut_265()
+   {
+   }
+
+   void Relay_ToggleOut_265()
+   {
+   }
+
+   void Relay_TurnOff_265()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_265.TurnOff(logic_uScriptAct_Toggle_Target_265, logic_uScriptAct_Toggle_IgnoreChildren_265);
+   }
+
+   void Relay_In_267()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_267.In();
+   }
+
+   void Relay_In_274()
+   {
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_274.In(logic_uScriptAct_GetPersistentDataTime_keyName_274, logic_uScriptAct_GetPersistentDataTime_collection_274, logic_uScriptAct_GetPersistentDataTime_type_274, logic_uScriptAct_GetPersistentDataTime_relativeTime_274, out logic_uScriptAct_GetPersistentDataTime_timeString_274, logic_uScriptAct_GetPersistentDataTime_timeFormat_274, out logic_uScriptAct_GetPersistentDataTime_timeDifferential_274, out logic_uScriptAct_GetPersistentDataTime_hours_274, out logic_uScriptAct_GetPersistentDataTime_minutes_274, out logic_uScriptAct_GetPersistentDataTime_seconds_274);
+   }
+
+   void Relay_In_276()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_276.In();
+   }
+
+   void Relay_OnReceiveSignal_278()
+   {
+      local_Signal_System_String = event_UnityEngine_GameObject_Signal_278;
+   }
+
+   void Relay_OffOut_284()
+   {
+   }
+
+   void Relay_OnOut_284()
+   {
+   }
+
+   void Relay_ToggleOut_284()
+   {
+   }
+
+   void Relay_OffOut_287()
+   {
+   }
+
+   void Relay_OnOut_287()
+   {
+   }
+
+   void Relay_ToggleOut_287()
+   {
+   }
+
+   void Relay_OffOut_297()
+   {
+   }
+
+   void Relay_OnOut_297()
+   {
+   }
+
+   void Relay_ToggleOut_297()
+   {
+   }
+
+   void Relay_OffOut_307()
+   {
+   }
+
+   void Relay_OnOut_307()
+   {
+   }
+
+   void Relay_ToggleOut_307()
+   {
+   }
+
+   void Relay_OffOut_322()
+   {
+   }
+
+   void Relay_OnOut_322()
+   {
+   }
+
+   void Relay_ToggleOut_322()
+   {
+   }
+
+   void Relay_In_325()
+   {
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_325.In(logic_uScriptCon_CompareBool_Bool_325);
+   }
+
+   void Relay_In_327()
+   {
+      logic_uScriptCon_RandomSwitch_uScriptCon_RandomSwitch_327.In(logic_uScriptCon_RandomSwitch_MaxOutputUsed_327, out logic_uScriptCon_RandomSwitch_CurrentOutput_327);
+   }
+
+   void Relay_OffOut_328()
+   {
+   }
+
+   void Relay_OnOut_328()
+   {
+   }
+
+   void Relay_ToggleOut_328()
+   {
+   }
+
+   void Relay_In_330()
+   {
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_330.In(logic_uScriptCon_CompareBool_Bool_330);
+   }
+
+   void Relay_In_331()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_331.In();
+   }
+
+   void Relay_True_339()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_339.True(out logic_uScriptAct_SetBool_Target_339);
+   }
+
+   void Relay_OffOut_346()
+   {
+   }
+
+   void Relay_OnOut_346()
+   {
+   }
+
+   void Relay_ToggleOut_346()
+   {
+   }
 }

@@ -162,7 +162,7 @@ public partial class GameSummarySystem : uScriptLogic
    /// from the same local store on the next session, so a key read in one node and written in
    /// another must use the same type.
    /// </summary>
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1 = PersistentData.DataType.Persistent;
    /// <summary>
    /// When the key is absent, the read returns this default of 0. A first-time player therefore
    /// counts as having zero of whatever this key tracks.
@@ -180,16 +180,16 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Single logic_uScriptAct_SubtractInt_FloatResult_4 = (float)0;
    private System.String logic_uScriptAct_Concatenate_Result_6 = (string)"";
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_7 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_17 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_17 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_17 = (int)0;
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_17 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_20 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_20 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_GetPersistentDataTime_timeString_20 = System.String.Empty;
    private System.String logic_uScriptAct_GetPersistentDataTime_timeDifferential_20 = System.String.Empty;
    private System.Int32 logic_uScriptAct_GetPersistentDataTime_hours_20 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataTime_minutes_20 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataTime_seconds_20 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_23 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_23 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_23 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_23 = (int)0;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_28 = default(GameObject);
@@ -207,9 +207,9 @@ public partial class GameSummarySystem : uScriptLogic
    /// </summary>
    private System.Int32 logic_uScriptCon_CompareInt_A_30 = (int)1;
    private System.Int32 logic_uScriptCon_CompareInt_B_30 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_43 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_43 = PersistentData.DataType.Persistent;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_56 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_71 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_71 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_71 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_71 = (int)0;
    /// <summary>
@@ -222,7 +222,7 @@ public partial class GameSummarySystem : uScriptLogic
    private uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_79 = (uScriptAct_IntToString.FormatType)uScriptAct_IntToString.FormatType.NoComma;
    private System.String logic_uScriptAct_IntToString_Result_79 = "";
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_81 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_84 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_84 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_84 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_84 = (int)0;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_88 = default(GameObject);
@@ -243,19 +243,19 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Boolean logic_uScriptAct_SetBool_Target_127 = (bool)false;
    private System.Int32 logic_uScriptAct_AccessListInt_Index_130 = (int)0;
    private System.Int32 logic_uScriptAct_AccessListInt_Value_130 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataTime_type_134 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataTime_type_134 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_hours_134 = (int)0;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_minutes_134 = (int)0;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_seconds_134 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_136 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_136 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_136 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_136 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_139 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_139 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_139 = (int)0;
    private System.Int32 logic_uScriptCon_CompareInt_A_141 = (int)1;
    private System.Int32 logic_uScriptCon_CompareInt_B_141 = (int)0;
    private System.Int32 logic_uScriptAct_GetListSizeInt_ListSize_143 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_149 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_149 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_149 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_149 = (int)0;
    private System.Int32 logic_uScriptCon_CompareInt_A_150 = (int)1;
@@ -273,7 +273,7 @@ public partial class GameSummarySystem : uScriptLogic
    private GameObject logic_GameModelSelection_GameFileIterator_155 = default(GameObject);
    private System.Boolean logic_GameModelSelection_ExcludeUnavailable_155 = (bool)false;
    private System.String logic_GameModelSelection_FileName_155 = (string)"";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_156 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_156 = PersistentData.DataType.Persistent;
    /// <summary>
    /// A missing bool key reads as false, so a flag that was never saved acts as "not set".
    /// </summary>
@@ -296,7 +296,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Boolean logic_uScriptAct_Delay_DrivenDelay_175 = (bool)true;
    private System.Int32 logic_uScriptAct_AccessListInt_Index_178 = (int)0;
    private System.Int32 logic_uScriptAct_AccessListInt_Value_178 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataTime_type_179 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataTime_type_179 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_hours_179 = (int)0;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_minutes_179 = (int)0;
    private System.Int32 logic_uScriptAct_SetPersistentDataTime_seconds_179 = (int)0;
@@ -346,7 +346,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_265 = (bool)false;
    private System.String logic_uScriptAct_Concatenate_Result_268 = (string)"";
    private System.Boolean logic_uScriptAct_SetBool_Target_271 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_274 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_274 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_GetPersistentDataTime_timeString_274 = System.String.Empty;
    private System.String logic_uScriptAct_GetPersistentDataTime_timeDifferential_274 = System.String.Empty;
    private System.Int32 logic_uScriptAct_GetPersistentDataTime_hours_274 = (int)0;
@@ -358,7 +358,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.String logic_uScriptAct_Concatenate_Result_288 = (string)"";
    private System.Int32 logic_uScriptCon_CompareInt_A_296 = (int)1;
    private System.Int32 logic_uScriptCon_CompareInt_B_296 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_299 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_299 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_299 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_299 = (int)0;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_301 = default(GameObject);
@@ -379,7 +379,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Int32 logic_uScriptCon_RandomSwitch_CurrentOutput_327 = 0;
    private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_328 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_330 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_334 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataTime_type_334 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_GetPersistentDataTime_timeString_334 = System.String.Empty;
    private System.String logic_uScriptAct_GetPersistentDataTime_timeDifferential_334 = System.String.Empty;
    private System.Int32 logic_uScriptAct_GetPersistentDataTime_hours_334 = (int)0;
@@ -428,7 +428,7 @@ public partial class GameSummarySystem : uScriptLogic
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_407 = default(GameObject);
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_411 = default(GameObject);
    private System.Boolean logic_uScriptCon_CompareBool_Bool_416 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_423 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_423 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_423 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_423 = (bool)false;
    private System.Boolean logic_uScriptAct_SetString_ToUpperCase_426 = (bool)false;
@@ -481,7 +481,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Boolean logic_uScriptAct_Delay_DrivenDelay_475 = (bool)true;
    private GameObject logic_uScriptAct_NGUI_Set_WidgetColor_targetObj_479 = default(GameObject);
    private GameObject logic_uScriptAct_NGUI_Set_WidgetColor_targetObj_480 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_484 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_484 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_486 = "";
    /// <summary>
    /// Each of these arrays starts with one element, not zero. Code that checks the length sees 1
@@ -502,10 +502,10 @@ public partial class GameSummarySystem : uScriptLogic
    /// </summary>
    private System.Boolean logic_uScriptAct_Delay_DrivenDelay_512 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_513 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_514 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_514 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_514 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_514 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_515 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_515 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_519 = (bool)false;
    private System.String logic_uScriptAct_Concatenate_Result_523 = (string)"";
    private System.Int32 logic_uScriptAct_SubtractInt_A_526 = (int)0;
@@ -522,25 +522,25 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_546 = (int)0;
    private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_548 = (bool)false;
    private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_551 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_553 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_553 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_553 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_553 = (int)0;
    private System.Int32 logic_uScriptCon_CompareInt_A_556 = (int)1;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_559 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_560 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_562 = PersistentData.DataType.PlayerPrefs;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_564 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_562 = PersistentData.DataType.Persistent;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_564 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_564 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_564 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_567 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_567 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_567 = (int)0;
    private System.String logic_uScriptAct_Concatenate_Result_570 = (string)"";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_573 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_573 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_573 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_573 = (int)0;
    private System.String logic_uScriptAct_Concatenate_Result_574 = (string)"";
    private System.Int32 logic_uScriptCon_CompareInt_A_580 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_586 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_586 = PersistentData.DataType.Persistent;
    private System.String logic_uScriptAct_GetPersistentDataString_valueData_586 = System.String.Empty;
    private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_601 = (bool)false;
    private System.Int32 logic_uScriptCon_RandomSwitch_CurrentOutput_602 = 0;
@@ -548,8 +548,8 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Int32 logic_uScriptCon_RandomSwitch_CurrentOutput_604 = 0;
    private System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_609 = (int)0;
    private System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_612 = (int)1;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_613 = PersistentData.DataType.PlayerPrefs;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_617 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_613 = PersistentData.DataType.Persistent;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_617 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_617 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_617 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_618 = (bool)false;
@@ -561,9 +561,9 @@ public partial class GameSummarySystem : uScriptLogic
    private System.String logic_AdsPrioritySystem_VidCo_645 = (string)"";
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_653 = default(GameObject);
    private System.String logic_uScriptAct_Concatenate_Result_654 = (string)"";
-   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_660 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_660 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_660 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_662 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_662 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_662 = (int)0;
    private System.Boolean logic_uScriptAct_SetBool_Target_665 = (bool)false;
    private System.Boolean logic_uScriptAct_SetBool_Target_666 = (bool)false;
@@ -578,7 +578,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Boolean logic_uScriptAct_Delay_DrivenDelay_673 = (bool)true;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_675 = default(GameObject);
    private GameObject logic_uScriptAct_SendSignalString_objectToSignal_678 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_680 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_680 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_680 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_680 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_684 = (bool)true;
@@ -610,10 +610,10 @@ public partial class GameSummarySystem : uScriptLogic
    private System.String logic_uScriptAct_GB_GetProductData_priceFormatted_748 = "";
    private System.String logic_uScriptAct_GB_GetProductData_currency_748 = "";
    private System.Int32 logic_uScriptAct_GB_PurchaseProduct_purchaseQuantity_756 = (int)1;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_762 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_762 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_SetPersistentDataBool_valueData_762 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_763 = (bool)true;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_767 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_767 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_767 = (bool)false;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_769 = default(GameObject);
    private System.Single logic_uScriptAct_Delay_Duration_770 = (float)2;
@@ -628,7 +628,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Single logic_uScriptAct_Delay_TimeRemaining_775 = (float)0;
    private System.Boolean logic_uScriptAct_Delay_DrivenDelay_775 = (bool)false;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_778 = default(GameObject);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_780 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_780 = PersistentData.DataType.Persistent;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_defaultValue_780 = (int)0;
    private System.Int32 logic_uScriptAct_GetPersistentDataInt_valueData_780 = (int)0;
    private System.Int32 logic_uScriptAct_SubtractInt_A_782 = (int)0;
@@ -637,7 +637,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Single logic_uScriptAct_SubtractInt_FloatResult_782 = (float)0;
    private System.Int32 logic_uScriptCon_CompareInt_A_786 = (int)0;
    private System.Int32 logic_uScriptCon_CompareInt_B_786 = (int)0;
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_787 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_787 = PersistentData.DataType.Persistent;
    /// <summary>
    /// The value written by this SetPersistentDataInt is fixed at 1.
    /// </summary>
@@ -667,7 +667,7 @@ public partial class GameSummarySystem : uScriptLogic
    private System.Boolean logic_uScriptCon_CompareBool_Bool_826 = (bool)true;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_829 = (bool)true;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_830 = (bool)false;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_833 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_833 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_833 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_833 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_835 = (bool)false;
@@ -686,7 +686,7 @@ public partial class GameSummarySystem : uScriptLogic
    /// same on every run.
    /// </summary>
    private System.Int32 logic_uScriptAct_SetRandomSeed_Seed_840 = (int)1;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_842 = PersistentData.DataType.PlayerPrefs;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_842 = PersistentData.DataType.Persistent;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_842 = (bool)false;
    private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_842 = (bool)false;
    private GameObject logic_uScriptAct_IsActive_Target_845 = default(GameObject);

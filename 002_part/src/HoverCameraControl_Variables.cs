@@ -134,7 +134,7 @@ public partial class HoverCameraControl : uScriptLogic
    UnityEngine.Vector3 local_Velocity_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    UnityEngine.ForceMode logic_uScriptAct_AddForce_ForceModeType_267 = UnityEngine.ForceMode.Acceleration;
    Vector3 logic_uScriptAct_AddForce_Force_267 = default(Vector3);
-   float logic_uScriptAct_AddForce_Scale_267 = default(float);
+   float logic_uScriptAct_AddForce_Scale_267 = (float) 1;
    GameObject logic_uScriptAct_AddForce_Target_267 = default(GameObject);
    bool logic_uScriptAct_AddForce_UseForceMode_267 = default(bool);
    uScriptAct_AddForce logic_uScriptAct_AddForce_uScriptAct_AddForce_267 = new uScriptAct_AddForce();

@@ -97,10 +97,10 @@ public partial class MultiNodeHovering : uScriptLogic
    UnityEngine.GameObject logic_NodeHovering_Rigid_Body_35 = default(UnityEngine.GameObject);
    UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_419 = default(UnityEngine.GameObject);
    int logic_uScriptAct_AccessListGameObject_Index_419 = default(int);
-   UnityEngine.ForceMode logic_uScriptAct_AddForce_ForceModeType_118 = UnityEngine.ForceMode.Acceleration;
-   UnityEngine.ForceMode logic_uScriptAct_AddForce_ForceModeType_135 = UnityEngine.ForceMode.Acceleration;
-   float logic_uScriptAct_AddForce_Scale_118 = default(float);
-   float logic_uScriptAct_AddForce_Scale_135 = default(float);
+   UnityEngine.ForceMode logic_uScriptAct_AddForce_ForceModeType_118 = UnityEngine.ForceMode.Force;
+   UnityEngine.ForceMode logic_uScriptAct_AddForce_ForceModeType_135 = UnityEngine.ForceMode.Force;
+   float logic_uScriptAct_AddForce_Scale_118 = (float) 1;
+   float logic_uScriptAct_AddForce_Scale_135 = (float) 1;
    GameObject logic_uScriptAct_AddForce_Target_118 = default(GameObject);
    GameObject logic_uScriptAct_AddForce_Target_135 = default(GameObject);
    int logic_uScriptAct_AddToListGameObject_Index_269 = default(int);

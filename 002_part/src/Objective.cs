@@ -180,7 +180,7 @@ public class Objective : MonoBehaviour
 		// Should we save our state (e.g. complete, reward collected, etc...)
 		if (saveState && PersistentData.InstanceExists)
 		{
-			state = (State)PersistentData.Instance.GetInt(StateStringKey, persistentDataCollection, PersistentData.DataType.Persistent);
+			state = (State)PersistentData.Instance.GetInt(StateStringKey, persistentDataCollection, PersistentData.DataType.Persistent, 0);
 			
 			// Add watch for changing over to complete
 			PersistentData.Instance.AssignIntDataEventHandlers(StateStringKey, persistentDataCollection, PersistentData.DataType.Persistent, OnStateModified, OnStateRemoved, (int)state);

@@ -177,7 +177,7 @@ public partial class ScoreSystem : uScriptLogic
     /// The tween group is stored before the relay reads it.
     /// </summary>
     private void Instance_TweenerFinishedEvent_215(object o, uScript_NGUI_UITweener.TriggerEventArgs e) {
-        event_UnityEngine_GameObject_TweenGroup_215 = (System.String)e.TweenGroup;
+        event_UnityEngine_GameObject_TweenGroup_215 = e.TweenGroup;
         
         Relay_TweenerFinishedEvent_215();
     }

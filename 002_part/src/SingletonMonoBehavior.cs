@@ -36,4 +36,12 @@ public class SingletonMonoBehavior<T> : MonoBehaviour where T : MonoBehaviour
         objectInstance = gameObject;
         return true;
     }
+
+    /// <summary>Forgets the instance when this is it, so the next access finds or makes another.</summary>
+    protected void ResetInstance() {
+        if (behaviorInstance == this) {
+            behaviorInstance = null;
+            objectInstance = null;
+        }
+    }
 }

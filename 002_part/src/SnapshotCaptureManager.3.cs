@@ -405,4 +405,303 @@ public partial class SnapshotCaptureManager : uScriptLogic
         event_UnityEngine_GameObject_CurrentValue_28 = e.CurrentValue;
         Relay_ModificationEvent_28();
     }
+
+    // The hooks: the custom events come from GameplayEventRoot, the other events from this graph's own object.
+    void SyncUnityHooks()
+    {
+       SyncEventListeners();
+       if (GameplayEventRoot_previous != GameplayEventRoot || !m_RegisteredForEvents)
+       {
+          if (null != GameplayEventRoot_previous)
+          {
+             uScript_CustomEvent component = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
+             if (null != component)
+             {
+                component.OnCustomEvent -= Instance_OnCustomEvent_18;
+                component.OnCustomEvent -= Instance_OnCustomEvent_98;
+             }
+          }
+          GameplayEventRoot_previous = GameplayEventRoot;
+          if (null != GameplayEventRoot)
+          {
+             uScript_CustomEvent component = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+             if (null == component) component = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
+             if (null != component)
+             {
+                component.OnCustomEvent += Instance_OnCustomEvent_18;
+                component.OnCustomEvent += Instance_OnCustomEvent_98;
+             }
+          }
+       }
+       if (null == owner_Connection_2 || !m_RegisteredForEvents)
+       {
+          owner_Connection_2 = parentGameObject;
+          if (null != owner_Connection_2)
+          {
+             uScript_ReceiveSignalFloat component = owner_Connection_2.GetComponent<uScript_ReceiveSignalFloat>();
+             if (null == component) component = owner_Connection_2.AddComponent<uScript_ReceiveSignalFloat>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_1;
+             }
+          }
+       }
+       if (null == owner_Connection_29 || !m_RegisteredForEvents)
+       {
+          owner_Connection_29 = parentGameObject;
+          if (null != owner_Connection_29)
+          {
+             uScript_PersistentDataListenerInt component = owner_Connection_29.GetComponent<uScript_PersistentDataListenerInt>();
+             if (null == component) component = owner_Connection_29.AddComponent<uScript_PersistentDataListenerInt>();
+             if (null != component)
+             {
+                component.ModificationEvent += Instance_ModificationEvent_28;
+                component.EqualToTargetEvent += Instance_EqualToTargetEvent_28;
+                component.LessThanTargetEvent += Instance_LessThanTargetEvent_28;
+                component.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_28;
+             }
+          }
+       }
+       if (null == owner_Connection_124 || !m_RegisteredForEvents)
+       {
+          owner_Connection_124 = parentGameObject;
+          if (null != owner_Connection_124)
+          {
+             uScript_ApplicationPause component = owner_Connection_124.GetComponent<uScript_ApplicationPause>();
+             if (null == component) component = owner_Connection_124.AddComponent<uScript_ApplicationPause>();
+             if (null != component)
+             {
+                component.PausedEvent += Instance_PausedEvent_123;
+             }
+          }
+       }
+       if (null == owner_Connection_168 || !m_RegisteredForEvents)
+       {
+          owner_Connection_168 = parentGameObject;
+          if (null != owner_Connection_168)
+          {
+             uScript_Global component = owner_Connection_168.GetComponent<uScript_Global>();
+             if (null == component) component = owner_Connection_168.AddComponent<uScript_Global>();
+             if (null != component)
+             {
+                component.uScriptStart += Instance_uScriptStart_167;
+                component.uScriptLateStart += Instance_uScriptLateStart_167;
+             }
+          }
+       }
+       if (null == owner_Connection_171 || !m_RegisteredForEvents)
+       {
+          owner_Connection_171 = parentGameObject;
+          if (null != owner_Connection_171)
+          {
+             uScript_ReceiveSignalGameObject component = owner_Connection_171.GetComponent<uScript_ReceiveSignalGameObject>();
+             if (null == component) component = owner_Connection_171.AddComponent<uScript_ReceiveSignalGameObject>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_169;
+             }
+          }
+       }
+       if (null == owner_Connection_365 || !m_RegisteredForEvents)
+       {
+          owner_Connection_365 = parentGameObject;
+          if (null != owner_Connection_365)
+          {
+             uScript_ReceiveSignalInt component = owner_Connection_365.GetComponent<uScript_ReceiveSignalInt>();
+             if (null == component) component = owner_Connection_365.AddComponent<uScript_ReceiveSignalInt>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_361;
+             }
+          }
+       }
+       if (null == owner_Connection_209 || !m_RegisteredForEvents)
+       {
+          owner_Connection_209 = parentGameObject;
+          if (null != owner_Connection_209)
+          {
+             uScript_ReceiveSignalGameObject component = owner_Connection_209.GetComponent<uScript_ReceiveSignalGameObject>();
+             if (null == component) component = owner_Connection_209.AddComponent<uScript_ReceiveSignalGameObject>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_374;
+             }
+          }
+       }
+    }
+
+    void RegisterForUnityHooks()
+    {
+       SyncEventListeners();
+       if (GameplayEventRoot_previous != GameplayEventRoot || !m_RegisteredForEvents)
+       {
+          if (null != GameplayEventRoot_previous)
+          {
+             uScript_CustomEvent component = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
+             if (null != component)
+             {
+                component.OnCustomEvent -= Instance_OnCustomEvent_18;
+                component.OnCustomEvent -= Instance_OnCustomEvent_98;
+             }
+          }
+          GameplayEventRoot_previous = GameplayEventRoot;
+          if (null != GameplayEventRoot)
+          {
+             uScript_CustomEvent component = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+             if (null == component) component = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
+             if (null != component)
+             {
+                component.OnCustomEvent += Instance_OnCustomEvent_18;
+                component.OnCustomEvent += Instance_OnCustomEvent_98;
+             }
+          }
+       }
+       if (!m_RegisteredForEvents)
+       {
+          if (null != owner_Connection_2)
+          {
+             uScript_ReceiveSignalFloat component = owner_Connection_2.GetComponent<uScript_ReceiveSignalFloat>();
+             if (null == component) component = owner_Connection_2.AddComponent<uScript_ReceiveSignalFloat>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_1;
+             }
+          }
+          if (null != owner_Connection_29)
+          {
+             uScript_PersistentDataListenerInt component = owner_Connection_29.GetComponent<uScript_PersistentDataListenerInt>();
+             if (null == component) component = owner_Connection_29.AddComponent<uScript_PersistentDataListenerInt>();
+             if (null != component)
+             {
+                component.ModificationEvent += Instance_ModificationEvent_28;
+                component.EqualToTargetEvent += Instance_EqualToTargetEvent_28;
+                component.LessThanTargetEvent += Instance_LessThanTargetEvent_28;
+                component.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_28;
+             }
+          }
+          if (null != owner_Connection_124)
+          {
+             uScript_ApplicationPause component = owner_Connection_124.GetComponent<uScript_ApplicationPause>();
+             if (null == component) component = owner_Connection_124.AddComponent<uScript_ApplicationPause>();
+             if (null != component)
+             {
+                component.PausedEvent += Instance_PausedEvent_123;
+             }
+          }
+          if (null != owner_Connection_168)
+          {
+             uScript_Global component = owner_Connection_168.GetComponent<uScript_Global>();
+             if (null == component) component = owner_Connection_168.AddComponent<uScript_Global>();
+             if (null != component)
+             {
+                component.uScriptStart += Instance_uScriptStart_167;
+                component.uScriptLateStart += Instance_uScriptLateStart_167;
+             }
+          }
+          if (null != owner_Connection_171)
+          {
+             uScript_ReceiveSignalGameObject component = owner_Connection_171.GetComponent<uScript_ReceiveSignalGameObject>();
+             if (null == component) component = owner_Connection_171.AddComponent<uScript_ReceiveSignalGameObject>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_169;
+             }
+          }
+          if (null != owner_Connection_365)
+          {
+             uScript_ReceiveSignalInt component = owner_Connection_365.GetComponent<uScript_ReceiveSignalInt>();
+             if (null == component) component = owner_Connection_365.AddComponent<uScript_ReceiveSignalInt>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_361;
+             }
+          }
+          if (null != owner_Connection_209)
+          {
+             uScript_ReceiveSignalGameObject component = owner_Connection_209.GetComponent<uScript_ReceiveSignalGameObject>();
+             if (null == component) component = owner_Connection_209.AddComponent<uScript_ReceiveSignalGameObject>();
+             if (null != component)
+             {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_374;
+             }
+          }
+       }
+    }
+
+    void SyncEventListeners()
+    {
+    }
+
+    void UnregisterEventListeners()
+    {
+       if (null != GameplayEventRoot)
+       {
+          uScript_CustomEvent component = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+          if (null != component)
+          {
+             component.OnCustomEvent -= Instance_OnCustomEvent_18;
+             component.OnCustomEvent -= Instance_OnCustomEvent_98;
+          }
+       }
+       if (null != owner_Connection_2)
+       {
+          uScript_ReceiveSignalFloat component = owner_Connection_2.GetComponent<uScript_ReceiveSignalFloat>();
+          if (null != component)
+          {
+             component.OnReceiveSignal -= Instance_OnReceiveSignal_1;
+          }
+       }
+       if (null != owner_Connection_29)
+       {
+          uScript_PersistentDataListenerInt component = owner_Connection_29.GetComponent<uScript_PersistentDataListenerInt>();
+          if (null != component)
+          {
+             component.ModificationEvent -= Instance_ModificationEvent_28;
+             component.EqualToTargetEvent -= Instance_EqualToTargetEvent_28;
+             component.LessThanTargetEvent -= Instance_LessThanTargetEvent_28;
+             component.GreaterThanTargetEvent -= Instance_GreaterThanTargetEvent_28;
+          }
+       }
+       if (null != owner_Connection_124)
+       {
+          uScript_ApplicationPause component = owner_Connection_124.GetComponent<uScript_ApplicationPause>();
+          if (null != component)
+          {
+             component.PausedEvent -= Instance_PausedEvent_123;
+          }
+       }
+       if (null != owner_Connection_168)
+       {
+          uScript_Global component = owner_Connection_168.GetComponent<uScript_Global>();
+          if (null != component)
+          {
+             component.uScriptStart -= Instance_uScriptStart_167;
+             component.uScriptLateStart -= Instance_uScriptLateStart_167;
+          }
+       }
+       if (null != owner_Connection_171)
+       {
+          uScript_ReceiveSignalGameObject component = owner_Connection_171.GetComponent<uScript_ReceiveSignalGameObject>();
+          if (null != component)
+          {
+             component.OnReceiveSignal -= Instance_OnReceiveSignal_169;
+          }
+       }
+       if (null != owner_Connection_365)
+       {
+          uScript_ReceiveSignalInt component = owner_Connection_365.GetComponent<uScript_ReceiveSignalInt>();
+          if (null != component)
+          {
+             component.OnReceiveSignal -= Instance_OnReceiveSignal_361;
+          }
+       }
+       if (null != owner_Connection_209)
+       {
+          uScript_ReceiveSignalGameObject component = owner_Connection_209.GetComponent<uScript_ReceiveSignalGameObject>();
+          if (null != component)
+          {
+             component.OnReceiveSignal -= Instance_OnReceiveSignal_374;
+          }
+       }
+    }
 }

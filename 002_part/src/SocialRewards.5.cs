@@ -312,7 +312,7 @@ public partial class SocialRewards : uScriptLogic
 	private void Relay_In_3()
 	{
 		string Value = string.Empty;
-		logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_3.In(ref Value);
+		logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_3.In(out Value);
 		// The version string is stored before Out is checked, so it is updated even when the chain
 		// stops here.
 		local_Version_System_String = Value;
@@ -345,7 +345,7 @@ public partial class SocialRewards : uScriptLogic
 			if ( Value2.Length <= index ) { System.Array.Resize<System.Object>( ref Value2, index + 1 ); }
 			Value2[index++] = local_Version_System_String;
 		}
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_6.In(Value, Value2, _Seperator_, ref Value3);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_6.In(Value, Value2, _Seperator_, out Value3);
 		local_RateVKey_System_String = Value3;
 		if ( logic_uScriptAct_Concatenate_uScriptAct_Concatenate_6.Out == true ) {
 			Relay_In_7();
@@ -368,7 +368,7 @@ public partial class SocialRewards : uScriptLogic
 		// Relay_In_6 must run first, because this key is only valid after the concatenation has
 		// set it for the current version.
 		Key = local_RateVKey_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_7.In(Key, Label, Type, Default, ref Value);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_7.In(Key, Label, Type, Default, out Value);
 		local_AppRated__System_Boolean = Value;
 		if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_7.Out == true ) {
 			Relay_In_10();
@@ -407,7 +407,7 @@ public partial class SocialRewards : uScriptLogic
 		bool Default = bool.Parse( @"False" );
 		bool Value = bool.Parse( @"False" );
 		Key = local_11_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_10.In(Key, Label, Type, Default, ref Value);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_10.In(Key, Label, Type, Default, out Value);
 		local_FBDone__System_Boolean = Value;
 		if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_10.Out == true ) {
 			Relay_In_14();
@@ -425,7 +425,7 @@ public partial class SocialRewards : uScriptLogic
 		bool Default = bool.Parse( @"False" );
 		bool Value = bool.Parse( @"False" );
 		Key = local_13_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_14.In(Key, Label, Type, Default, ref Value);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_14.In(Key, Label, Type, Default, out Value);
 		local_TWDone__System_Boolean = Value;
 		if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_14.Out == true ) {
 			Relay_In_17();
@@ -444,7 +444,7 @@ public partial class SocialRewards : uScriptLogic
 		bool Default = bool.Parse( @"False" );
 		bool Value = bool.Parse( @"False" );
 		Key = local_16_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(Key, Label, Type, Default, ref Value);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(Key, Label, Type, Default, out Value);
 		local_YTDone__System_Boolean = Value;
 		if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.Out == true ) {
 			// The button decisions start with FB; TW and YT are reached only through the FB

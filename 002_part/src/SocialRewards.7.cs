@@ -99,7 +99,7 @@ private void Relay_In_47()
 {
    string persistentKey = (string) "";
    string local_49_System_String = (string) "Default";
-   PersistentData.DataType local_51_PersistentData_DataType = PersistentData.DataType.INT;
+   PersistentData.DataType local_51_PersistentData_DataType = PersistentData.DataType.Persistent;
    int local_52_System_Int32 = (int) 0;
    int local_53_System_Int32 = (int) 0;
    persistentKey = local_48_System_String;
@@ -125,7 +125,7 @@ private void Relay_In_50()
 {
    string persistentKey = (string) "";
    string local_56_System_String = (string) "Default";
-   PersistentData.DataType local_64_PersistentData_DataType = PersistentData.DataType.INT;
+   PersistentData.DataType local_64_PersistentData_DataType = PersistentData.DataType.Persistent;
    bool local_62_System_Boolean = (bool) true;
    persistentKey = local_51_System_String;
    this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_50.In(persistentKey, local_56_System_String, local_64_PersistentData_DataType, local_62_System_Boolean);
@@ -348,7 +348,7 @@ private void Relay_In_62()
 {
    string persistentKey = (string) "";
    string local_59_System_String = (string) "Default";
-   PersistentData.DataType local_64_PersistentData_DataType = PersistentData.DataType.INT;
+   PersistentData.DataType local_64_PersistentData_DataType = PersistentData.DataType.Persistent;
    bool local_68_System_Boolean = (bool) true;
    persistentKey = local_58_System_String;
    this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_62.In(persistentKey, local_59_System_String, local_64_PersistentData_DataType, local_68_System_Boolean);
@@ -442,7 +442,7 @@ private void Relay_In_64()
 {
    string persistentKey = (string) "";
    string local_57_System_String = (string) "Default";
-   PersistentData.DataType local_59_PersistentData_DataType = PersistentData.DataType.INT;
+   PersistentData.DataType local_59_PersistentData_DataType = PersistentData.DataType.Persistent;
    int local_60_System_Int32 = (int) 0;
    int local_61_System_Int32 = (int) 0;
    persistentKey = local_56_System_String;
@@ -463,7 +463,7 @@ private void Relay_In_69()
 {
    string persistentKey = (string) "";
    string local_81_System_String = (string) "Default";
-   PersistentData.DataType local_83_PersistentData_DataType = PersistentData.DataType.INT;
+   PersistentData.DataType local_83_PersistentData_DataType = PersistentData.DataType.Persistent;
    int local_84_System_Int32 = (int) 0;
    int local_85_System_Int32 = (int) 0;
    persistentKey = local_80_System_String;
@@ -575,7 +575,7 @@ private void Relay_In_74()
 {
    string persistentKey = (string) "";
    string local_76_System_String = (string) "Default";
-   PersistentData.DataType local_82_PersistentData_DataType = PersistentData.DataType.INT;
+   PersistentData.DataType local_82_PersistentData_DataType = PersistentData.DataType.Persistent;
    bool local_86_System_Boolean = (bool) true;
    persistentKey = local_70_System_String;
    this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_74.In(persistentKey, local_76_System_String, local_82_PersistentData_DataType, local_86_System_Boolean);
@@ -779,11 +779,11 @@ private void Relay_In_88()
 {
    string persistentKey = (string) "";
    string local_90_System_String = (string) "Settings";
-   PersistentData.DataType local_92_PersistentData_DataType = PersistentData.DataType.STRING;
+   PersistentData.DataType local_92_PersistentData_DataType = PersistentData.DataType.Persistent;
    string local_93_System_String = string.Empty;
    string local_94_System_String = string.Empty;
    persistentKey = local_97_System_String;
-   this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_88.In(persistentKey, local_90_System_String, local_92_PersistentData_DataType, local_93_System_String, ref local_94_System_String);
+   this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_88.In(persistentKey, local_90_System_String, local_92_PersistentData_DataType, local_93_System_String, out local_94_System_String);
    local_RateURL_System_String = local_94_System_String;
    bool procedural_uScriptAct_GetPersistentDataString_Update_uScriptAct_GetPersistentDataString = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_88.Out;
    if (procedural_uScriptAct_GetPersistentDataString_Update_uScriptAct_GetPersistentDataString == true)
@@ -804,7 +804,7 @@ private void Relay_In_89()
       local_95_System_String = local_RateVKey_System_String;
    }
    string local_96_System_String = (string) "Default";
-   PersistentData.DataType local_104_PersistentData_DataType = PersistentData.DataType.INT;
+   PersistentData.DataType local_104_PersistentData_DataType = PersistentData.DataType.Persistent;
    bool local_102_System_Boolean = (bool) true;
    this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_89.In(local_95_System_String, local_96_System_String, local_104_PersistentData_DataType, local_102_System_Boolean);
    bool procedural_uScriptAct_SetPersistentDataBool_Update_uScriptAct_SetPersistentDataBool = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_89.Out;

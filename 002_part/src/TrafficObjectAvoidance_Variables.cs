@@ -146,7 +146,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    uScriptAct_MultiplyTwoFloats logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_377 = new uScriptAct_MultiplyTwoFloats();
    uScriptAct_MultiplyTwoFloats logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_381 = new uScriptAct_MultiplyTwoFloats();
    Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_160 = default(Vector3);
-   float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_160 = default(float);
+   float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_160 = (float) 0.5;
    UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_160 = new Vector3(0f, 0f, 0f);
    uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_160 = new uScriptAct_MultiplyVector3WithFloat();
    bool logic_uScriptAct_SetBool_Target_174 = default(bool);
@@ -160,7 +160,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    float logic_uScriptAct_SetFloat_Target_139 = default(float);
    float logic_uScriptAct_SetFloat_Target_146 = default(float);
    float logic_uScriptAct_SetFloat_Value_103 = default(float);
-   float logic_uScriptAct_SetFloat_Value_121 = default(float);
+   float logic_uScriptAct_SetFloat_Value_121 = (float) 1;
    float logic_uScriptAct_SetFloat_Value_139 = default(float);
    float logic_uScriptAct_SetFloat_Value_146 = default(float);
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_103 = new uScriptAct_SetFloat();

@@ -82,7 +82,7 @@ namespace UnityEngine
             return r;
         }
         public static void UnloadAsset(Object assetToUnload) { }
-        public static AsyncOperation UnloadUnusedAssets() { GC.Collect(); return new AsyncOperation(); }
+        public static AsyncOperation UnloadUnusedAssets() { GC.Collect(); return new AsyncOperation { m_IsDone = true, m_Progress = 1f }; }
     }
 
     public enum CursorLockMode { None = 0, Locked = 1, Confined = 2 }

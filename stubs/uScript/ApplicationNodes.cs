@@ -1,4 +1,4 @@
-// Stand-in for uScript's standard node library: application, level, resource and input nodes (LoadLevel, LoadTexture2D, Log, OpenBrowser, QualitySettingsGetLevel, ResourcesUnloadAsset, ResourcesUnloadUnused, SetBackgroundLoadingPriority, OnInputEventFilter).
+// Stand-in for uScript's standard node library: application, level, resource and input nodes (LoadLevel, LoadTexture2D, Log, OpenBrowser, QualitySettingsGetLevel, ResourcesUnloadAsset, ResourcesUnloadUnused, SetBackgroundLoadingPriority, OnInputEventFilter, OnMultipleInputEventFilter).
 using System;
 using System.Text;
 using UnityEngine;
@@ -163,5 +163,27 @@ public class uScriptAct_OnInputEventFilter : uScriptLogic
       m_KeyDown = Input.GetKeyDown(KeyCode);
       m_KeyHeld = Input.GetKey(KeyCode);
       m_KeyUp = Input.GetKeyUp(KeyCode);
+   }
+}
+
+[NodePath("Actions/Input")]
+[FriendlyName("Multiple Input Event Filter", "Reports whether any of the keys went down, is held or came up this frame.")]
+public class uScriptAct_OnMultipleInputEventFilter : uScriptLogic
+{
+   private bool m_KeyDown, m_KeyHeld, m_KeyUp;
+
+   public bool KeyDown { get { return m_KeyDown; } }
+   public bool KeyHeld { get { return m_KeyHeld; } }
+   public bool KeyUp { get { return m_KeyUp; } }
+
+   public void In(KeyCode[] KeyCode)
+   {
+      m_KeyDown = m_KeyHeld = m_KeyUp = false;
+      foreach (KeyCode key in KeyCode)
+      {
+         m_KeyDown |= Input.GetKeyDown(key);
+         m_KeyHeld |= Input.GetKey(key);
+         m_KeyUp |= Input.GetKeyUp(key);
+      }
    }
 }

@@ -1,4 +1,4 @@
-// Stand-in for uScript's standard node library: list nodes (ModifyListGameObject, ModifyListString, ModifyListByIndexString, RemoveFromListGameObject, RemoveRangeFromListGameObject, ReplaceValueAtIndexInListGameObject/String).
+// Stand-in for uScript's standard node library: list nodes (ModifyListGameObject, ModifyListString, ModifyListByIndexGameObject/String, RemoveFromListGameObject, RemoveRangeFromListGameObject, ReplaceValueAtIndexInListGameObject/String).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -80,6 +80,29 @@ public class uScriptAct_ModifyListByIndexString : uScriptLogic
       if (Index >= 0 && Index < list.Count) list.RemoveAt(Index);
       VariableList = list.ToArray();
       ListCount = VariableList.Length;
+   }
+}
+
+[NodePath("Actions/Variables/List/GameObject")]
+[FriendlyName("Modify GameObject List By Index", "Inserts objects into a GameObject list at an index, or removes the entry at an index.")]
+public class uScriptAct_ModifyListByIndexGameObject : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void InsertIntoList(ref GameObject[] GameObjectList, int Index, GameObject[] Target, out int ListCount)
+   {
+      List<GameObject> list = new List<GameObject>(GameObjectList ?? new GameObject[0]);
+      if (Target != null) list.InsertRange(Mathf.Clamp(Index, 0, list.Count), Target);
+      GameObjectList = list.ToArray();
+      ListCount = GameObjectList.Length;
+   }
+
+   public void RemoveFromList(ref GameObject[] GameObjectList, int Index, GameObject[] Target, out int ListCount)
+   {
+      List<GameObject> list = new List<GameObject>(GameObjectList ?? new GameObject[0]);
+      if (Index >= 0 && Index < list.Count) list.RemoveAt(Index);
+      GameObjectList = list.ToArray();
+      ListCount = GameObjectList.Length;
    }
 }
 

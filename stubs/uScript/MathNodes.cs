@@ -1,4 +1,4 @@
-// Stand-in for uScript's standard node library: math and text nodes (MaxFloat, MinInt, ModulusInt, MultiplyFloat, MultiplyTwoFloats/Ints/Quaternions, MultiplyQuaternionVector3, NormalizeVector2, SubtractFloat/Int/Vector2, SampleAnimationCurve, StringFormat, SubtractDateTime, TimeSpanToSeconds).
+// Stand-in for uScript's standard node library: math and text nodes (MaxFloat, MinInt, ModulusInt, MultiplyFloat, MultiplyTwoFloats/Ints/Quaternions, MultiplyQuaternionVector3, NormalizeVector2, SubtractFloat/Int/Vector2, SampleAnimationCurve, StringFormat, SubtractDateTime, TimeSpanToSeconds, WrapFloat).
 using System;
 using UnityEngine;
 
@@ -227,5 +227,19 @@ public class uScriptAct_TimeSpanToSeconds : uScriptLogic
    {
       TimeSpan span;
       seconds = TimeSpan.TryParse(timeString, out span) ? (int)span.TotalSeconds : 0;
+   }
+}
+
+[NodePath("Actions/Math/Float")]
+[FriendlyName("Wrap Float", "Wraps Target into the range Min to Max.")]
+public class uScriptAct_WrapFloat : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void In(float Target, float Min, float Max, out float FloatResult, out int IntResult)
+   {
+      float range = Max - Min;
+      FloatResult = range == 0f ? Min : Min + Mathf.Repeat(Target - Min, range);
+      IntResult = (int)FloatResult;
    }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Facebook SDK: FB, FBResult, Facebook.HttpMethod. Nobody is logged in unless a test logs a user in; with no network here, every Graph request, feed post and app request answers with an error.
+// Stand-in for the Facebook SDK: FB, FBResult, Facebook.HttpMethod. Nobody is logged in unless a test logs a user in; with no network here, every Graph request (but those a test answers), feed post and app request answers with an error.
 using System.Collections.Generic;
 using UnityEngine;
 using ServiceStandIns;
@@ -25,6 +25,11 @@ public class FBResult
 		Error = error;
 	}
 
+	public FBResult(string text, Texture2D texture) : this(text)
+	{
+		Texture = texture;
+	}
+
 	public string Text { get; private set; }
 	public string Error { get; private set; }
 	public Texture2D Texture { get; private set; }
@@ -35,6 +40,7 @@ public static class FB
 	const string Offline = "network unreachable";
 
 	static string userId;
+	static readonly List<KeyValuePair<string, FBResult>> graphAnswers = new List<KeyValuePair<string, FBResult>>();
 
 	/// <summary>Every request made, e.g. "API GET me/scores", "Feed", "AppRequest", for tests to read.</summary>
 	public static readonly List<string> Calls = new List<string>();
@@ -75,6 +81,14 @@ public static class FB
 	public static void API(string query, Facebook.HttpMethod method, FacebookDelegate callback = null, Dictionary<string, string> formData = null)
 	{
 		Calls.Add("API " + method + " " + query);
+		foreach (KeyValuePair<string, FBResult> answer in graphAnswers)
+		{
+			if (IsLoggedIn && query != null && query.StartsWith(answer.Key))
+			{
+				Answer(callback, answer.Value);
+				return;
+			}
+		}
 		Answer(callback, new FBResult(null, Offline));
 	}
 
@@ -106,9 +120,16 @@ public static class FB
 		userId = testUserId;
 	}
 
-	/// <summary>For tests: logs out and forgets the recorded calls.</summary>
+	/// <summary>For tests: while a user is logged in, Graph requests whose query starts with this text get this answer (as the service would give online).</summary>
+	public static void TestAnswerGraph(string queryStart, string text, Texture2D texture = null)
+	{
+		graphAnswers.Add(new KeyValuePair<string, FBResult>(queryStart, new FBResult(text, texture)));
+	}
+
+	/// <summary>For tests: logs out and forgets the recorded calls and Graph answers.</summary>
 	public static void TestReset()
 	{
+		graphAnswers.Clear();
 		userId = null;
 		IsInitialized = false;
 		ActivateAppCount = 0;

@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
+using ServiceStandIns;
 
 public static class WELTAREXNativeUtilities
 {
@@ -29,6 +30,18 @@ public static class WELTAREXNativeUtilities
 public static class WELTAREXNativeSocialSharingInterface
 {
     public static bool CanPostToTwitter() { return false; }
+
+    // No share sheet here: on the next frame the plugin answers the game's receiver object that the
+    // person cancelled, as the device would when nothing is shared.
+    public static void ShowShareInterface(string text, string url, string imagePath)
+    {
+        ServiceCallbacks.Later(() => {
+            GameObject receiver = GameObject.Find("SocialSharingInterface");
+            if (receiver != null) {
+                receiver.SendMessage("OnShareInterfaceActionCancelled", string.Empty, SendMessageOptions.DontRequireReceiver);
+            }
+        });
+    }
 }
 
 public static class HSHNativeSocialSharingInterface

@@ -83,7 +83,7 @@ public static class GoogleIAB
 	{
 	}
 
-	/// <summary>Answers with the products a test registered among the ids asked for; no earlier purchases.</summary>
+	/// <summary>Answers with the products a test registered among the ids asked for, and the ones of them the player owns (bought and not consumed).</summary>
 	public static void queryInventory(string[] skus)
 	{
 		if (!initialized)
@@ -92,6 +92,7 @@ public static class GoogleIAB
 			return;
 		}
 		List<GoogleSkuInfo> products = new List<GoogleSkuInfo>();
+		List<GooglePurchase> purchases = new List<GooglePurchase>();
 		if (skus != null)
 		{
 			foreach (string sku in skus)
@@ -99,9 +100,11 @@ public static class GoogleIAB
 				GoogleSkuInfo info;
 				if (sku != null && registered.TryGetValue(sku, out info))
 					products.Add(info);
+				if (sku != null && owned.Contains(sku))
+					purchases.Add(new GooglePurchase { productId = sku, purchaseState = GooglePurchase.GooglePurchaseState.Purchased, signature = string.Empty });
 			}
 		}
-		ServiceCallbacks.Later(() => GoogleIABManager.RaiseQueryInventorySucceeded(new List<GooglePurchase>(), products));
+		ServiceCallbacks.Later(() => GoogleIABManager.RaiseQueryInventorySucceeded(purchases, products));
 	}
 
 	/// <summary>Cancelled unless a test approved this product with TestSucceedNextPurchase.</summary>
