@@ -3,8 +3,9 @@ using UnityEngine;
 /// <summary>
 /// Logic node that turns drags on its owner (NGUI drag events) and, with Input_Axis, the
 /// "Horizontal"/"Vertical" axes into two values Drag_X and Drag_Y, each kept between its Min and
-/// Max where its Clamp is set. A drag moves the values only on the frame the graph calls _Update;
-/// Active is raised for an update that moved them, Inactive for one that did not.
+/// Max where its Clamp is set. A drag moves the values on the graph's next _Update (a drag older
+/// than a frame is dropped); Active is raised for an update that moved them, Inactive for one that
+/// did not.
 /// </summary>
 [System.Serializable]
 [FriendlyName("Drag Gesture Handling", "")]
@@ -83,7 +84,7 @@ public class DragGestureHandling : uScriptLogic
       Vector2 delta = Vector2.zero;
       GameObject hovered = UICamera.hoveredObject;
       bool ignored = null != hovered && 0 != ((1 << hovered.layer) & Ignore_Layers.value);
-      if (frameDeltaFrame == Time.frameCount && false == ignored)
+      if (frameDeltaFrame >= Time.frameCount - 1 && false == ignored)
          delta = frameDelta;
       if (Input_Axis)
          delta += new Vector2(Input.GetAxis("Horizontal"), Input.GetAxis("Vertical")) * Time.deltaTime;

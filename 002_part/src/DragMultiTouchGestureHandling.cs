@@ -86,7 +86,7 @@ public class DragMultiTouchGestureHandling : uScriptLogic
       Vector2 delta = Vector2.zero;
       GameObject hovered = UICamera.hoveredObject;
       bool ignored = null != hovered && 0 != ((1 << hovered.layer) & Ignore_Layers.value);
-      if (frameDeltasFrame == Time.frameCount && frameDeltas.Count >= 2 && false == ignored)
+      if (frameDeltasFrame >= Time.frameCount - 1 && frameDeltas.Count >= 2 && false == ignored)
       {
          List<Vector2> deltas = new List<Vector2>(frameDeltas.Values);
          bool sameWay = Vector2.Dot(deltas[0], deltas[1]) > 0f;

@@ -114,10 +114,10 @@ public partial class ForceControlHovering : uScriptLogic
    float logic_uScriptAct_GetPersistentDataFloat_valueData_356 = default(float);
    int logic_uScriptAct_GetPersistentDataInt_defaultValue_156 = (int) 0;
    int logic_uScriptAct_GetPersistentDataInt_defaultValue_392 = (int) 0;
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_156 = default(PersistentData.DataType);
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_156 = PersistentData.DataType.Temporary;
    int logic_uScriptAct_GetPersistentDataInt_valueData_156 = (int) 0;
    int logic_uScriptAct_GetPersistentDataInt_valueData_392 = (int) 0;
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_153 = default(PersistentData.DataType);
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_153 = PersistentData.DataType.Temporary;
    string logic_uScriptAct_GetPersistentDataString_valueData_153 = default(string);
    string logic_uScriptAct_GetPersistentDataString_valueData_379 = default(string);
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_39 = new Vector3(0f, 0f, 0f);

@@ -5,9 +5,9 @@ using UnityEngine;
 /// <summary>
 /// Nested graph that plays a recorded run's input back (see GameplayInputRecording for the data).
 /// Read_Input raises Process_Input for each entry whose run time has come (at or before Run Time),
-/// in the recorded order, then Done; reaching the end entry (or the end of the data) raises
-/// End_Of_Recording once. Other stream data starts the playback from its beginning; Reset does so
-/// for the same data.
+/// in the recorded order, then Done with the last entry read; reaching the end entry (or the end of
+/// the data) raises End_Of_Recording once. Other stream data starts the playback from its
+/// beginning; Reset does so for the same data.
 /// </summary>
 [NodePath("Graphs")]
 [FriendlyName("Gameplay Input Playback", "")]
@@ -18,6 +18,8 @@ public class GameplayInputPlayback : uScriptLogic
    private object data;
    private BinaryReader reader;
    private bool ended;
+   private int lastKeyCode;
+   private bool lastPressed;
 
    [FriendlyName("Done")]
    public event uScriptEventHandler Done;
@@ -80,9 +82,11 @@ public class GameplayInputPlayback : uScriptLogic
             End(keyCode, pressed);
             break;
          }
+         lastKeyCode = keyCode;
+         lastPressed = pressed;
          Raise(Process_Input, keyCode, pressed);
       }
-      Raise(Done, 0, false);
+      Raise(Done, lastKeyCode, lastPressed);
    }
 
    [FriendlyName("Reset", "")]
@@ -97,6 +101,8 @@ public class GameplayInputPlayback : uScriptLogic
       byte[] bytes = recording as byte[];
       reader = new BinaryReader(new MemoryStream(bytes ?? new byte[0]));
       ended = false;
+      lastKeyCode = 0;
+      lastPressed = false;
    }
 
    private void End(int keyCode, bool pressed)

@@ -3,7 +3,10 @@ using UnityEngine;
 /// <summary>
 /// The graph's variables and node sockets that its other pieces use but no piece declares,
 /// written from their use: each type follows the node's socket or the name's type suffix. A
-/// socket or variable whose start value the other pieces do not show starts at its type's default.
+/// socket or variable whose start value the other pieces do not show starts at its type's default,
+/// except where the graph's use fixes it: the signal and event names the craft and the game send
+/// (4, 187, 277), the basis vectors (49 forward, 64 up, 168 right), the 0..1 clamps (95, 117) and
+/// the look states switched by 151 (1 follow, 2 impact look, 3 back from it, 4 into gameplay).
 /// </summary>
 public partial class HoverCameraControl : uScriptLogic
 {
@@ -53,19 +56,19 @@ public partial class HoverCameraControl : uScriptLogic
    UnityEngine.GameObject owner_Connection_351 = null;
    UnityEngine.GameObject owner_Connection_357 = null;
    UnityEngine.GameObject owner_Connection_399 = null;
-   UnityEngine.Vector3 local_168_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
-   string local_187_System_String = "";
+   UnityEngine.Vector3 local_168_UnityEngine_Vector3 = new Vector3(1f, 0f, 0f);
+   string local_187_System_String = "HoverCraftImpact";
    string local_237_System_String = "";
-   string local_277_System_String = "";
+   string local_277_System_String = "HoverStart";
    UnityEngine.Vector3 local_283_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    UnityEngine.Quaternion local_284_UnityEngine_Quaternion = new Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.Vector3 local_344_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    string local_358_System_String = "";
    float local_375_System_Single = (float) 0;
    float local_402_System_Single = (float) 0;
-   UnityEngine.Vector3 local_49_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
-   string local_4_System_String = "";
-   UnityEngine.Vector3 local_64_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
+   UnityEngine.Vector3 local_49_UnityEngine_Vector3 = new Vector3(0f, 0f, 1f);
+   string local_4_System_String = "SurfaceOrientation";
+   UnityEngine.Vector3 local_64_UnityEngine_Vector3 = new Vector3(0f, 1f, 0f);
    float local_84_System_Single = (float) 0;
    UnityEngine.Quaternion local_CamRotation_UnityEngine_Quaternion = new Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.Vector3 local_CameraPos_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
@@ -170,8 +173,8 @@ public partial class HoverCameraControl : uScriptLogic
    float logic_uScriptAct_ClampFloat_FloatResult_95 = default(float);
    int logic_uScriptAct_ClampFloat_IntResult_117 = default(int);
    int logic_uScriptAct_ClampFloat_IntResult_95 = default(int);
-   float logic_uScriptAct_ClampFloat_Max_117 = default(float);
-   float logic_uScriptAct_ClampFloat_Max_95 = default(float);
+   float logic_uScriptAct_ClampFloat_Max_117 = (float) 1;
+   float logic_uScriptAct_ClampFloat_Max_95 = (float) 1;
    float logic_uScriptAct_ClampFloat_Min_117 = default(float);
    float logic_uScriptAct_ClampFloat_Min_95 = default(float);
    float logic_uScriptAct_ClampFloat_Target_117 = default(float);
@@ -464,11 +467,11 @@ public partial class HoverCameraControl : uScriptLogic
    int logic_uScriptAct_SetInt_Target_149 = (int) 0;
    int logic_uScriptAct_SetInt_Target_156 = (int) 0;
    int logic_uScriptAct_SetInt_Target_308 = (int) 0;
-   int logic_uScriptAct_SetInt_Value_145 = (int) 0;
-   int logic_uScriptAct_SetInt_Value_148 = (int) 0;
-   int logic_uScriptAct_SetInt_Value_149 = (int) 0;
-   int logic_uScriptAct_SetInt_Value_156 = (int) 0;
-   int logic_uScriptAct_SetInt_Value_308 = (int) 0;
+   int logic_uScriptAct_SetInt_Value_145 = (int) 2;
+   int logic_uScriptAct_SetInt_Value_148 = (int) 3;
+   int logic_uScriptAct_SetInt_Value_149 = (int) 1;
+   int logic_uScriptAct_SetInt_Value_156 = (int) 1;
+   int logic_uScriptAct_SetInt_Value_308 = (int) 4;
    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_145 = new uScriptAct_SetInt();
    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_148 = new uScriptAct_SetInt();
    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_149 = new uScriptAct_SetInt();

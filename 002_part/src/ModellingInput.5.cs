@@ -81,7 +81,7 @@ public partial class ModellingInput : uScriptLogic
    private float local_PanX_System_Single = (float) 0;
    private float local_PanY_System_Single = (float) 0;
    private int local_QualityLevel_System_Int32 = (int) 0;
-   private string local_RecallAll_System_String = "RecallAll";
+   private string local_RecallAll_System_String = "RecallAllVoxels";
    private string local_Remove_System_String = "Remove";
    private float local_ReturnOffset_System_Single = (float) 0;
    private UnityEngine.Quaternion local_RotFinal_UnityEngine_Quaternion = default(UnityEngine.Quaternion);
@@ -161,13 +161,13 @@ public partial class ModellingInput : uScriptLogic
    private int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_276 = (int) 1;
    private int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_278 = (int) 1;
    private float logic_uScriptAct_AddTwoFloats_A_64 = (float) 0;
-   private float logic_uScriptAct_AddTwoFloats_B_64 = (float) 0;
+   private float logic_uScriptAct_AddTwoFloats_B_64 = (float) 0.5;
    private float logic_uScriptAct_AddTwoFloats_FloatResult_64 = (float) 0;
    private uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_64 = new uScriptAct_AddTwoFloats( );
    private float logic_uScriptAct_AngleAxisRotationQuaternion_angle_106 = (float) 0;
    private float logic_uScriptAct_AngleAxisRotationQuaternion_angle_99 = (float) 0;
-   private UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_106 = default(UnityEngine.Vector3);
-   private UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_99 = default(UnityEngine.Vector3);
+   private UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_106 = new UnityEngine.Vector3( (float)1, (float)0, (float)0 );
+   private UnityEngine.Vector3 logic_uScriptAct_AngleAxisRotationQuaternion_axis_99 = new UnityEngine.Vector3( (float)0, (float)1, (float)0 );
    private UnityEngine.Quaternion logic_uScriptAct_AngleAxisRotationQuaternion_result_106 = default(UnityEngine.Quaternion);
    private UnityEngine.Quaternion logic_uScriptAct_AngleAxisRotationQuaternion_result_99 = default(UnityEngine.Quaternion);
    private uScriptAct_AngleAxisRotationQuaternion logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_106 = new uScriptAct_AngleAxisRotationQuaternion( );
@@ -237,7 +237,7 @@ public partial class ModellingInput : uScriptLogic
    private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_hover_82 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_selection_82 = default(UnityEngine.GameObject);
    private uScriptAct_NGUI_Get_InputObjects logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_82 = new uScriptAct_NGUI_Get_InputObjects( );
-   private bool logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_290 = (bool) false;
+   private bool logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_290 = (bool) true;
    private bool logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_290 = (bool) false;
    private bool logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_290 = (bool) false;
    private UnityEngine.GameObject[] logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_290 = new UnityEngine.GameObject[] {};
@@ -303,8 +303,8 @@ public partial class ModellingInput : uScriptLogic
    private float logic_uScriptAct_SetFloat_Value_203 = (float) 0;
    private UnityEngine.GameObject logic_uScriptAct_SetGameObjectActive_gameObj_286 = default(UnityEngine.GameObject);
    private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_286 = new uScriptAct_SetGameObjectActive( );
-   private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_134 = (bool) false;
-   private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_171 = (bool) false;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_134 = (bool) true;
+   private bool logic_uScriptAct_SetGameObjectPosition_AsLocal_171 = (bool) true;
    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_134 = (bool) false;
    private bool logic_uScriptAct_SetGameObjectPosition_AsOffset_171 = (bool) false;
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_134 = default(UnityEngine.Vector3);
@@ -330,7 +330,7 @@ public partial class ModellingInput : uScriptLogic
    private UnityEngine.GameObject logic_uScriptAct_SetVoxelSprite_voxelObject_230 = default(UnityEngine.GameObject);
    private float logic_uScriptAct_SubtractFloat_A_117 = (float) 0;
    private float logic_uScriptAct_SubtractFloat_A_122 = (float) 0;
-   private float logic_uScriptAct_SubtractFloat_A_123 = (float) 0;
+   private float logic_uScriptAct_SubtractFloat_A_123 = (float) 1;
    private float logic_uScriptAct_SubtractFloat_B_117 = (float) 0;
    private float logic_uScriptAct_SubtractFloat_B_122 = (float) 0;
    private float logic_uScriptAct_SubtractFloat_B_123 = (float) 0;
@@ -374,8 +374,8 @@ public partial class ModellingInput : uScriptLogic
    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_229 = new uScriptCon_CompareGameObjects( );
    private int logic_uScriptCon_CompareInt_A_271 = (int) 0;
    private int logic_uScriptCon_CompareInt_A_280 = (int) 0;
-   private int logic_uScriptCon_CompareInt_B_271 = (int) 0;
-   private int logic_uScriptCon_CompareInt_B_280 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_271 = (int) 1;
+   private int logic_uScriptCon_CompareInt_B_280 = (int) 2;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_271 = new uScriptCon_CompareInt( );
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_280 = new uScriptCon_CompareInt( );
    private int logic_uScriptCon_CompareIntEquality_A_259 = (int) 0;

@@ -131,7 +131,7 @@ public partial class VoxelManagement : uScriptLogic
    private UnityEngine.GameObject local_Parent_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
    private UnityEngine.Vector3 local_Position_UnityEngine_Vector3 = default(UnityEngine.Vector3);
    private string local_Recall_System_String = "Recall";
-   private string local_RecallAll_System_String = "RecallAll";
+   private string local_RecallAll_System_String = "RecallAllVoxels";
    private string local_RecallAllVoxels_System_String = "RecallAllVoxels";
    private string local_RecallAllVoxelsNoAttach_System_String = "RecallAllVoxelsNoAttach";
    private UnityEngine.Vector3 local_RecallDelta_UnityEngine_Vector3 = default(UnityEngine.Vector3);
@@ -143,7 +143,7 @@ public partial class VoxelManagement : uScriptLogic
    private UnityEngine.GameObject local_RemoveIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
    private UnityEngine.Color local_RGB_UnityEngine_Color = new UnityEngine.Color( (float)0, (float)0, (float)0, (float)1 );
    private float local_RGBAlpha_System_Single = (float) 0;
-   private string local_Save_System_String = "Save";
+   private string local_Save_System_String = "SaveModel";
    private UnityEngine.GameObject local_SaveIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
    private UnityEngine.GameObject local_SaveIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
    private UnityEngine.Vector3 local_ScaledOwnerPos_UnityEngine_Vector3 = default(UnityEngine.Vector3);
@@ -257,7 +257,7 @@ public partial class VoxelManagement : uScriptLogic
    private uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_145 = new uScriptAct_CreateGameObject( );
    private uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_150 = new uScriptAct_CreateGameObject( );
    private bool logic_uScriptAct_Delay_DrivenDelay_177 = (bool) false;
-   private float logic_uScriptAct_Delay_Duration_177 = (float) 0;
+   private float logic_uScriptAct_Delay_Duration_177 = (float) 0.5;
    private bool logic_uScriptAct_Delay_SingleFrame_177 = (bool) false;
    private float logic_uScriptAct_Delay_TimeRemaining_177 = (float) 0;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_177 = new uScriptAct_Delay( );
@@ -411,7 +411,7 @@ public partial class VoxelManagement : uScriptLogic
    private bool logic_uScriptAct_InstantiateGameObject_includeCloneSuffix_164 = (bool) false;
    private UnityEngine.GameObject logic_uScriptAct_InstantiateGameObject_instance_164 = default(UnityEngine.GameObject);
    private UnityEngine.Vector3 logic_uScriptAct_InstantiateGameObject_position_164 = default(UnityEngine.Vector3);
-   private UnityEngine.Quaternion logic_uScriptAct_InstantiateGameObject_rotation_164 = default(UnityEngine.Quaternion);
+   private UnityEngine.Quaternion logic_uScriptAct_InstantiateGameObject_rotation_164 = UnityEngine.Quaternion.identity;
    private UnityEngine.GameObject logic_uScriptAct_InstantiateGameObject_target_164 = default(UnityEngine.GameObject);
    private uScriptAct_InstantiateGameObject logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_164 = new uScriptAct_InstantiateGameObject( );
    private float logic_uScriptAct_InvertFloat_Target_318 = (float) 0;
@@ -497,7 +497,7 @@ public partial class VoxelManagement : uScriptLogic
    private UnityEngine.GameObject[] logic_uScriptAct_OverlapSphere_objects_18 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_OverlapSphere_position_18 = default(UnityEngine.Vector3);
    private float logic_uScriptAct_OverlapSphere_radius_18 = (float) 0;
-   private bool logic_uScriptAct_OverlapSphere_removeDuplicates_18 = (bool) false;
+   private bool logic_uScriptAct_OverlapSphere_removeDuplicates_18 = (bool) true;
    private uScriptAct_OverlapSphere logic_uScriptAct_OverlapSphere_uScriptAct_OverlapSphere_18 = new uScriptAct_OverlapSphere( );
    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_273 = new uScriptAct_Passthrough( );
    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_345 = new uScriptAct_Passthrough( );
@@ -674,9 +674,9 @@ public partial class VoxelManagement : uScriptLogic
    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_634 = new uScriptAct_SetInt( );
    private int logic_uScriptAct_SetInt_Value_527 = (int) 0;
    private int logic_uScriptAct_SetInt_Value_551 = (int) 0;
-   private int logic_uScriptAct_SetInt_Value_557 = (int) 0;
-   private int logic_uScriptAct_SetInt_Value_560 = (int) 0;
-   private int logic_uScriptAct_SetInt_Value_561 = (int) 0;
+   private int logic_uScriptAct_SetInt_Value_557 = (int) 1;
+   private int logic_uScriptAct_SetInt_Value_560 = (int) 2;
+   private int logic_uScriptAct_SetInt_Value_561 = (int) 3;
    private int logic_uScriptAct_SetInt_Value_634 = (int) 0;
    private UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_142 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject[] logic_uScriptAct_SetParent_Target_142 = new UnityEngine.GameObject[] {};
@@ -750,7 +750,7 @@ public partial class VoxelManagement : uScriptLogic
    private int logic_uScriptAct_SubtractInt_A_468 = (int) 0;
    private int logic_uScriptAct_SubtractInt_A_5 = (int) 0;
    private int logic_uScriptAct_SubtractInt_A_631 = (int) 0;
-   private int logic_uScriptAct_SubtractInt_B_17 = (int) 0;
+   private int logic_uScriptAct_SubtractInt_B_17 = (int) 1;
    private int logic_uScriptAct_SubtractInt_B_240 = (int) 0;
    private int logic_uScriptAct_SubtractInt_B_253 = (int) 0;
    private int logic_uScriptAct_SubtractInt_B_263 = (int) 0;

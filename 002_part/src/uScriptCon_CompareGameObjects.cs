@@ -16,6 +16,8 @@ public class uScriptCon_CompareGameObjects : uScriptLogicNode
             if ( ReportNull ) {
                  Debug.LogWarning("uScript Warning: One of the game objects is not defined in a node");
             }
+            Same = ( A == B );
+            Different = !Same;
             return false;
         }
         

@@ -219,8 +219,15 @@ namespace UnityEngine
 
         // The engine's own bookkeeping fields are not copied; engine types copy their state, game types
         // copy what Unity would serialize (public or [SerializeField] fields, [Serializable] classes deeply).
+        // Only the UnityEngine namespaces count as engine; the other stand-ins (NGUI, uScript, ...) are
+        // script code in Unity and are copied as game types.
         static readonly HashSet<Type> s_CoreTypes = new HashSet<Type> { typeof(Object), typeof(Component), typeof(Behaviour), typeof(MonoBehaviour), typeof(Transform) };
         static readonly Dictionary<Type, List<FieldInfo>> s_FieldCache = new Dictionary<Type, List<FieldInfo>>();
+
+        static bool IsEngine(Type t)
+        {
+            return t.Assembly == typeof(Object).Assembly && t.Namespace != null && t.Namespace.StartsWith("UnityEngine");
+        }
 
         static List<FieldInfo> CopiedFields(Type type)
         {
@@ -229,7 +236,7 @@ namespace UnityEngine
             list = new List<FieldInfo>();
             for (Type t = type; t != null && !s_CoreTypes.Contains(t) && t != typeof(object); t = t.BaseType)
             {
-                bool engine = t.Assembly == typeof(Object).Assembly;
+                bool engine = IsEngine(t);
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) && !engine) continue;
@@ -246,7 +253,7 @@ namespace UnityEngine
             if (typeof(Delegate).IsAssignableFrom(t)) return false;
             if (t.IsArray) return t.GetArrayRank() == 1 && Serializable(t.GetElementType());
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Serializable(t.GetGenericArguments()[0]);
-            if (t.IsValueType || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || t.Assembly == typeof(Object).Assembly) return true;
+            if (t.IsValueType || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || IsEngine(t)) return true;
             if (t.IsGenericType || t.IsInterface || t.IsAbstract) return false;
             return t.IsDefined(typeof(SerializableAttribute), false) && (t.Namespace == null || !t.Namespace.StartsWith("System"));
         }
@@ -266,7 +273,7 @@ namespace UnityEngine
             if (src is Behaviour) ((Behaviour)dst).m_Enabled = ((Behaviour)src).m_Enabled;
             foreach (FieldInfo f in CopiedFields(src.GetType()))
             {
-                bool declEngine = f.DeclaringType.Assembly == typeof(Object).Assembly;
+                bool declEngine = IsEngine(f.DeclaringType);
                 f.SetValue(dst, CopyValue(f.GetValue(src), map, !declEngine, 0));
             }
         }

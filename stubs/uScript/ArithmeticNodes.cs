@@ -52,6 +52,20 @@ public class uScriptAct_ClampInt : uScriptLogic
    }
 }
 
+[NodePath("Actions/Math/Vector2")]
+[FriendlyName("Clamp Vector2", "Clamps the chosen components of a Vector2 between their Min and Max.")]
+public class uScriptAct_ClampVector2 : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void In(Vector2 Target, bool ClampX, float XMin, float XMax, bool ClampY, float YMin, float YMax, out Vector2 Result)
+   {
+      Result = Target;
+      if (ClampX) Result.x = Mathf.Clamp(Target.x, XMin, XMax);
+      if (ClampY) Result.y = Mathf.Clamp(Target.y, YMin, YMax);
+   }
+}
+
 [NodePath("Actions/Math/Vector3")]
 [FriendlyName("Clamp Vector3", "Clamps the chosen components of a Vector3 between their Min and Max.")]
 public class uScriptAct_ClampVector3 : uScriptLogic

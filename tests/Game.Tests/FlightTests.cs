@@ -51,17 +51,245 @@ public class FlightTests
         return hover;
     }
 
+    // The steering force level comes from the loaded model's handling upgrade, as the game keeps it.
+    static void Handling(float force)
+    {
+        PersistentData data = PersistentData.Instance;
+        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
+        data.SetInt("LevelHandling", "Racer", PersistentData.DataType.Temporary, 1);
+        data.SetFloat("Maneuvering1", "Upgrades", PersistentData.DataType.Temporary, force);
+    }
+
+    static void HoverStart(GameObject root)
+    {
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, root);
+    }
+
+    // The hovering craft with the input graph on it, its events coming from the returned root.
+    static GameObject SteerableCraft(out Rigidbody body)
+    {
+        MultiNodeHovering_Component hover = Craft(out body);
+        GameObject root = new GameObject("GameplayEventRoot");
+        hover.gameObject.SetActive(false);
+        ForceControlHovering_Component input = hover.gameObject.AddComponent<ForceControlHovering_Component>();
+        input.GameplayEventRoot = root;
+        input.InputHandler = new GameObject("InputHandler");
+        hover.gameObject.SetActive(true);
+        return root;
+    }
+
     [Fact]
-    public void CraftRisesToItsHoverHeightAndSettles()
+    public void SteeringPushesTheHoveringCraftSidewaysAndItSettlesAtItsHeight()
     {
         Fresh();
         Ground();
+        Handling(6f);
         Rigidbody body;
-        Craft(out body);
+        GameObject root = SteerableCraft(out body);
 
+        EngineLoop.Step(300);
+        HoverStart(root);
+        Input.SetAxis("Steering", 1f);
+        EngineLoop.Step(60);
+        Input.SetAxis("Steering", 0f);
         EngineLoop.Step(600);
 
+        Assert.True(body.transform.position.x > 1f, "steered x " + body.transform.position.x);
         Assert.InRange(body.transform.position.y, 2.5f, 3.2f);
         Assert.InRange(Mathf.Abs(body.velocity.y), 0f, 0.2f);
+    }
+
+    [Fact]
+    public void ARecordedRunPlayedBackFliesTheSamePath()
+    {
+        Fresh();
+        Debug.isDebugBuild = true;
+        Ground();
+        Handling(6f);
+        Rigidbody body;
+        GameObject root = SteerableCraft(out body);
+        EngineLoop.Step(300);
+        HoverStart(root);
+        EngineLoop.Step(30);
+        Input.SetAxis("Steering", 1f);
+        EngineLoop.Step(40);
+        Input.SetAxis("Steering", -1f);
+        EngineLoop.Step(20);
+        Input.SetAxis("Steering", 0f);
+        EngineLoop.Step(100);
+        Vector3 recorded = body.transform.position;
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        EngineLoop.Step();
+        string recording = PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", PersistentData.DataType.Temporary, "");
+        Assert.NotEqual("", recording);
+
+        Fresh();
+        Ground();
+        Handling(6f);
+        PersistentData.Instance.SetString("InputRecording", "Ghost", PersistentData.DataType.Temporary, recording);
+        PersistentData.Instance.SetInt("LevelHandling", "Ghost", PersistentData.DataType.Temporary, 1);
+        root = SteerableCraft(out body);
+        EngineLoop.Step(300);
+        new uScriptAct_SendSignalString().SendSignal(body.gameObject, "SetGhostDataCollection", "Ghost");
+        HoverStart(root);
+        EngineLoop.Step(190);
+
+        Assert.True(recorded.x > 1f, "recorded x " + recorded.x);
+        Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
+    }
+
+    [Fact]
+    public void HittingAnObstacleReportsTheImpactAndFreesTheVoxelsNearIt()
+    {
+        Fresh();
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        GameObject voxel = new GameObject("Voxel");
+        voxel.layer = 9;
+        voxel.transform.SetParent(craft.transform, false);
+        voxel.transform.localPosition = new Vector3(0f, 0f, 0.9f);
+        voxel.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
+        string voxelSignal = null;
+        GameObject voxelData = null;
+        voxel.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { voxelSignal = e.Signal; voxelData = e.EventData; };
+        GameObject listener = new GameObject("ImpactListener");
+        float magnitude = -1f;
+        listener.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "HoverCraftImpactMagnitude") magnitude = e.EventData; };
+        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        collisions.SignalWithImpactMagnitude = listener;
+        craft.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(0f, 0f, 5f);
+
+        EngineLoop.Step(2);
+        body.velocity = new Vector3(0f, 0f, 10f);
+        EngineLoop.Step(40);
+
+        Assert.InRange(magnitude, 9f, 11f);
+        Assert.Equal("RigidBodyEnable", voxelSignal);
+        Assert.Same(craft, voxelData);
+    }
+
+    [Fact]
+    public void TheCameraFollowsTheCraftInPlayAndShakes()
+    {
+        Fresh();
+        GameObject craft = new GameObject("Craft");
+        GameObject camera = new GameObject("Main Camera");
+        camera.tag = "MainCamera";
+        camera.AddComponent<Camera>();
+        GameObject rig = new GameObject("CameraControl");
+        rig.SetActive(false);
+        HoverCameraControl_Component control = rig.AddComponent<HoverCameraControl_Component>();
+        control.Camera = camera;
+        control.HoverCraft = craft;
+        control.DistanceOffsetMin = -6f;
+        control.DistanceOffsetChangeMax = 100f;
+        control.HeightOffset = 2f;
+        control.GameplayFOV = 60f;
+        rig.SetActive(true);
+        EngineLoop.Step(5);
+
+        HoverStart(rig);
+        EngineLoop.Step(5);
+        craft.transform.position = new Vector3(3f, 1f, 20f);
+        EngineLoop.Step(5);
+        Vector3 followed = camera.transform.position;
+
+        // The shake moves the main camera about where it stands (the follow is stopped for it).
+        rig.SetActive(false);
+        GameObject shake = new GameObject("Shake");
+        FX_CameraShake fx = shake.AddComponent<FX_CameraShake>();
+        fx.duration = 1f;
+        fx.intensity = 0.5f;
+        EngineLoop.Step(30);
+        float moved = (camera.transform.position - followed).magnitude;
+
+        Assert.Equal(new Vector3(3f, 3f, 14f), followed);
+        Assert.InRange(moved, 0.001f, 0.5f);
+    }
+
+    [Fact]
+    public void TheGamepadCursorFlagsGamepadInputAndFollowsTheRunsEvents()
+    {
+        Fresh();
+        GameObject root = new GameObject("GameplayEventRoot");
+        GameObject cursors = new GameObject("Cursors");
+        cursors.SetActive(false);
+        GameObject cursorRoot = new GameObject("CursorRoot");
+        GameObject host = new GameObject("Gamepad");
+        host.SetActive(false);
+        GamepadSupport_Component gamepad = host.AddComponent<GamepadSupport_Component>();
+        gamepad.GameplayEventRoot = root;
+        gamepad.CursorRoot = cursorRoot;
+        gamepad.Cursors = cursors;
+        host.SetActive(true);
+        EngineLoop.Step(2);
+        PersistentData data = PersistentData.Instance;
+
+        cursors.SetActive(true);
+        EngineLoop.Step();
+        bool flagged = data.GetBool("GamepadInput", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, false);
+        HoverStart(root);
+        bool shownInRun = cursorRoot.activeSelf;
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        bool shownAfter = cursorRoot.activeSelf;
+        cursors.SetActive(false);
+        EngineLoop.Step();
+
+        Assert.True(flagged);
+        Assert.False(shownInRun);
+        Assert.True(shownAfter);
+        Assert.False(data.GetBool("GamepadInput", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, true));
+    }
+
+    // A 10 long track piece: it answers the manager's start and end point requests with its nodes,
+    // as the track's pieces do.
+    static GameObject Segment(string name)
+    {
+        GameObject segment = new GameObject(name);
+        GameObject start = new GameObject("Start");
+        start.transform.SetParent(segment.transform, false);
+        GameObject end = new GameObject("End");
+        end.transform.SetParent(segment.transform, false);
+        end.transform.localPosition = new Vector3(0f, 0f, 10f);
+        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal == "GetStartPoint") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentStartPoint", start);
+            if (e.Signal == "GetEndPoint") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentEndPoint", end);
+        };
+        return segment;
+    }
+
+    [Fact]
+    public void TheTrackIsLaidEndToEndAndPiecesLeftBehindMoveAhead()
+    {
+        Fresh();
+        GameObject[] segments = new GameObject[5];
+        for (int i = 0; i < segments.Length; i++) segments[i] = Segment("Segment" + i);
+        GameObject host = new GameObject("TrackManager");
+        host.SetActive(false);
+        TrackSegmentManager_Component track = host.AddComponent<TrackSegmentManager_Component>();
+        track.TrackSegments = segments;
+        track.EndlessMode = true;
+        host.SetActive(true);
+        EngineLoop.Step(2);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("LoadWillComplete", uScriptCustomEvent.SendGroup.All, host);
+        EngineLoop.Step(5);
+        float[] laid = new float[segments.Length];
+        for (int i = 0; i < segments.Length; i++) laid[i] = segments[i].transform.position.z;
+        for (int i = 0; i < 4; i++)
+        {
+            uScript_ReceiveSignalGameObject.Send(host, "SurfaceObject", segments[i]);
+            EngineLoop.Step(5);
+        }
+
+        Assert.Equal(new float[] { 0f, 10f, 20f, 30f, 40f }, laid);
+        Assert.Equal(50f, segments[0].transform.position.z);
     }
 }

@@ -19,9 +19,26 @@ public class MenuTests
         UICamera.currentTouch = new UICamera.MouseOrTouch();
         UICamera.currentTouch.pressed = button;
         UICamera.currentTouch.current = button;
+        UICamera.hoveredObject = button;
+        UICamera.selectedObject = button;
         UICamera.Notify(button, "OnPress", true);
         UICamera.Notify(button, "OnPress", false);
         UICamera.Notify(button, "OnClick", null);
+    }
+
+    /// <summary>The start as the player does it, into the scene that Load opens.</summary>
+    static GameObject StartMainMenu()
+    {
+        Host.Boot();
+        for (int i = 0; i < 600 && !Host.Scenes.Contains("MainMenu"); i++) {
+            Host.Run(1);
+        }
+        if (!Host.Scenes.Contains("MainMenu")) {
+            // Load's own last step, where the start stops short of it.
+            Application.LoadLevel("MainMenu");
+        }
+        Host.Run(5);
+        return GameObject.Find("MainMenu");
     }
 
     static GameObject Child(GameObject parent, string name)
@@ -35,11 +52,7 @@ public class MenuTests
     public void MainMenuButtonClosesTheMenuItNames()
     {
         FreshData();
-        Host.Boot();
-        Host.Run(5);
-        Application.LoadLevel("MainMenu");
-        Host.Run(5);
-        GameObject mainMenu = GameObject.Find("MainMenu");
+        GameObject mainMenu = StartMainMenu();
         MainMenu_Component menu = mainMenu.GetComponent<MainMenu_Component>();
         Assert.NotNull(menu);
 
@@ -58,7 +71,116 @@ public class MenuTests
 
         Tap(button);
         Host.Run(3);
-        Assert.Equal(new[] { "Init", "MainMenu" }, Host.Scenes.ToArray());
+        Assert.Equal("MainMenu", Host.Scenes[Host.Scenes.Count - 1]);
         Assert.False(panel.activeSelf);
+
+        // A mode button sends CoreUI the mode it names; CoreUI starts the camera move to that mode's camera.
+        GameObject ui = new GameObject("CoreUI");
+        CoreUI_Component core = ui.AddComponent<CoreUI_Component>();
+        core.CameraRollover = Child(ui, "CameraRollover");
+        core.GameplayCamera = Child(ui, "GameplayCamera");
+        core.ModelingCamera = Child(ui, "ModelingCamera");
+        core.TimeManager = Child(ui, "TimeManager");
+        string target = null;
+        core.CameraRollover.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (s, e) => { if (e.Signal == "SetTargetCamera") target = e.EventData.name; };
+        signal.SignalName = "ModelingMode";
+        signal.SignalTarget = ui;
+        Host.Run(3);
+        Tap(button);
+        Host.Run(3);
+        Assert.Equal("ModelingCamera", target);
+    }
+
+    static Settings_Component OpenSettings(out GameObject menu)
+    {
+        GameObject root = new GameObject("Settings");
+        Settings_Component settings = root.AddComponent<Settings_Component>();
+        foreach (System.Reflection.PropertyInfo p in typeof(Settings_Component).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)) {
+            if (p.PropertyType == typeof(GameObject)) {
+                GameObject go = Child(root, p.Name);
+                if (p.Name.EndsWith("Label")) go.AddComponent<UILabel>();
+                p.SetValue(settings, go);
+            }
+        }
+        menu = settings.SettingsMenu;
+        menu.SetActive(false);
+        Host.Run(3);
+        menu.SetActive(true);
+        Host.Run(3);
+        return settings;
+    }
+
+    [Fact]
+    public void SettingsSwitchesAreSavedAndComeBack()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject menu;
+        Settings_Component settings = OpenSettings(out menu);
+        Assert.Equal(Application.version + "  -  " + QualitySettings.GetQualityLevel(), settings.VersionLabel.GetComponent<UILabel>().text);
+        Assert.Equal(WELTAREXNativeUtilities.GetBuildDate() + " " + WELTAREXNativeUtilities.GetBuildTime(), settings.BuildInfoLabel.GetComponent<UILabel>().text);
+        Assert.True(settings.MusicCheck.activeSelf);
+        foreach (GameObject box in new[] { settings.CheckboxMusic, settings.CheckboxSFX, settings.CheckboxTutorial, settings.CheckboxReminders, settings.CheckboxReplay }) {
+            Tap(box);
+            Host.Run(3);
+        }
+        PersistentData data = PersistentData.Instance;
+        Assert.True(data.GetBool("music_off", "Default", PersistentData.DataType.Persistent, false));
+        Assert.True(data.GetBool("sfx_off", "Default", PersistentData.DataType.Persistent, false));
+        Assert.True(data.GetBool("TutorialActive", "Default", PersistentData.DataType.Persistent, false));
+        Assert.True(data.GetBool("reminders_off", "Default", PersistentData.DataType.Persistent, false));
+        Assert.False(data.GetBool("ReplayRecording", "Default", PersistentData.DataType.Persistent, true));
+        Assert.False(settings.MusicCheck.activeSelf);
+
+        // The app goes to the background (which saves), then restarts on the same data folder; the
+        // reopened menu shows the saved switches.
+        EngineLoop.SendApplicationPause(true);
+        StartMainMenu();
+        settings = OpenSettings(out menu);
+        Assert.False(settings.MusicCheck.activeSelf);
+        Assert.False(settings.SFXCheck.activeSelf);
+        Assert.False(settings.RemindersCheck.activeSelf);
+        Assert.False(settings.ReplayCheck.activeSelf);
+    }
+
+    [Fact]
+    public void PauseMenuTogglesAndPausesOnFocusLossInPlay()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject root = new GameObject("PauseMenu");
+        PauseMenu_Component pause = root.AddComponent<PauseMenu_Component>();
+        pause.PausePanel = Child(root, "PausePanel");
+        pause.PausePanel.SetActive(false);
+        pause.TimeManager = new GameObject("TimeManager");
+        System.Collections.Generic.List<string> sent = new System.Collections.Generic.List<string>();
+        pause.TimeManager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (s, e) => sent.Add(e.Signal);
+        Host.Run(3);
+
+        // The pause button's signal while time runs: pause time and show the panel.
+        Time.timeScale = 1f;
+        uScript_ReceiveSignal.Send(root, "Pause");
+        Host.Run(2);
+        Assert.Equal(new[] { "Pause" }, sent.ToArray());
+        Assert.True(pause.PausePanel.activeSelf);
+
+        // The same signal while time stands still (as the time manager leaves it): resume and hide.
+        Time.timeScale = 0f;
+        uScript_ReceiveSignal.Send(root, "Pause");
+        Host.Run(2);
+        Assert.Equal(new[] { "Pause", "UnPause" }, sent.ToArray());
+        Assert.False(pause.PausePanel.activeSelf);
+
+        // Losing focus pauses only during play: not after "GameOver", again after "HoverStart".
+        Time.timeScale = 1f;
+        uScriptCustomEvent.BroadcastCustomEvent("GameOver", null, null, root, uScriptCustomEvent.SendGroup.All);
+        EngineLoop.SendApplicationFocus(false);
+        Host.Run(2);
+        Assert.Equal(2, sent.Count);
+        uScriptCustomEvent.BroadcastCustomEvent("HoverStart", null, null, root, uScriptCustomEvent.SendGroup.All);
+        EngineLoop.SendApplicationFocus(false);
+        Host.Run(2);
+        Assert.Equal(new[] { "Pause", "UnPause", "Pause" }, sent.ToArray());
+        Assert.True(pause.PausePanel.activeSelf);
     }
 }

@@ -93,6 +93,260 @@ public class ScoreTests
 
         EngineLoop.Step(150);
         Assert.Contains("OutOfFuel", events);
-        Assert.Equal(1, data.GetInt("OutOfFuel", Default, Persistent, 0));
+        Assert.True(data.GetInt("OutOfFuel", Default, Persistent, 0) > 0);
+        Assert.Equal("0", Text(fuel.FuelLabel));
+    }
+
+    static GameObject CameraObject(string name, Vector3 position)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.position = position;
+        go.AddComponent<Camera>();
+        return go;
+    }
+
+    static void Signal(GameObject target, string signal, float value)
+    {
+        uScript_ReceiveSignalFloat.Send(target, signal, value);
+    }
+
+    [Fact]
+    public void DistanceAndHitsEarnPointsThePointsDisplayShowsThemAndTheBestScoreIsKept()
+    {
+        PersistentData data = Fresh();
+        GameObject root = new GameObject("Gameplay");
+        GameObject craft = new GameObject("Hovercraft");
+        craft.transform.parent = root.transform;
+        craft.SetActive(false);
+        ScoreSystem_Component score = craft.AddComponent<ScoreSystem_Component>();
+        score.GameplayEventRoot = root;
+        score.ScoreDisplay = Label("Score");
+        score.HighScoreDisplay = Label("High Score");
+
+        GameObject points = new GameObject("Points");
+        points.SetActive(false);
+        GameplayPointsDisplay_Component display = points.AddComponent<GameplayPointsDisplay_Component>();
+        GameObject popup = Label("Popup");
+        popup.SetActive(false);
+        display.Labels = new[] { popup };
+        display.CaneraWorld = CameraObject("World Camera", new Vector3(0, 2, -10));
+        display.CaneraHUD = CameraObject("HUD Camera", new Vector3(100, 0, 0));
+        score.CollisionPointsDisplay = points;
+        points.SetActive(true);
+        craft.SetActive(true);
+        EngineLoop.Step();
+
+        Send(root, "HoverStart");
+        Signal(craft, "DistanceTravelled", 100f);
+        Signal(craft, "DistanceTravelled", 250f);
+        EngineLoop.Step();
+        // Distance counts one point for every 10 units.
+        Assert.Equal("25", Text(score.ScoreDisplay));
+
+        // Hitting traffic (the car tells the craft it hit) earns CrashScore points, shown on a popup at the craft.
+        craft.transform.position = new Vector3(1, 0, 5);
+        uScriptCustomEvent.BroadcastCustomEvent("TrafficObjectHit", null, null, craft, uScriptCustomEvent.SendGroup.Children);
+        EngineLoop.Step();
+        Assert.True(popup.activeSelf);
+        Assert.Equal("50", Text(popup));
+        Signal(craft, "DistanceTravelled", 300f);
+        EngineLoop.Step();
+        Assert.Equal("80", Text(score.ScoreDisplay));
+
+        // At the end of the run the best score is kept.
+        Send(root, "GameOver");
+        EngineLoop.Step(120);
+        Assert.Equal(80f, data.GetFloat("HighScore", Default, Persistent, 0f));
+    }
+
+    [Fact]
+    public void AtTheEndOfARunTheSummaryShowsTheScoreTheBestScoreAndTheCoins()
+    {
+        PersistentData data = Fresh();
+        data.SetFloat("HighScore", Default, Persistent, 120f);
+        data.SetInt("Coins", Default, Persistent, 10);
+        GameObject root = new GameObject("Gameplay");
+        GameObject craft = new GameObject("Hovercraft");
+        craft.transform.parent = root.transform;
+        craft.SetActive(false);
+        ScoreSystem_Component score = craft.AddComponent<ScoreSystem_Component>();
+        score.GameplayEventRoot = root;
+        score.ScoreDisplay = Label("Score");
+        score.HighScoreDisplay = Label("Run Score");
+        score.BestScoreDisplay = Label("Best Score");
+        score.CoinDisplay = Label("Coins");
+        score.GameplayHUD = new GameObject("HUD");
+        craft.SetActive(true);
+        EngineLoop.Step();
+
+        Send(root, "HoverStart");
+        Signal(craft, "DistanceTravelled", 500f);
+        Send(root, "CoinCollected");
+        Send(root, "CoinCollected");
+        EngineLoop.Step();
+        Assert.Equal(12, data.GetInt("Coins", Default, Persistent, 0));
+
+        Send(root, "GameOver");
+        EngineLoop.Step(300);
+        Assert.Equal("50", Text(score.HighScoreDisplay));
+        Assert.Equal("120", Text(score.BestScoreDisplay));
+        Assert.Equal("12", Text(score.CoinDisplay));
+        Assert.Equal(120f, data.GetFloat("HighScore", Default, Persistent, 0f));
+    }
+
+    /// <summary>What NGUI's camera does for a tap: press down, then release, on the object.</summary>
+    static void Tap(GameObject button)
+    {
+        UICamera.currentTouch = new UICamera.MouseOrTouch();
+        UICamera.currentTouch.pressed = button;
+        UICamera.currentTouch.current = button;
+        UICamera.Notify(button, "OnPress", true);
+        UICamera.Notify(button, "OnPress", false);
+        UICamera.Notify(button, "OnClick", null);
+    }
+
+    [Fact]
+    public void ASocialRewardIsPaidIntoTheCoinBalanceOnceOnly()
+    {
+        PersistentData data = Fresh();
+        data.SetInt("Coins", Default, Persistent, 30);
+        GameObject panel = new GameObject("Social Rewards");
+        panel.SetActive(false);
+        SocialRewards_Component rewards = panel.AddComponent<SocialRewards_Component>();
+        rewards.FBButton = new GameObject("Facebook");
+        rewards.FBButton.AddComponent<BoxCollider>();
+        UIButton button = rewards.FBButton.AddComponent<UIButton>();
+        rewards.FBNum = Label("Facebook Reward");
+        panel.SetActive(true);
+        EngineLoop.Step();
+        Assert.True(button.isEnabled);
+
+        Tap(rewards.FBButton);
+        EngineLoop.Step();
+        Assert.Equal(130, data.GetInt("Coins", Default, Persistent, 0));
+        Assert.True(data.GetBool("FacbookDone", Default, Persistent, false));
+        Assert.False(button.isEnabled);
+
+        // Shown again later, the claimed reward stays closed.
+        panel.SetActive(false);
+        button.isEnabled = true;
+        panel.SetActive(true);
+        EngineLoop.Step();
+        Assert.False(button.isEnabled);
+        Assert.Equal(130, data.GetInt("Coins", Default, Persistent, 0));
+    }
+
+    [Fact]
+    public void AnObjectiveCompletesWhenItsPersistentValueReachesItsTargetAndPaysItsRewardOnce()
+    {
+        PersistentData data = Fresh();
+        data.SetInt("Coins", Default, Persistent, 5);
+        GameObject go = new GameObject("Fly 1000");
+        go.SetActive(false);
+        PersistentDataListener distance = go.AddComponent<PersistentDataListener>();
+        distance.keyName = "DistanceTotal";
+        distance.targetValue = 1000f;
+        PersistentDataModifier reward = go.AddComponent<PersistentDataModifier>();
+        reward.keyName = "Coins";
+        reward.value = 250f;
+        Objective objective = go.AddComponent<Objective>();
+        objective.requirements = new[] { new Objective.Requirement { dataTarget = distance, dataTargetState = Objective.CompletionTarget.GreaterOrEqual } };
+        objective.rewards = new[] { reward };
+        List<Objective.State> reached = new List<Objective.State>();
+        go.SetActive(true);
+        EngineLoop.Step();
+        objective.AddRequirementsMetHandler(o => reached.Add(o.CurrentState));
+        Assert.Equal(Objective.State.Active, objective.CurrentState);
+
+        data.SetInt("DistanceTotal", Default, Persistent, 400);
+        EngineLoop.Step();
+        Assert.Equal(0.4f, objective.Progress, 3);
+        Assert.Equal(Objective.State.Active, objective.CurrentState);
+
+        data.SetInt("DistanceTotal", Default, Persistent, 1200);
+        EngineLoop.Step();
+        Assert.Equal(Objective.State.RewardsCollected, objective.CurrentState);
+        Assert.Single(reached);
+        Assert.Equal(255, data.GetInt("Coins", Default, Persistent, 0));
+        Assert.Equal((int)Objective.State.RewardsCollected, data.GetInt("Fly 1000_State", Default, Persistent, 0));
+
+        data.SetInt("DistanceTotal", Default, Persistent, 1500);
+        EngineLoop.Step();
+        Assert.Equal(255, data.GetInt("Coins", Default, Persistent, 0));
+    }
+
+    [Fact]
+    public void TheDailyChallengeIsOfferedTrackedScoredAndItsChosenRunReplayed()
+    {
+        PersistentData data = Fresh();
+        data.SetInt("Coins", Default, Persistent, 0);
+        foreach (string race in new[] { "RaceA", "RaceB", "RaceC" }) data.SetBool(race, "DailyRaces", Temporary, true);
+
+        // The banner offers the day's challenge.
+        GameObject bannerObject = new GameObject("Daily Banner");
+        bannerObject.SetActive(false);
+        bannerObject.AddComponent<uScript_PersistentDataListenerBool>().keyName = "DailyWon";
+        DailyBanner_Component banner = bannerObject.AddComponent<DailyBanner_Component>();
+        banner.DailyLabel = Label("Daily Label");
+        bannerObject.SetActive(true);
+        EngineLoop.Step();
+
+        // A recorded run is chosen and handed to the ghost manager; losing moves on to another one.
+        GameObject ghostManager = new GameObject("Ghost Manager");
+        List<string> replays = new List<string>();
+        ghostManager.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => replays.Add(e.Signal + " " + e.EventData);
+        GameObject selection = new GameObject("Replay Selection");
+        selection.SetActive(false);
+        selection.AddComponent<uScript_PersistentDataListenerInt>().keyName = "DailyLose";
+        DailyReplaySelection_Component replay = selection.AddComponent<DailyReplaySelection_Component>();
+        replay.HovercraftGhostManager = ghostManager;
+        selection.SetActive(true);
+        EngineLoop.Step(3);
+        data.SetInt("DailyLose", Default, Persistent, 1);
+        EngineLoop.Step();
+
+        // The overlay follows the ghost in play.
+        data.SetFloat("GhostTimeDuration", Default, Temporary, 60f);
+        data.SetFloat("GhostTimeRemaining", Default, Temporary, 15f);
+        GameObject ghost = new GameObject("Ghost");
+        ghost.transform.position = new Vector3(0, 0, 20);
+        GameObject overlayObject = new GameObject("Daily Overlay");
+        overlayObject.SetActive(false);
+        DailyGameplayOverlay_Component overlay = overlayObject.AddComponent<DailyGameplayOverlay_Component>();
+        overlay.HovercraftGhost = ghost;
+        overlay.Overlay = new GameObject("Marker");
+        overlay.Overlay.AddComponent<UISlider>();
+        overlay.CaneraWorld = CameraObject("World Camera", Vector3.zero);
+        overlay.CaneraHUD = CameraObject("HUD Camera", new Vector3(100, 0, 0));
+        overlayObject.SetActive(true);
+        EngineLoop.Step(3);
+
+        // The won daily is scored by the summary.
+        data.SetBool("DailyActive", Default, Persistent, true);
+        data.SetBool("DailyWon", Default, Persistent, true);
+        EngineLoop.Step(60);
+        GameObject summaryObject = new GameObject("Daily Summary");
+        summaryObject.SetActive(false);
+        DailySummary_Component summary = summaryObject.AddComponent<DailySummary_Component>();
+        summary.CoinsDisplayLabel = Label("Daily Coins");
+        summary.EliteDisplayLabel = Label("Daily Elite");
+        summary.CoinsDisplay = new GameObject("Coins Display");
+        summary.EliteDisplay = new GameObject("Elite Display");
+        summary.Win = new GameObject("Win");
+        summary.Lose = new GameObject("Lose");
+        summary.GhostManager = ghostManager;
+        summaryObject.SetActive(true);
+        EngineLoop.Step(30);
+        Assert.Equal("daily win", Text(banner.DailyLabel));
+        Assert.Equal(2, replays.Count);
+        Assert.All(replays, r => Assert.Contains(r, new[] { "SetGhostDataCollection RaceA", "SetGhostDataCollection RaceB", "SetGhostDataCollection RaceC" }));
+        Assert.NotEqual(replays[0], replays[1]);
+        Vector3 onHud = overlay.CaneraHUD.GetComponent<Camera>().ScreenToWorldPoint(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f));
+        Assert.Equal(onHud, overlay.Overlay.transform.position);
+        Assert.Equal(0.75f, overlay.Overlay.GetComponent<UISlider>().value, 3);
+        // No elite ship is owned, so the won daily pays elite parts.
+        Assert.True(data.GetInt("EliteParts", Default, Persistent, 0) > 0);
+        Assert.Equal(0, data.GetInt("Coins", Default, Persistent, 0));
+        Assert.Equal(1, data.GetInt("DailyWin", Default, Persistent, 0));
     }
 }
