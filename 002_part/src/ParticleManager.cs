@@ -37,4 +37,18 @@ public static class ParticleManager
         }
         return pool.Count;
     }
+
+    /// <summary>
+    /// Hands out a pooled copy of the prefab that is not in use (inactive), or null when the pool is
+    /// empty or every copy is playing. A copy goes back to the pool when it is deactivated.
+    /// </summary>
+    public static ParticleSystem GetPfx(ParticleSystem prefab)
+    {
+        List<ParticleSystem> pool;
+        if (prefab == null || !pools.TryGetValue(prefab, out pool))
+        {
+            return null;
+        }
+        return pool.Find(copy => copy != null && !copy.gameObject.activeSelf);
+    }
 }

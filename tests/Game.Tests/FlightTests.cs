@@ -269,13 +269,15 @@ public class FlightTests
     public void TheTrackIsLaidEndToEndAndPiecesLeftBehindMoveAhead()
     {
         Fresh();
-        GameObject[] segments = new GameObject[5];
+        GameObject[] segments = new GameObject[6];
         for (int i = 0; i < segments.Length; i++) segments[i] = Segment("Segment" + i);
         GameObject host = new GameObject("TrackManager");
         host.SetActive(false);
         TrackSegmentManager_Component track = host.AddComponent<TrackSegmentManager_Component>();
         track.TrackSegments = segments;
         track.EndlessMode = true;
+        track.ShuffleTracks = false;
+        track.ShuffleTracksOnReset = false;
         host.SetActive(true);
         EngineLoop.Step(2);
 
@@ -283,13 +285,53 @@ public class FlightTests
         EngineLoop.Step(5);
         float[] laid = new float[segments.Length];
         for (int i = 0; i < segments.Length; i++) laid[i] = segments[i].transform.position.z;
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < segments.Length; i++)
         {
             uScript_ReceiveSignalGameObject.Send(host, "SurfaceObject", segments[i]);
-            EngineLoop.Step(5);
+            EngineLoop.Step(30);
         }
 
-        Assert.Equal(new float[] { 0f, 10f, 20f, 30f, 40f }, laid);
-        Assert.Equal(50f, segments[0].transform.position.z);
+        Assert.Equal(new float[] { 0f, 10f, 20f, 30f, 40f, 50f }, laid);
+        // The first piece stays (ShuffleStartIndex 1); the oldest one behind the craft goes ahead.
+        Assert.Equal(0f, segments[0].transform.position.z);
+        Assert.Equal(60f, segments[1].transform.position.z);
+    }
+
+    [Fact]
+    public void EnvironmentAndShadowSettingsApplyForTheQualityLevel()
+    {
+        Fresh();
+        PersistentData data = PersistentData.Instance;
+        QualitySettings.SetQualityLevel(5);
+        GameObject environment = new GameObject("Environment");
+        environment.SetActive(false);
+        EnvironmentSettings_Component settings = environment.AddComponent<EnvironmentSettings_Component>();
+        settings.AltitudeFogColor = new Color(0.2f, 0.4f, 0.6f, 1f);
+        settings.NightMode = true;
+        GameObject shadowCamera = new GameObject("ShadowCamera");
+        Camera camera = shadowCamera.AddComponent<Camera>();
+        camera.cullingMask = 1 << 12;
+        GameObject host = new GameObject("Shadow");
+        host.SetActive(false);
+        ShadowCameraProjection_Component shadow = host.AddComponent<ShadowCameraProjection_Component>();
+        shadow.Camera = shadowCamera;
+        shadow.HoverCraft = new GameObject("Craft");
+        shadow.ProjectorMaterial = new Material(Shader.Find("Projector"));
+        shadow.ShadowLightness = 0.4f;
+        shadow.ShadowTextureWidth = 256;
+        shadow.ShadowTextureHeight = 128;
+        shadow.AdditionalShadowLayers = 1 << 13;
+        environment.SetActive(true);
+        host.SetActive(true);
+
+        EngineLoop.Step(3);
+
+        Assert.Equal(new Color(0.2f, 0.4f, 0.6f, 1f), Shader.GetGlobalColor("_FogColor"));
+        Assert.True(data.GetBool("NightMode", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, false));
+        Assert.Equal(0.4f, Shader.GetGlobalColor("_ShadowLightness").r, 3);
+        Assert.NotNull(camera.targetTexture);
+        Assert.Equal(256, camera.targetTexture.width);
+        Assert.Equal(128, camera.targetTexture.height);
+        Assert.Equal((1 << 12) | (1 << 13), camera.cullingMask);
     }
 }

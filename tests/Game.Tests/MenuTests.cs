@@ -153,6 +153,7 @@ public class MenuTests
         pause.PausePanel = Child(root, "PausePanel");
         pause.PausePanel.SetActive(false);
         pause.TimeManager = new GameObject("TimeManager");
+        pause.GameplayEventRoot = new GameObject("GameplayEventRoot");
         System.Collections.Generic.List<string> sent = new System.Collections.Generic.List<string>();
         pause.TimeManager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (s, e) => sent.Add(e.Signal);
         Host.Run(3);
@@ -173,14 +174,128 @@ public class MenuTests
 
         // Losing focus pauses only during play: not after "GameOver", again after "HoverStart".
         Time.timeScale = 1f;
-        uScriptCustomEvent.BroadcastCustomEvent("GameOver", null, null, root, uScriptCustomEvent.SendGroup.All);
+        uScriptCustomEvent.BroadcastCustomEvent("GameOver", null, null, pause.GameplayEventRoot, uScriptCustomEvent.SendGroup.All);
         EngineLoop.SendApplicationFocus(false);
         Host.Run(2);
         Assert.Equal(2, sent.Count);
-        uScriptCustomEvent.BroadcastCustomEvent("HoverStart", null, null, root, uScriptCustomEvent.SendGroup.All);
+        uScriptCustomEvent.BroadcastCustomEvent("HoverStart", null, null, pause.GameplayEventRoot, uScriptCustomEvent.SendGroup.All);
         EngineLoop.SendApplicationFocus(false);
         Host.Run(2);
         Assert.Equal(new[] { "Pause", "UnPause", "Pause" }, sent.ToArray());
         Assert.True(pause.PausePanel.activeSelf);
+    }
+
+    [Fact]
+    public void HelpOpensClosesAndMarksTheModellingTutorialShown()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject root = new GameObject("HelpSystem");
+        HelpSystem_Component help = root.AddComponent<HelpSystem_Component>();
+        help.HelpScreen = Child(root, "HelpScreen");
+        help.Frame = Child(help.HelpScreen, "Frame");
+        help.LabelParent = Child(help.HelpScreen, "LabelParent");
+        help.Label = Child(help.LabelParent, "Label");
+        help.Label2 = Child(help.LabelParent, "Label2");
+        help.HelpScreen.SetActive(false);
+        Host.Run(3);
+
+        uScript_ReceiveSignal.Send(root, "HelpOpen");
+        Host.Run(3);
+        Assert.True(help.HelpScreen.activeSelf);
+        Assert.False(PersistentData.Instance.GetBool("ModelingTutorialShown", "Default", PersistentData.DataType.Persistent, false));
+        uScript_ReceiveSignal.Send(root, "HelpClose");
+        Host.Run(3);
+        Assert.False(help.HelpScreen.activeSelf);
+        Assert.True(PersistentData.Instance.GetBool("ModelingTutorialShown", "Default", PersistentData.DataType.Persistent, false));
+    }
+
+    [Fact]
+    public void EnginePitchFollowsSpeedAndMusicSwitchStopsAndStartsMusic()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject root = new GameObject("SoundManager");
+        // The scene's listeners: the settings key on the sound manager, the speed key on the craft.
+        root.AddComponent<uScript_PersistentDataListenerBool>().keyName = "music_off";
+        SoundManager_Component sound = root.AddComponent<SoundManager_Component>();
+        sound.Hovercraft = Child(root, "Hovercraft");
+        sound.Music = Child(root, "Music");
+        AudioSource engine = sound.Hovercraft.AddComponent<AudioSource>();
+        AudioSource music = sound.Music.AddComponent<AudioSource>();
+        sound.MusicGame = AudioClip.Create("MusicGame", 44100, 1, 44100, false);
+        uScript_PersistentDataListenerFloat speed = sound.Hovercraft.AddComponent<uScript_PersistentDataListenerFloat>();
+        speed.keyName = "CurrentSpeed";
+        speed.type = PersistentData.DataType.Temporary;
+        Host.Run(3);
+        PersistentData data = PersistentData.Instance;
+
+        // Pitch goes from HoverIdlePi (1) at rest to HoverMaxPitch (2) at HovercraftMaxSpd (200).
+        foreach (float v in new[] { 100f, 200f, 0f }) {
+            data.SetFloat("CurrentSpeed", "Default", PersistentData.DataType.Temporary, v);
+            Host.Run(30);
+            Assert.Equal(1f + v / 200f, engine.pitch, 3);
+        }
+
+        data.SetBool("music_off", "Default", PersistentData.DataType.Persistent, true);
+        Host.Run(2);
+        Assert.False(music.isPlaying);
+        data.SetBool("music_off", "Default", PersistentData.DataType.Persistent, false);
+        Host.Run(2);
+        Assert.True(music.isPlaying);
+        Assert.Equal("MusicGame", music.clip.name);
+
+        // With sound effects off the engine sound no longer follows the speed.
+        data.SetBool("sfx_off", "Default", PersistentData.DataType.Persistent, true);
+        data.SetBool("music_off", "Default", PersistentData.DataType.Persistent, true);
+        Host.Run(2);
+        data.SetFloat("CurrentSpeed", "Default", PersistentData.DataType.Temporary, 200f);
+        Host.Run(30);
+        Assert.Equal(1f, engine.pitch, 3);
+    }
+
+    [Fact]
+    public void LanguageSelectorPicksTheDeviceLanguageForLocalization()
+    {
+        FreshData();
+        EngineLoop.Reset();
+        Localization.instance.Set("English", new System.Collections.Generic.Dictionary<string, string> { { "Play", "Play" } });
+        Localization.instance.Set("French", new System.Collections.Generic.Dictionary<string, string> { { "Play", "Jouer" } });
+        Application.systemLanguage = SystemLanguage.French;
+        GameObject go = new GameObject("LocalizationLanguageSelector");
+        LocalizationLanguageSelector selector = go.AddComponent<LocalizationLanguageSelector>();
+        LocalizationLanguageSelector.LanguageLookUp french = new LocalizationLanguageSelector.LanguageLookUp();
+        french.engineLanguage = SystemLanguage.French;
+        LocalizationLanguageSelector.LanguageLookUp.ResourceLookUp file = new LocalizationLanguageSelector.LanguageLookUp.ResourceLookUp();
+        file.languageCode = "fr";
+        file.resourceFileName = "French";
+        french.resourceFiles = new[] { file };
+        selector.languages = new[] { french };
+        Assert.Equal("English", Localization.instance.currentLanguage);
+        EngineLoop.Step();
+        Assert.True(selector.LanguageSelected);
+        Assert.Equal("French", selector.CurrentResFileName);
+        Assert.Equal("French", Localization.instance.currentLanguage);
+        Assert.Equal("Jouer", Localization.instance.Get("Play"));
+    }
+
+    [Fact]
+    public void CheatSignalsAddCoinsAndResetTheData()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject root = new GameObject("Cheats");
+        root.AddComponent<Cheats_Component>();
+        Host.Run(3);
+        PersistentData data = PersistentData.Instance;
+        data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 500);
+
+        uScript_ReceiveSignal.Send(root, "Coins");
+        Host.Run(2);
+        Assert.Equal(1500, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+
+        uScript_ReceiveSignal.Send(root, "Reset");
+        Host.Run(2);
+        Assert.Equal(-1, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, -1));
     }
 }

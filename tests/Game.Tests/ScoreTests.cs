@@ -206,7 +206,7 @@ public class ScoreTests
     }
 
     [Fact]
-    public void ASocialRewardIsPaidIntoTheCoinBalanceOnceOnly()
+    public void SocialAndGiftRewardsArePaidIntoTheCoinBalanceOnce()
     {
         PersistentData data = Fresh();
         data.SetInt("Coins", Default, Persistent, 30);
@@ -227,13 +227,23 @@ public class ScoreTests
         Assert.True(data.GetBool("FacbookDone", Default, Persistent, false));
         Assert.False(button.isEnabled);
 
+        // The summary's free gift: a drawn amount of coins, paid once per gift.
+        GameObject summaryObject = new GameObject("Game Summary");
+        summaryObject.SetActive(false);
+        GameSummarySystem_Component summary = summaryObject.AddComponent<GameSummarySystem_Component>();
+        summaryObject.SetActive(true);
+        EngineLoop.Step();
+        uScript_ReceiveSignal.Send(summaryObject, "FreeGift");
+        EngineLoop.Step(5);
+        int gift = data.GetInt("Coins", Default, Persistent, 0) - 130;
+        Assert.Contains(gift, new[] { 50, 100, 150, 200, 250 });
         // Shown again later, the claimed reward stays closed.
         panel.SetActive(false);
         button.isEnabled = true;
         panel.SetActive(true);
         EngineLoop.Step();
         Assert.False(button.isEnabled);
-        Assert.Equal(130, data.GetInt("Coins", Default, Persistent, 0));
+        Assert.Equal(130 + gift, data.GetInt("Coins", Default, Persistent, 0));
     }
 
     [Fact]
