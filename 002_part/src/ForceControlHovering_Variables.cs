@@ -3,7 +3,9 @@ using UnityEngine;
 /// <summary>
 /// The graph's variables and node sockets that its other pieces use but no piece declares,
 /// written from their use: each type follows the node's socket or the name's type suffix. A
-/// socket or variable whose start value the other pieces do not show starts at its type's default.
+/// socket or variable whose start value the other pieces do not show starts at its type's default,
+/// except where the node's own default is known: the force's Scale is 1, and the model reads (153,
+/// 156) use the runtime (Temporary) store, as the model loader and the handling upgrade read (356).
 /// </summary>
 public partial class ForceControlHovering : uScriptLogic
 {

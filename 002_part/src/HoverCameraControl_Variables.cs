@@ -6,7 +6,8 @@ using UnityEngine;
 /// socket or variable whose start value the other pieces do not show starts at its type's default,
 /// except where the graph's use fixes it: the signal and event names the craft and the game send
 /// (4, 187, 277), the basis vectors (49 forward, 64 up, 168 right), the 0..1 clamps (95, 117) and
-/// the look states switched by 151 (1 follow, 2 impact look, 3 back from it, 4 into gameplay).
+/// the look states switched by 151 (1 follow, 2 impact look, 3 back from it, 4 into gameplay) and
+/// the push force's Scale (267, 1).
 /// </summary>
 public partial class HoverCameraControl : uScriptLogic
 {

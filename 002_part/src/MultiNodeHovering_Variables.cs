@@ -3,7 +3,9 @@ using UnityEngine;
 /// <summary>
 /// The graph's variables and node sockets that its other pieces use but no piece declares,
 /// written from their use: each type follows the node's socket or the name's type suffix. A
-/// socket or variable whose start value the other pieces do not show starts at its type's default.
+/// socket or variable whose start value the other pieces do not show starts at its type's default,
+/// except the two force nodes (118 damping, 135 gravity): Scale 1 and force mode Force, as their
+/// forces already carry the mass.
 /// </summary>
 public partial class MultiNodeHovering : uScriptLogic
 {

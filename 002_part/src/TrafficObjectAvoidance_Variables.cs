@@ -3,7 +3,9 @@ using UnityEngine;
 /// <summary>
 /// The graph's variables and node sockets that its other pieces use but no piece declares,
 /// written from their use: each type follows the node's socket or the name's type suffix. A
-/// socket or variable whose start value the other pieces do not show starts at its type's default.
+/// socket or variable whose start value the other pieces do not show starts at its type's default,
+/// except where the graph's use fixes it: nothing in front means full speed (121 sets 1) and the
+/// collider's half size is read from its size (160 halves it).
 /// </summary>
 public partial class TrafficObjectAvoidance : uScriptLogic
 {

@@ -3,6 +3,10 @@ using UnityEngine;
 /// <summary>
 /// One voxel of a model: a unit cube mesh whose vertex colours carry the voxel's colour. MeshColor
 /// recolours the mesh; SpriteName is shown by the UISprite the voxel carries, where it has one.
+/// The voxel answers the signals that VoxelManagement and VoxelManagementIO send it: SetColor,
+/// SetSprite, SetAttachTime, Detach/DetachNoCollision (move to a place in the model), Recall (back
+/// to the pool), and GetColor/SaveModel (reply with VoxelColor, and for SaveModel VoxelPosition, to
+/// the object that asked).
 /// </summary>
 [AddComponentMenu("Voxel/Voxel")]
 public class Voxel : MeshExportBehavior
@@ -36,9 +40,88 @@ public class Voxel : MeshExportBehavior
 		}
 	}
 
+	private float attachTime = 0.0f;
+	private Vector3 moveFrom;
+	private Vector3 moveTo;
+	private float moveElapsed = -1.0f;
+
 	void Awake()
 	{
 		BuildMesh();
+		Listen<uScript_ReceiveSignalGameObject>().OnReceiveSignal += OnSignalGameObject;
+		Listen<uScript_ReceiveSignalColor>().OnReceiveSignal += OnSignalColor;
+		Listen<uScript_ReceiveSignalVector3>().OnReceiveSignal += OnSignalVector3;
+		Listen<uScript_ReceiveSignalFloat>().OnReceiveSignal += OnSignalFloat;
+		Listen<uScript_ReceiveSignalString>().OnReceiveSignal += OnSignalString;
+	}
+
+	private T Listen<T>() where T : Component
+	{
+		T listener = GetComponent<T>();
+		if (listener == null)
+			listener = gameObject.AddComponent<T>();
+		return listener;
+	}
+
+	// The model is saved colour first, then position: the position closes each voxel's record.
+	private void OnSignalGameObject(object sender, uScript_ReceiveSignalGameObject.ReceiveSignalEventArgs e)
+	{
+		if (e.Signal == "GetColor" || e.Signal == "SaveModel")
+			uScript_ReceiveSignalColor.Send(e.EventData, "VoxelColor", meshColor);
+		if (e.Signal == "SaveModel")
+			uScript_ReceiveSignalVector3.Send(e.EventData, "VoxelPosition", transform.localPosition);
+		if (e.Signal == "Recall")
+		{
+			moveElapsed = -1.0f;
+			transform.parent = null;
+			if (e.EventData != null)
+				transform.position = e.EventData.transform.position;
+		}
+	}
+
+	private void OnSignalColor(object sender, uScript_ReceiveSignalColor.ReceiveSignalEventArgs e)
+	{
+		if (e.Signal == "SetColor")
+			MeshColor = e.EventData;
+	}
+
+	private void OnSignalVector3(object sender, uScript_ReceiveSignalVector3.ReceiveSignalEventArgs e)
+	{
+		if (e.Signal != "Detach" && e.Signal != "DetachNoCollision")
+			return;
+		moveFrom = transform.position;
+		moveTo = e.EventData;
+		moveElapsed = 0.0f;
+		if (attachTime <= 0.0f)
+			Move(1.0f);
+	}
+
+	private void OnSignalFloat(object sender, uScript_ReceiveSignalFloat.ReceiveSignalEventArgs e)
+	{
+		if (e.Signal == "SetAttachTime")
+			attachTime = e.EventData;
+	}
+
+	private void OnSignalString(object sender, uScript_ReceiveSignalString.ReceiveSignalEventArgs e)
+	{
+		if (e.Signal == "SetSprite")
+			SpriteName = e.EventData;
+	}
+
+	// A detached voxel moves to its place in the model over the attach time.
+	void Update()
+	{
+		if (moveElapsed < 0.0f)
+			return;
+		moveElapsed += Time.deltaTime;
+		Move(attachTime > 0.0f ? Mathf.Clamp01(moveElapsed / attachTime) : 1.0f);
+	}
+
+	private void Move(float fraction)
+	{
+		transform.position = Vector3.Lerp(moveFrom, moveTo, fraction);
+		if (fraction >= 1.0f)
+			moveElapsed = -1.0f;
 	}
 
 	public override Mesh OnPrepareForExport()

@@ -334,4 +334,53 @@ public class FlightTests
         Assert.Equal(128, camera.targetTexture.height);
         Assert.Equal((1 << 12) | (1 << 13), camera.cullingMask);
     }
+
+    [Fact]
+    public void TrafficIsPooledSlowsBehindACarAndTheToggleFlipsItsDirection()
+    {
+        Fresh();
+        PersistentData data = PersistentData.Instance;
+        GameObject prefab = new GameObject("Car");
+        GameObject spawnerHost = new GameObject("Spawner");
+        spawnerHost.SetActive(false);
+        TrafficObjectSpawner_Component spawner = spawnerHost.AddComponent<TrafficObjectSpawner_Component>();
+        spawner.ExposedVariables.ObjectPrefab = prefab;
+        spawner.ExposedVariables.ObjectPoolSize = 3;
+        spawnerHost.SetActive(true);
+
+        GameObject car = new GameObject("Traffic");
+        car.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        float speedScale = -1f;
+        car.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetSpeedScale") speedScale = e.EventData; };
+        car.SetActive(false);
+        TrafficObjectAvoidance_Component avoidance = car.AddComponent<TrafficObjectAvoidance_Component>();
+        avoidance.Owner = car;
+        avoidance.ProximityCheckRadius = 20f;
+        avoidance.ProximityCheckLayers = -1;
+        avoidance.ProximityFollowMin = 4f;
+        avoidance.ProximityFollowMax = 12f;
+        avoidance.Acceleration = 100f;
+        car.SetActive(true);
+        GameObject ahead = new GameObject("CarAhead");
+        ahead.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        ahead.transform.position = new Vector3(0f, 0f, 9f);
+
+        GameObject toggleHost = new GameObject("TrafficToggle");
+        toggleHost.AddComponent<TrafficToggleButton_Component>();
+
+        EngineLoop.Step(10);
+        int pooled = 0;
+        foreach (Transform child in spawnerHost.transform) if (child.name == "Car" && !child.gameObject.activeSelf) pooled++;
+        float slowed = speedScale;
+        ahead.transform.position = new Vector3(0f, 0f, 100f);
+        EngineLoop.Step(10);
+        float clear = speedScale;
+        uScript_ReceiveSignal.Send(toggleHost, "ToggleTraffic");
+        bool reversed = data.GetBool("TrafficReverse", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false);
+
+        Assert.Equal(3, pooled);
+        Assert.InRange(slowed, 0.01f, 0.9f);
+        Assert.Equal(1f, clear);
+        Assert.True(reversed);
+    }
 }
