@@ -6,7 +6,8 @@ using UnityEngine;
 /// The voxel answers the signals that VoxelManagement and VoxelManagementIO send it: SetColor,
 /// SetSprite, SetAttachTime, Detach/DetachNoCollision (move to a place in the model), Recall (back
 /// to the pool), and GetColor/SaveModel (reply with VoxelColor, and for SaveModel VoxelPosition, to
-/// the object that asked).
+/// the object that asked). A voxel placed in the model counts itself in "VoxelsCurrent" of the
+/// collection that SetCollection names, which is the count VoxelManagementIO waits for when saving.
 /// </summary>
 [AddComponentMenu("Voxel/Voxel")]
 public class Voxel : MeshExportBehavior
@@ -44,6 +45,8 @@ public class Voxel : MeshExportBehavior
 	private Vector3 moveFrom;
 	private Vector3 moveTo;
 	private float moveElapsed = -1.0f;
+	private string collection = string.Empty;
+	private bool counted = false;
 
 	void Awake()
 	{
@@ -73,6 +76,7 @@ public class Voxel : MeshExportBehavior
 		if (e.Signal == "Recall")
 		{
 			moveElapsed = -1.0f;
+			Count(false);
 			transform.parent = null;
 			if (e.EventData != null)
 				transform.position = e.EventData.transform.position;
@@ -92,6 +96,7 @@ public class Voxel : MeshExportBehavior
 		moveFrom = transform.position;
 		moveTo = e.EventData;
 		moveElapsed = 0.0f;
+		Count(true);
 		if (attachTime <= 0.0f)
 			Move(1.0f);
 	}
@@ -106,6 +111,17 @@ public class Voxel : MeshExportBehavior
 	{
 		if (e.Signal == "SetSprite")
 			SpriteName = e.EventData;
+		if (e.Signal == "SetCollection")
+			collection = e.EventData;
+	}
+
+	private void Count(bool placed)
+	{
+		if (placed == counted || string.IsNullOrEmpty(collection))
+			return;
+		counted = placed;
+		int current = PersistentData.Instance.GetInt("VoxelsCurrent", collection, PersistentData.DataType.Temporary, 0);
+		PersistentData.Instance.SetInt("VoxelsCurrent", collection, PersistentData.DataType.Temporary, current + (placed ? 1 : -1));
 	}
 
 	// A detached voxel moves to its place in the model over the attach time.

@@ -247,6 +247,42 @@ public class ScoreTests
     }
 
     [Fact]
+    public void FreeCoinsArePaidWhenTheirTimeHasComeAndThenWaitForTheNextInterval()
+    {
+        PersistentData data = Fresh();
+        data.SetInt("Coins", Default, Persistent, 30);
+        data.SetBool("AmazonUnderground", Default, Temporary, true);
+        data.SetInt("AmazonUndergroundCoins", Default, Temporary, 75);
+        data.SetInt("AmazonGiftTime", Default, Temporary, 60);
+        GameObject panel = new GameObject("Free Coins");
+        panel.SetActive(false);
+        FreeCoins_Component free = panel.AddComponent<FreeCoins_Component>();
+        free.Footer = Label("Footer");
+        free.Timer = Label("Timer");
+        free.FreeButton = new GameObject("Free");
+        UIButton button = free.FreeButton.AddComponent<UIButton>();
+        button.isEnabled = false;
+        free.FreeSlider = new GameObject("Free Slider");
+        UISlider slider = free.FreeSlider.AddComponent<UISlider>();
+        panel.SetActive(true);
+        EngineLoop.Step();
+        // No claim time is stored yet, so the gift is ready.
+        Assert.Equal("75 summary coins", Text(free.Footer));
+        Assert.True(button.isEnabled);
+        Assert.Equal(1f, slider.value);
+
+        uScript_ReceiveSignal.Send(panel, "Purchase");
+        EngineLoop.Step(3);
+        Assert.Equal(105, data.GetInt("Coins", Default, Persistent, 0));
+        // The next gift is an hour away: the button closes and the timer counts down.
+        Assert.False(button.isEnabled);
+        Assert.StartsWith("shop free in 00:59:", Text(free.Timer));
+        Assert.InRange(slider.value, 0f, 0.01f);
+        EngineLoop.Step(10);
+        Assert.Equal(105, data.GetInt("Coins", Default, Persistent, 0));
+    }
+
+    [Fact]
     public void AnObjectiveCompletesWhenItsPersistentValueReachesItsTargetAndPaysItsRewardOnce()
     {
         PersistentData data = Fresh();
