@@ -222,7 +222,7 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_125 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_125 = (bool)false;
     private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_130 = PersistentData.DataType.Persistent;
-    private bool logic_uScriptAct_SetPersistentDataBool_valueData_130 = (bool)true;
+    private bool logic_uScriptAct_SetPersistentDataBool_valueData_130 = (bool)false;
     private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_133 = PersistentData.DataType.Persistent;
     private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_133 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_133 = (bool)false;

@@ -4,9 +4,10 @@ using UnityEngine;
 /// One voxel of a model: a unit cube mesh whose vertex colours carry the voxel's colour. MeshColor
 /// recolours the mesh; SpriteName is shown by the UISprite the voxel carries, where it has one.
 /// The voxel answers the signals that VoxelManagement and VoxelManagementIO send it: SetColor,
-/// SetSprite, SetAttachTime, Detach/DetachNoCollision (move to a place in the model), Recall (back
-/// to the pool), and GetColor/SaveModel (reply with VoxelColor, and for SaveModel VoxelPosition, to
-/// the object that asked). A voxel placed in the model counts itself in "VoxelsCurrent" of the
+/// SetSprite, SetAttachTime, SetCollection, Detach/DetachNoCollision (move to a place in the model),
+/// Recall (back under the pool's owner), Attach/AttachNoInterp (out of the model), and
+/// GetColor/SaveModel (reply with VoxelColor, and for SaveModel VoxelPosition, to the object that
+/// asked). A voxel placed in the model counts itself in "VoxelsCurrent" of the
 /// collection that SetCollection names, which is the count VoxelManagementIO waits for when saving.
 /// </summary>
 [AddComponentMenu("Voxel/Voxel")]
@@ -51,6 +52,7 @@ public class Voxel : MeshExportBehavior
 	void Awake()
 	{
 		BuildMesh();
+		Listen<uScript_ReceiveSignal>().OnReceiveSignal += OnSignal;
 		Listen<uScript_ReceiveSignalGameObject>().OnReceiveSignal += OnSignalGameObject;
 		Listen<uScript_ReceiveSignalColor>().OnReceiveSignal += OnSignalColor;
 		Listen<uScript_ReceiveSignalVector3>().OnReceiveSignal += OnSignalVector3;
@@ -72,15 +74,27 @@ public class Voxel : MeshExportBehavior
 		if (e.Signal == "GetColor" || e.Signal == "SaveModel")
 			uScript_ReceiveSignalColor.Send(e.EventData, "VoxelColor", meshColor);
 		if (e.Signal == "SaveModel")
-			uScript_ReceiveSignalVector3.Send(e.EventData, "VoxelPosition", transform.localPosition);
+			uScript_ReceiveSignalVector3.Send(e.EventData, "VoxelPosition", Place());
 		if (e.Signal == "Recall")
 		{
 			moveElapsed = -1.0f;
-			Count(false);
-			transform.parent = null;
-			if (e.EventData != null)
-				transform.position = e.EventData.transform.position;
+			transform.parent = (e.EventData != null) ? e.EventData.transform : null;
 		}
+	}
+
+	// Attached back to the pool, the voxel is no longer part of the model.
+	private void OnSignal(object sender, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+	{
+		if (e.Signal == "Attach" || e.Signal == "AttachNoInterp")
+			Count(false);
+	}
+
+	// The voxel's place in the model: where it is, or where it is moving to.
+	private Vector3 Place()
+	{
+		if (moveElapsed < 0.0f)
+			return transform.localPosition;
+		return (transform.parent != null) ? transform.parent.InverseTransformPoint(moveTo) : moveTo;
 	}
 
 	private void OnSignalColor(object sender, uScript_ReceiveSignalColor.ReceiveSignalEventArgs e)
@@ -91,6 +105,8 @@ public class Voxel : MeshExportBehavior
 
 	private void OnSignalVector3(object sender, uScript_ReceiveSignalVector3.ReceiveSignalEventArgs e)
 	{
+		if (e.Signal == "Attach")
+			Count(false);
 		if (e.Signal != "Detach" && e.Signal != "DetachNoCollision")
 			return;
 		moveFrom = transform.position;

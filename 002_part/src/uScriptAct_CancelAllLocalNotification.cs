@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.iOS;
 
 [NodeCopyright("Copyright 2014 by Example Game Works")]
 [NodeToolTip("Cancels all scheduled local notifications of the app (iOS).")]
@@ -16,7 +17,6 @@ public class uScriptAct_CancelAllLocalNotification : uScriptLogic
 
    public void In()
    {
-      // Local notifications are an iOS service. Like the other notification nodes of this build
-      // (Get Local Count reports none), this one has nothing to act on here.
+      NotificationServices.CancelAllLocalNotifications();
    }
 }

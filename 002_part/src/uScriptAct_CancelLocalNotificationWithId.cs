@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.iOS;
 
 [NodeCopyright("Copyright 2014 by Example Game Works")]
 [NodeToolTip("Cancels the scheduled local notification with the specified identifier (iOS).")]
@@ -16,7 +17,12 @@ public class uScriptAct_CancelLocalNotificationWithId : uScriptLogic
 
    public void In([FriendlyName("Notification Id", "The identifier given to the local notification when it was scheduled.")] int notificationId)
    {
-      // Local notifications are an iOS service. Like the other notification nodes of this build
-      // (Get Local Count reports none), this one has nothing to act on here.
+      foreach (LocalNotification notification in NotificationServices.scheduledLocalNotifications)
+      {
+         if (notification.userInfo != null && notification.userInfo["id"] is int && (int)notification.userInfo["id"] == notificationId)
+         {
+            NotificationServices.CancelLocalNotification(notification);
+         }
+      }
    }
 }

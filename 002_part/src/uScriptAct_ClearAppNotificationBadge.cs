@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.iOS;
 
 [NodeCopyright("Copyright 2014 by Example Game Works")]
 [NodeToolTip("Clears the number displayed over the app's icon (iOS).")]
@@ -16,7 +17,9 @@ public class uScriptAct_ClearAppNotificationBadge : uScriptLogic
 
    public void In()
    {
-      // Local notifications are an iOS service. Like the other notification nodes of this build
-      // (Get Local Count reports none), this one has nothing to act on here.
+      // A notification presented now with a negative badge number clears the icon's badge.
+      LocalNotification notification = new LocalNotification();
+      notification.applicationIconBadgeNumber = -1;
+      NotificationServices.PresentLocalNotificationNow(notification);
    }
 }

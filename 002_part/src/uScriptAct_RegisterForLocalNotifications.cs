@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.iOS;
 
 [NodeCopyright("Copyright 2014 by Example Game Works")]
 [NodeToolTip("Registers the app for local notifications (iOS).")]
@@ -16,7 +17,6 @@ public class uScriptAct_RegisterForLocalNotifications : uScriptLogic
 
    public void In()
    {
-      // Local notifications are an iOS service. Like the other notification nodes of this build
-      // (Get Local Count reports none), this one has nothing to act on here.
+      NotificationServices.RegisterForNotifications(NotificationType.Alert | NotificationType.Badge | NotificationType.Sound);
    }
 }

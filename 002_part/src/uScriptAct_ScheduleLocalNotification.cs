@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.iOS;
 
 [NodeCopyright("Copyright 2014 by Example Game Works")]
 [NodeToolTip("Schedules a local notification to be delivered after a number of seconds (iOS).")]
@@ -21,7 +22,21 @@ public class uScriptAct_ScheduleLocalNotification : uScriptLogic
                   [FriendlyName("Custom Data", "A list of custom data strings to attach to the local notification."), SocketState(false, false)] string[] userData,
                   [FriendlyName("Notification Id", "An identifier that can later cancel the local notification."), SocketState(false, false)] int notificationId)
    {
-      // Local notifications are an iOS service. Like the other notification nodes of this build
-      // (Get Local Count reports none), this one has nothing to act on here.
+      LocalNotification notification = new LocalNotification();
+      notification.fireDate = System.DateTime.Now.AddSeconds(secondsTillNotification);
+      notification.alertBody = alertBody;
+      notification.alertAction = alertAction;
+      notification.applicationIconBadgeNumber = badgeNumber;
+
+      // The id and the custom data travel in the notification's user info.
+      System.Collections.Hashtable info = new System.Collections.Hashtable();
+      info["id"] = notificationId;
+      for (int i = 0; userData != null && i < userData.Length; i++)
+      {
+         info["data" + i] = userData[i];
+      }
+      notification.userInfo = info;
+
+      NotificationServices.ScheduleLocalNotification(notification);
    }
 }

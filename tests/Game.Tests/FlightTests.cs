@@ -213,6 +213,59 @@ public class FlightTests
         Assert.InRange(moved, 0.001f, 0.5f);
     }
 
+    // The switch between the build and play views: the transition camera fades a plane in, the state
+    // handler swaps the views at the dark middle, and the fade out ends the transition.
+    [Fact]
+    public void TheCameraTransitionFadesBetweenTheBuildAndPlayViews()
+    {
+        Fresh();
+        GameObject buildCamera = new GameObject("BuildCamera");
+        buildCamera.AddComponent<Camera>();
+        GameObject playCamera = new GameObject("PlayCamera");
+        playCamera.AddComponent<Camera>();
+        GameObject camera = new GameObject("TransitionCamera");
+        camera.AddComponent<Camera>();
+        GameObject plane = new GameObject("FadePlane");
+        MeshRenderer planeRenderer = plane.AddComponent<MeshRenderer>();
+        planeRenderer.material = new Material(Shader.Find("Unlit"));
+        GameObject rollover = new GameObject("CameraRollover");
+        GameObject state = new GameObject("StateHandler");
+        string swaps = "";
+        float swapAlpha = -1f;
+        state.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal != "TransitionActive") return;
+            swaps += e.EventData ? "on " : "off";
+            if (e.EventData) swapAlpha = planeRenderer.material.color.a;
+        };
+        GameObject host = new GameObject("CameraTransition");
+        host.SetActive(false);
+        CameraTransition_Component transition = host.AddComponent<CameraTransition_Component>();
+        transition.Camera = camera;
+        transition.RenderObject = new GameObject("RenderCube");
+        transition.FadePlane = plane;
+        transition.TransitionRollover = rollover;
+        transition.StateHandler = state;
+        transition.Duration = 1f;
+        transition.FadeColor = Color.black;
+        transition.FadeTransitionAlpha = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(0.5f, 255f), new Keyframe(1f, 0f));
+        host.SetActive(true);
+        EngineLoop.Step(3);
+
+        uScript_ReceiveSignalGameObject.Send(rollover, "SetSnapshotCamera", buildCamera);
+        uScript_ReceiveSignalGameObject.Send(rollover, "SetTargetCamera", playCamera);
+        EngineLoop.Step(20);
+        bool transitioning = transition.Transitioning;
+        EngineLoop.Step(60);
+
+        Assert.True(transitioning);
+        Assert.Equal("on off", swaps);
+        Assert.InRange(swapAlpha, 0.9f, 1f);
+        Assert.False(transition.Transitioning);
+        Assert.False(camera.activeSelf);
+        Assert.InRange(planeRenderer.material.color.a, 0f, 0.05f);
+    }
+
     [Fact]
     public void TheGamepadCursorFlagsGamepadInputAndFollowsTheRunsEvents()
     {

@@ -141,6 +141,49 @@ public class MenuTests
         Assert.False(settings.SFXCheck.activeSelf);
         Assert.False(settings.RemindersCheck.activeSelf);
         Assert.False(settings.ReplayCheck.activeSelf);
+
+        // A switch that is off turns back on.
+        Tap(settings.CheckboxReminders);
+        Host.Run(3);
+        Assert.False(PersistentData.Instance.GetBool("reminders_off", "Default", PersistentData.DataType.Persistent, true));
+        Assert.True(settings.RemindersCheck.activeSelf);
+    }
+
+    [Fact]
+    public void RemindersOnScheduleNotificationsAtPauseAndOffLeavesThemAlone()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject menu;
+        Settings_Component settings = OpenSettings(out menu);
+        new GameObject("NotificationHandler").AddComponent<NotificationHandler_Component>();
+        Host.Run(3);
+
+        // Reminders on (the default): going to the background schedules the three comeback
+        // notifications (ids and badges 2, 3, 4), 3, 7 and 30 days from today at ReActivateTime.
+        EngineLoop.SendApplicationPause(true);
+        Host.Run(2);
+        UnityEngine.iOS.LocalNotification[] first = UnityEngine.iOS.NotificationServices.scheduledLocalNotifications;
+        Assert.Equal(new[] { 2, 3, 4 }, System.Array.ConvertAll(first, n => n.applicationIconBadgeNumber));
+        Assert.Equal(new[] { 2, 3, 4 }, System.Array.ConvertAll(first, n => (int)n.userInfo["id"]));
+        int[] days = { 3, 7, 30 };
+        for (int i = 0; i < 3; i++) {
+            Assert.Equal(System.DateTime.Today.AddDays(days[i]).AddHours(19), first[i].fireDate, System.TimeSpan.FromMinutes(1));
+        }
+
+        // The next pause cancels them all and schedules three new ones.
+        EngineLoop.SendApplicationPause(true);
+        Host.Run(2);
+        UnityEngine.iOS.LocalNotification[] second = UnityEngine.iOS.NotificationServices.scheduledLocalNotifications;
+        Assert.Equal(3, second.Length);
+        Assert.DoesNotContain(second, n => System.Array.IndexOf(first, n) >= 0);
+
+        // Reminders switched off in Settings: a pause neither cancels nor schedules.
+        Tap(settings.CheckboxReminders);
+        Host.Run(3);
+        EngineLoop.SendApplicationPause(true);
+        Host.Run(2);
+        Assert.Equal(second, UnityEngine.iOS.NotificationServices.scheduledLocalNotifications);
     }
 
     [Fact]

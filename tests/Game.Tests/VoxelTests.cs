@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -6,7 +7,8 @@ using Xunit;
 [Collection("Engine")]
 public class VoxelTests
 {
-    GameObject world, input, cameraRoot, cameraObject;
+    GameObject world, input, cameraRoot, cameraObject, files;
+    string dataFolder;
 
     static void Steps(int frames)
     {
@@ -14,13 +16,15 @@ public class VoxelTests
     }
 
     // A voxel pool of 20 under a voxel manager, a modelling grid around the origin, and the input
-    // graph with its camera rig; the load event then fills the pool.
-    void BuildModellingScene()
+    // graph with its camera rig; the load event then fills the pool. With modelFiles the manager sits
+    // under a VoxelManagementIO, whose save event reaches its children.
+    void BuildModellingScene(bool modelFiles = false)
     {
         EngineLoop.Reset();
         string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         Application.persistentDataPath = dir;
+        dataFolder = dir;
         PersistentData.Instance.SetInt("MaxVoxels", "VoxelCounts", PersistentData.DataType.Persistent, 20);
 
         GameObject prefab = new GameObject("VoxelPrefab");
@@ -36,6 +40,8 @@ public class VoxelTests
         voxels.VoxelWorldOwner = world;
         voxels.ModellingGrid = grid;
         voxels.ModellingGridOrigin = grid;
+        voxels.VoxelLayerWorld = 1 << 8;
+        voxels.VoxelLayerPool = 1 << 9;
 
         cameraRoot = new GameObject("CameraRoot");
         GameObject cameraPan = new GameObject("CameraPan");
@@ -50,6 +56,15 @@ public class VoxelTests
         modelling.CameraRoot = cameraRoot;
         modelling.CameraPanObject = cameraPan;
         modelling.CameraObject = cameraObject;
+        if (modelFiles)
+        {
+            files = new GameObject("VoxelIO");
+            manager.transform.parent = files.transform;
+            VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
+            io.VoxelManager = manager;
+            io.ModelParent = world;
+            io.RecallListener = manager;
+        }
         Steps(5);
 
         GameObject loader = new GameObject("Loader");
@@ -57,23 +72,64 @@ public class VoxelTests
         Steps(60);
     }
 
-    [Fact]
-    public void ATapInAddModePlacesAPooledVoxelUnderTheRoot()
+    void Tap(Vector3 point, Vector3 normal)
     {
-        BuildModellingScene();
-        uScript_ReceiveSignal.Send(input, "SetAdd");
         RaycastHit hit = new RaycastHit();
-        hit.point = new Vector3(0.5f, 0, 0);
-        hit.normal = Vector3.right;
+        hit.point = point;
+        hit.normal = normal;
         UICamera.lastHit = hit;
-
         UICamera.SendPress(input, true);
         Steps(1);
         UICamera.SendPress(input, false);
-        Steps(5);
+        Steps(20);
+    }
+
+    string ModelPlaces()
+    {
+        return string.Join(";", world.GetComponentsInChildren<Voxel>().Select(v => v.transform.localPosition.ToString()).OrderBy(s => s));
+    }
+
+    [Fact]
+    public void ATapInAddModePlacesAPooledVoxelOfTheChosenColourAndATapInRemoveModeTakesItBack()
+    {
+        BuildModellingScene();
+        uScript_ReceiveSignalColor.Send(input.GetComponent<ModellingInput_Component>().VoxelManager, "SetColor", Color.red);
+        uScript_ReceiveSignal.Send(input, "SetAdd");
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
 
         Assert.Equal(1, world.transform.childCount);
-        Assert.NotNull(world.transform.GetChild(0).GetComponent<Voxel>());
+        Voxel placed = world.transform.GetChild(0).GetComponent<Voxel>();
+        Assert.Equal(Color.red, placed.MeshColor);
+
+        // The tap on the placed voxel's face removes the voxel behind it.
+        uScript_ReceiveSignal.Send(input, "SetRemove");
+        Tap(placed.transform.position + new Vector3(0.5f, 0, 0), Vector3.right);
+        Assert.Equal(0, world.transform.childCount);
+    }
+
+    [Fact]
+    public void ASavedModelIsWrittenUnderTheDataFolderAndLoadsBackTheSameVoxels()
+    {
+        BuildModellingScene(true);
+        uScript_ReceiveSignal.Send(input, "SetAdd");
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+        Tap(new Vector3(1.5f, 0, 0), Vector3.right);
+        string placed = ModelPlaces();
+
+        uScript_ReceiveSignal.Send(files, "SaveModel");
+        Steps(5);
+        EngineLoop.SendApplicationPause(true);
+        string name = PersistentData.Instance.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "");
+        Assert.NotEmpty(Directory.GetFiles(dataFolder, name + "_*", SearchOption.AllDirectories));
+
+        // A third voxel, then loading the saved model puts back the two saved ones.
+        Tap(new Vector3(0.5f, 0, 0), Vector3.up);
+        Assert.Equal(3, world.transform.childCount);
+        uScript_ReceiveSignalString.Send(files, "SetUserModelName", name);
+        uScript_ReceiveSignal.Send(files, "LoadModel");
+        Steps(30);
+        Assert.Equal(2, world.transform.childCount);
+        Assert.Equal(placed, ModelPlaces());
     }
 
     [Fact]
