@@ -3173,6 +3173,7 @@
         {
             // Reached only through the delay's AfterDelay output, after the free-debris cap has
             // been triggered.
+            logic_uScriptAct_SendSignal_objectToSignal_176 = parentGameObject;
             logic_uScriptAct_SendSignal_signalName_176 = local_Recalculate_System_String;
             logic_uScriptAct_SendSignal_uScriptAct_SendSignal_176.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_176, logic_uScriptAct_SendSignal_signalName_176 );
 

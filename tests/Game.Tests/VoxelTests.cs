@@ -96,15 +96,17 @@ public class VoxelTests
         uScript_ReceiveSignalColor.Send(input.GetComponent<ModellingInput_Component>().VoxelManager, "SetColor", Color.red);
         uScript_ReceiveSignal.Send(input, "SetAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+        Tap(new Vector3(1.5f, 0, 0), Vector3.right);
 
-        Assert.Equal(1, world.transform.childCount);
-        Voxel placed = world.transform.GetChild(0).GetComponent<Voxel>();
+        Assert.Equal(2, world.transform.childCount);
+        Voxel placed = world.transform.GetChild(1).GetComponent<Voxel>();
         Assert.Equal(Color.red, placed.MeshColor);
 
-        // The tap on the placed voxel's face removes the voxel behind it.
+        // A tap on the outer voxel's face removes it; the model keeps at least SceneVoxelMin (1).
         uScript_ReceiveSignal.Send(input, "SetRemove");
         Tap(placed.transform.position + new Vector3(0.5f, 0, 0), Vector3.right);
-        Assert.Equal(0, world.transform.childCount);
+        Assert.Equal(1, world.transform.childCount);
+        Assert.NotEqual(world.transform, placed.transform.parent);
     }
 
     [Fact]
@@ -116,17 +118,31 @@ public class VoxelTests
         Tap(new Vector3(1.5f, 0, 0), Vector3.right);
         string placed = ModelPlaces();
 
+        // No model name given: the save takes the localized default name with the saved-file count.
+        Localization.instance.Set("English", new System.Collections.Generic.Dictionary<string, string> { { "DefaultHovercraftName", "Hovercraft{0}" } });
         uScript_ReceiveSignal.Send(files, "SaveModel");
         Steps(5);
         EngineLoop.SendApplicationPause(true);
         string name = PersistentData.Instance.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "");
+        Assert.Equal("Hovercraft1", name);
         Assert.NotEmpty(Directory.GetFiles(dataFolder, name + "_*", SearchOption.AllDirectories));
 
-        // A third voxel, then loading the saved model puts back the two saved ones.
+        // A third voxel, then opening the saved model in the load dialog puts back the two saved ones.
+        // The file list (FileDialogListWrapping) is not in the build: the test raises its item's
+        // "UserFileOpen" event and the menu's "MenuClosed" answer itself.
         Tap(new Vector3(0.5f, 0, 0), Vector3.up);
         Assert.Equal(3, world.transform.childCount);
-        uScript_ReceiveSignalString.Send(files, "SetUserModelName", name);
-        uScript_ReceiveSignal.Send(files, "LoadModel");
+        GameObject dialog = new GameObject("LoadDialog");
+        GameObject panel = new GameObject("Panel");
+        panel.transform.parent = dialog.transform;
+        FileDialogLoad_Component load = dialog.AddComponent<FileDialogLoad_Component>();
+        load.DialogPanel = panel;
+        load.LoadFileManager = files;
+        load.LoadSignalHandler = files;
+        Steps(2);
+        uScriptCustomEvent.BroadcastCustomEvent("UserFileOpen", name, typeof(string), panel, uScriptCustomEvent.SendGroup.Parents);
+        Steps(2);
+        uScript_ReceiveSignal.Send(dialog, "MenuClosed");
         Steps(30);
         Assert.Equal(2, world.transform.childCount);
         Assert.Equal(placed, ModelPlaces());
