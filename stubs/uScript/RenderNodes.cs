@@ -102,7 +102,7 @@ public class uScriptAct_RenderTextureToTexture2D : uScriptLogic
 }
 
 [NodePath("Actions/Texture")]
-[FriendlyName("Save Texture2D To PNG", "Writes a Texture2D to a PNG file, creating its folder if asked.")]
+[FriendlyName("Save Texture2D To PNG", "Writes a Texture2D to a .png file at the path, creating its folder if asked.")]
 public class uScriptAct_SaveTexture2DToPNG : uScriptLogic
 {
    public bool Out { get { return true; } }
@@ -112,6 +112,6 @@ public class uScriptAct_SaveTexture2DToPNG : uScriptLogic
       if (texture == null || string.IsNullOrEmpty(savePath)) return;
       string folder = Path.GetDirectoryName(savePath);
       if (createPath && !string.IsNullOrEmpty(folder)) Directory.CreateDirectory(folder);
-      File.WriteAllBytes(savePath, texture.EncodeToPNG());
+      File.WriteAllBytes(Path.ChangeExtension(savePath, ".png"), texture.EncodeToPNG());
    }
 }

@@ -283,47 +283,67 @@ public class ScoreTests
     }
 
     [Fact]
-    public void ProbeSnapshots()
+    public void TheSummaryShowsTheCloseCallAndCrashShotsTakenDuringTheRun()
     {
         PersistentData data = Fresh();
-        Debug.Logged += (m, t) => System.Console.WriteLine("LOG " + t + " " + m);
         data.SetBool("LowMemoryDevice", Default, Temporary, false);
+        string shots = Path.Combine(Application.temporaryCachePath, "Snapshots");
+        if (Directory.Exists(shots)) Directory.Delete(shots, true);
         GameObject root = new GameObject("Gameplay");
         GameObject cameraObject = CameraObject("Gameplay Camera", Vector3.zero);
         GameObject transitionObject = new GameObject("Camera Transition");
-        transitionObject.SetActive(false);
-        CameraTransition_Component transition = transitionObject.AddComponent<CameraTransition_Component>();
-        transition.Camera = cameraObject;
-        transitionObject.SetActive(true);
-        transitionObject.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => { System.Console.WriteLine("TRANS " + e.Signal + " " + e.EventData + " buf1=" + transition.ScreenBuffer1); File.Copy(e.EventData, e.EventData + ".png", true); };
+        transitionObject.AddComponent<CameraTransition_Component>();
         GameObject managerObject = new GameObject("Snapshot Manager");
         managerObject.SetActive(false);
+        managerObject.AddComponent<uScript_PersistentDataListenerInt>().keyName = "Multi";
         SnapshotCaptureManager_Component manager = managerObject.AddComponent<SnapshotCaptureManager_Component>();
         manager.CameraTransition = transitionObject;
         manager.GameplayCamera = cameraObject;
         manager.GameplayEventRoot = root;
         managerObject.SetActive(true);
         EngineLoop.Step(3);
-        System.Console.WriteLine("BUF " + transition.ScreenBuffer1 + " w=" + Screen.width);
-        foreach (string f in new[] { "local_ScreenWidth_System_Int32", "local_587_System_Boolean", "local_BuffersAvailable_System_Boolean", "m_RegisteredForEvents", "owner_Connection_23" })
-            System.Console.WriteLine("F " + f + "=" + typeof(CameraTransition).GetField(f, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(transition.ExposedVariables));
-        System.Console.WriteLine("GLOBAL " + transitionObject.GetComponents<uScript_Global>().Length);
+
+        // In play: a new best multiplier takes the close-call shot, a hard impact the crash shot.
         Send(root, "HoverStart");
+        EngineLoop.Step(400);
+        data.SetInt("Multi", Default, Persistent, 2);
         EngineLoop.Step(400);
         Signal(managerObject, "HoverCraftImpactMagnitude", 50f);
         EngineLoop.Step(60);
-        System.Console.WriteLine("FILES: " + string.Join(",", Directory.GetFiles(Application.persistentDataPath, "*", SearchOption.AllDirectories)));
-        System.Console.WriteLine("CapturedCrash: " + data.GetBool("CapturedCrashShot", Default, Persistent, false) + " " + data.GetBool("CapturedCrashShot", Default, Temporary, false));
-        GameObject texture = new GameObject("Shot");
-        texture.AddComponent<UITexture>();
-        List<string> back = new List<string>();
-        texture.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => back.Add(e.Signal);
-        uScript_ReceiveSignalGameObject.Send(managerObject, "RetrieveCrashShot", texture);
-        EngineLoop.Step(30);
-        System.Console.WriteLine("FILES2: " + string.Join(",", Directory.GetFiles(Application.persistentDataPath, "*", SearchOption.AllDirectories)));
-        foreach (string f in new[] { "local_SnapshotSaveURL1_System_String", "local_Screen1_UnityEngine_Texture2D", "local_SavedCrash_System_Boolean", "local_CrashCallback_UnityEngine_GameObject", "logic_uScriptAct_LoadTexture2DFromPNG_DrivenDelay_189", "local_PostCleanUp_System_Boolean" })
-            System.Console.WriteLine("F " + f + "=" + typeof(SnapshotCaptureManager).GetField(f, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(manager.ExposedVariables));
-        System.Console.WriteLine("BACK: " + string.Join(",", back) + " TEX: " + texture.GetComponent<UITexture>().mainTexture);
+
+        GameObject summaryObject = new GameObject("Summary Snapshots");
+        summaryObject.SetActive(false);
+        GameSummarySnapshots_Component snaps = summaryObject.AddComponent<GameSummarySnapshots_Component>();
+        snaps.SnapshotManager = managerObject;
+        snaps.GameSummary = new GameObject("Game Summary");
+        snaps.ScreenCaptureTexture1 = new GameObject("Shot 1");
+        snaps.ScreenCaptureTexture1.AddComponent<UITexture>();
+        snaps.ScreenCaptureTexture2 = new GameObject("Shot 2");
+        snaps.ScreenCaptureTexture2.AddComponent<UITexture>();
+        snaps.ScreenCapture1 = new GameObject("Capture 1");
+        TweenTransform slide = snaps.ScreenCapture1.AddComponent<TweenTransform>();
+        slide.to = new GameObject("Shown").transform;
+        slide.duration = 0.5f;
+        slide.tweenGroup = 3;
+        snaps.ScreenCapture2 = new GameObject("Capture 2");
+        snaps.DailyDisplay = new GameObject("Daily Display");
+        snaps.DailyDisplay.SetActive(false);
+        snaps.GiftDisplay = new GameObject("Gift Display");
+        snaps.GiftDisplay.SetActive(false);
+        summaryObject.SetActive(true);
+        EngineLoop.Step(3);
+        uScript_ReceiveSignal.Send(snaps.GameSummary, "MenuOpened");
+        EngineLoop.Step(300);
+
+        // Both shots were saved as pictures and loaded back into the summary's two textures.
+        Texture shot1 = snaps.ScreenCaptureTexture1.GetComponent<UITexture>().mainTexture;
+        Texture shot2 = snaps.ScreenCaptureTexture2.GetComponent<UITexture>().mainTexture;
+        Assert.NotNull(shot1);
+        Assert.NotNull(shot2);
+        Assert.NotSame(shot1, shot2);
+        Assert.Equal(Screen.width, shot2.width);
+        Assert.True(File.Exists(Path.Combine(shots, "Gameplay1.png")));
+        Assert.True(File.Exists(Path.Combine(shots, "Gameplay2.png")));
     }
 
     [Fact]
