@@ -138,8 +138,79 @@ public class FlightTests
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
+    // The craft's one voxel answers the freeing as a voxel piece does (it reports its lost connection);
+    // the collision graph drops it to the debris, the craft finds its model empty and ends the run,
+    // and the score system keeps the run's score.
     [Fact]
-    public void HittingAnObstacleReportsTheImpactAndFreesTheVoxelsNearIt()
+    public void HittingAnObstacleFreesTheVoxelsNearItAndTheEmptiedCraftEndsTheRun()
+    {
+        Fresh();
+        PersistentData data = PersistentData.Instance;
+        GameObject root = new GameObject("GameplayEventRoot");
+        GameObject scoreHost = new GameObject("ScoreSystem");
+        scoreHost.transform.SetParent(root.transform, false);
+        scoreHost.SetActive(false);
+        scoreHost.AddComponent<ScoreSystem_Component>().GameplayEventRoot = root;
+        scoreHost.SetActive(true);
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        GameObject model = new GameObject("Model");
+        model.transform.SetParent(craft.transform, false);
+        GameObject voxel = new GameObject("Voxel");
+        voxel.layer = 9;
+        voxel.transform.SetParent(model.transform, false);
+        voxel.transform.localPosition = new Vector3(0f, 0f, 0.9f);
+        voxel.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
+        string voxelSignal = null;
+        GameObject voxelData = null;
+        voxel.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            voxelSignal = e.Signal;
+            voxelData = e.EventData;
+            uScript_ReceiveSignalGameObject.Send(e.EventData, "ConnectionLost", voxel);
+        };
+        GameObject listener = new GameObject("ImpactListener");
+        float magnitude = -1f;
+        listener.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "HoverCraftImpactMagnitude") magnitude = e.EventData; };
+        GameObject debris = new GameObject("VoxelDebris");
+        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        collisions.SignalWithImpactMagnitude = listener;
+        collisions.GameplayEventRoot = root;
+        collisions.VoxelDebrisRoot = debris;
+        HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
+        hover.GameplayEventRoot = root;
+        hover.ModelObject = model;
+        craft.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(0f, 0f, 5f);
+
+        EngineLoop.Step(3);
+        HoverStart(root);
+        EngineLoop.Step(3);
+        uScript_ReceiveSignalFloat.Send(scoreHost, "DistanceTravelled", 1000f);
+        EngineLoop.Step(2);
+        body.velocity = new Vector3(0f, 0f, 10f);
+        EngineLoop.Step(40);
+        Transform voxelParent = voxel.transform.parent;
+        EngineLoop.Step(200);
+
+        Assert.InRange(magnitude, 9f, 11f);
+        Assert.Equal("RigidBodyEnable", voxelSignal);
+        Assert.Same(craft, voxelData);
+        Assert.Same(debris.transform, voxelParent);
+        Assert.True(body.isKinematic);
+        // 1000 travelled over the score's distance divider of 10.
+        Assert.Equal(100f, data.GetFloat("LastScore", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, -1f));
+    }
+
+    // The craft running into a car: the car's own collision handling swaps it for its loose body and
+    // raises the hit event for the crash points.
+    [Fact]
+    public void HittingACarWrecksItAndRaisesTheTrafficHit()
     {
         Fresh();
         GameObject craft = new GameObject("Craft");
@@ -147,31 +218,33 @@ public class FlightTests
         Rigidbody body = craft.AddComponent<Rigidbody>();
         body.useGravity = false;
         craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
-        GameObject voxel = new GameObject("Voxel");
-        voxel.layer = 9;
-        voxel.transform.SetParent(craft.transform, false);
-        voxel.transform.localPosition = new Vector3(0f, 0f, 0.9f);
-        voxel.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
-        string voxelSignal = null;
-        GameObject voxelData = null;
-        voxel.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { voxelSignal = e.Signal; voxelData = e.EventData; };
-        GameObject listener = new GameObject("ImpactListener");
-        float magnitude = -1f;
-        listener.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "HoverCraftImpactMagnitude") magnitude = e.EventData; };
-        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
-        collisions.SignalWithImpactMagnitude = listener;
+        craft.AddComponent<HoverCraftCollisionHandling_Component>();
         craft.SetActive(true);
-        GameObject wall = new GameObject("Wall");
-        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
-        wall.transform.position = new Vector3(0f, 0f, 5f);
+        GameObject car = new GameObject("Car");
+        car.SetActive(false);
+        car.transform.position = new Vector3(0f, 0f, 6f);
+        GameObject visuals = new GameObject("Visuals");
+        visuals.transform.SetParent(car.transform, false);
+        visuals.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        GameObject wreck = new GameObject("RigidBody");
+        wreck.transform.SetParent(car.transform, false);
+        wreck.AddComponent<Rigidbody>().useGravity = false;
+        wreck.SetActive(false);
+        TrafficObject_Component traffic = car.AddComponent<TrafficObject_Component>();
+        traffic.Visuals = visuals;
+        traffic.RigidBody = wreck;
+        traffic.ImpactTestObjectLayers = -1;
+        string hit = null;
+        car.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hit = e.EventName;
+        car.SetActive(true);
 
         EngineLoop.Step(2);
         body.velocity = new Vector3(0f, 0f, 10f);
-        EngineLoop.Step(40);
+        EngineLoop.Step(60);
 
-        Assert.InRange(magnitude, 9f, 11f);
-        Assert.Equal("RigidBodyEnable", voxelSignal);
-        Assert.Same(craft, voxelData);
+        Assert.False(visuals.activeSelf);
+        Assert.True(wreck.activeSelf);
+        Assert.Equal("TrafficObjectHit", hit);
     }
 
     [Fact]
@@ -435,5 +508,62 @@ public class FlightTests
         Assert.InRange(slowed, 0.01f, 0.9f);
         Assert.Equal(1f, clear);
         Assert.True(reversed);
+    }
+
+    // A 100 long straight road piece ahead along z from start, bending x by bend, that gives its
+    // spline and its next piece to a car that asks, as the road's pieces do.
+    static GameObject RoadSegment(string name, float start, float bend, GameObject next)
+    {
+        GameObject segment = new GameObject(name);
+        Spline spline = new GameObject(name + "Spline").AddComponent<Spline>();
+        for (int i = 0; i < 3; i++)
+        {
+            GameObject node = new GameObject("Node" + i);
+            node.transform.SetParent(spline.transform, false);
+            node.transform.localPosition = new Vector3(bend * i, 0f, start + 50f * i);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal == "GetSegmentSpline") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentSpline", spline.gameObject);
+            if (e.Signal == "GetNextSegment") uScript_ReceiveSignalGameObject.Send(e.EventData, "NextSegment", next);
+        };
+        return segment;
+    }
+
+    [Fact]
+    public void ATrafficCarDrivesAlongItsSegmentsSplineAndOntoTheNext()
+    {
+        Fresh();
+        GameObject second = RoadSegment("Segment2", 100f, 10f, null);
+        GameObject first = RoadSegment("Segment1", 0f, 0f, second);
+        GameObject car = new GameObject("Car");
+        car.SetActive(false);
+        GameObject visuals = new GameObject("Visuals");
+        visuals.transform.SetParent(car.transform, false);
+        visuals.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        TrafficObject_Component traffic = car.AddComponent<TrafficObject_Component>();
+        traffic.Visuals = visuals;
+        traffic.LinkForNormalUpdate = car;
+        traffic.LinkForFixedUpdate = car;
+        traffic.SpeedMin = 10f;
+        traffic.SpeedMax = 10f;
+        car.SetActive(true);
+        EngineLoop.Step(2);
+
+        // As the spawner places a car: its segment, distance, speed and then on.
+        uScript_ReceiveSignalGameObject.Send(car, "SetSegment", first);
+        uScript_ReceiveSignalFloat.Send(car, "SetDistance", 0f);
+        uScript_ReceiveSignalFloat.Send(car, "SetSpeedRange", 1f);
+        uScript_ReceiveSignalBool.Send(car, "SetActive", true);
+        EngineLoop.Step(135);
+        Vector3 onFirst = car.transform.position;
+        EngineLoop.Step(315);
+        Vector3 onSecond = car.transform.position;
+
+        Assert.Equal(0f, onFirst.x, 3);
+        Assert.InRange(onFirst.z, 40f, 50f);
+        Assert.InRange(onSecond.z, 140f, 155f);
+        Assert.InRange(onSecond.x, 5f, 12f);
     }
 }
