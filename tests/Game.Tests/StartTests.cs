@@ -18,7 +18,7 @@ public class StartTests
     public void InitLoadsLoadThenTheSavedDestination()
     {
         FreshData();
-        GameObject init = Host.Boot();
+        Host.Boot();
         Host.Run(600);
         Assert.Equal(new[] { "Init", "Load", "MainMenu" }, Host.Scenes.ToArray());
         Assert.Equal("MainMenu", PersistentData.Instance.GetString("DestinationScene", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, ""));
@@ -28,8 +28,12 @@ public class StartTests
     public void NextSceneFollowsTheSavedValue()
     {
         FreshData();
-        GameObject init = Host.Boot();
-        init.GetComponent<Init_Component>().DestinationScene = "Settings";
+        Host.Boot();
+        while (Host.Scenes.Count < 2) {
+            EngineLoop.Step();
+        }
+        // Load has just started and has not read the key yet: the saved value decides where it goes.
+        PersistentData.Instance.SetString("DestinationScene", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, "Settings");
         Host.Run(600);
         Assert.Equal(new[] { "Init", "Load", "Settings" }, Host.Scenes.ToArray());
     }
