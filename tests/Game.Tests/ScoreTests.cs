@@ -405,6 +405,7 @@ public class ScoreTests
         GameObject ghostManager = new GameObject("Ghost Manager");
         List<string> replays = new List<string>();
         ghostManager.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => replays.Add(e.Signal + " " + e.EventData);
+        HovercraftGhostManager_Component manager = ghostManager.AddComponent<HovercraftGhostManager_Component>();
         GameObject selection = new GameObject("Replay Selection");
         selection.SetActive(false);
         selection.AddComponent<uScript_PersistentDataListenerInt>().keyName = "DailyLose";
@@ -451,6 +452,8 @@ public class ScoreTests
         Assert.Equal(2, replays.Count);
         Assert.All(replays, r => Assert.Contains(r, new[] { "SetGhostDataCollection RaceA", "SetGhostDataCollection RaceB", "SetGhostDataCollection RaceC" }));
         Assert.NotEqual(replays[0], replays[1]);
+        // The ghost manager keeps the chosen run (handing it on to the ghost craft is in its lost nodes).
+        Assert.Equal(replays[1], "SetGhostDataCollection " + manager.DataCollection);
         Vector3 onHud = overlay.CaneraHUD.GetComponent<Camera>().ScreenToWorldPoint(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f));
         Assert.Equal(onHud, overlay.Overlay.transform.position);
         Assert.Equal(0.75f, overlay.Overlay.GetComponent<UISlider>().value, 3);
