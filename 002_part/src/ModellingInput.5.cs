@@ -90,10 +90,10 @@ public partial class ModellingInput : uScriptLogic
    private float local_ScrollDelta_System_Single = (float) 0;
    private UnityEngine.GameObject local_SelectedObject_UnityEngine_GameObject = default(UnityEngine.GameObject);
    private UnityEngine.GameObject local_SelectedObject_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-   private string local_SetAdd_System_String = "SetAdd";
+   private string local_SetAdd_System_String = "SetModeAdd";
    private string local_SetColor_System_String = "SetColor";
-   private string local_SetRemove_System_String = "SetRemove";
-   private string local_SetSprite_System_String = "SetSprite";
+   private string local_SetRemove_System_String = "SetModeRemove";
+   private string local_SetSprite_System_String = "SetModeSprite";
    private string local_Signal_System_String = "Signal";
    private string local_SignalString_System_String = "SignalString";
    private float local_Spacing_System_Single = (float) 0;

@@ -672,11 +672,11 @@ public partial class VoxelManagement : uScriptLogic
    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_560 = new uScriptAct_SetInt( );
    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_561 = new uScriptAct_SetInt( );
    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_634 = new uScriptAct_SetInt( );
-   private int logic_uScriptAct_SetInt_Value_527 = (int) 0;
-   private int logic_uScriptAct_SetInt_Value_551 = (int) 0;
-   private int logic_uScriptAct_SetInt_Value_557 = (int) 1;
-   private int logic_uScriptAct_SetInt_Value_560 = (int) 2;
-   private int logic_uScriptAct_SetInt_Value_561 = (int) 3;
+   private int logic_uScriptAct_SetInt_Value_527 = (int) 1;
+   private int logic_uScriptAct_SetInt_Value_551 = (int) -1;
+   private int logic_uScriptAct_SetInt_Value_557 = (int) 2;
+   private int logic_uScriptAct_SetInt_Value_560 = (int) 3;
+   private int logic_uScriptAct_SetInt_Value_561 = (int) 1;
    private int logic_uScriptAct_SetInt_Value_634 = (int) 0;
    private UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_142 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject[] logic_uScriptAct_SetParent_Target_142 = new UnityEngine.GameObject[] {};
@@ -842,7 +842,7 @@ public partial class VoxelManagement : uScriptLogic
    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_387 = new uScriptCon_CompareFloat( );
    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_485 = new uScriptCon_CompareFloat( );
    private float logic_uScriptCon_CompareFloatEquality_A_535 = (float) 0;
-   private float logic_uScriptCon_CompareFloatEquality_B_535 = (float) 0;
+   private float logic_uScriptCon_CompareFloatEquality_B_535 = (float) 1;
    private uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_535 = new uScriptCon_CompareFloatEquality( );
    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_211 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_349 = default(UnityEngine.GameObject);

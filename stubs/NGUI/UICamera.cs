@@ -174,12 +174,17 @@ public partial class UICamera : MonoBehaviour
 
     // The host or a test sends input here: there is no pointer device.
 
+    // One state per touch id, so two fingers can be down at once; a finger starts at lastTouchPosition.
+    static Dictionary<int, MouseOrTouch> mTouches = new Dictionary<int, MouseOrTouch>();
+
     static MouseOrTouch Begin(GameObject go, int touchId)
     {
-        if (currentTouch == null || currentTouchID != touchId) currentTouch = new MouseOrTouch();
+        if (currentTouch == null) mTouches.Clear();
+        MouseOrTouch t;
+        if (!mTouches.TryGetValue(touchId, out t)) { t = new MouseOrTouch(); t.pos = lastTouchPosition; mTouches[touchId] = t; }
+        currentTouch = t;
         currentTouchID = touchId;
         currentTouch.current = go;
-        currentTouch.pos = lastTouchPosition;
         current = eventHandler;
         return currentTouch;
     }
@@ -210,6 +215,7 @@ public partial class UICamera : MonoBehaviour
             if (onPress != null) onPress(t.pressed, false);
             t.pressed = null;
             t.dragged = null;
+            if (touchId >= 0) mTouches.Remove(touchId);
         }
         current = null;
     }
@@ -233,7 +239,8 @@ public partial class UICamera : MonoBehaviour
     /// <summary>Drags the pressed object by delta screen pixels (presses it first when nothing is pressed).</summary>
     public static void SendDrag(GameObject go, Vector2 delta, int touchId = -1)
     {
-        if (currentTouch == null || currentTouchID != touchId || currentTouch.pressed == null) SendPress(go, true, touchId);
+        MouseOrTouch known;
+        if (currentTouch == null || !mTouches.TryGetValue(touchId, out known) || known.pressed == null) SendPress(go, true, touchId);
         MouseOrTouch t = Begin(go, touchId);
         if (!t.dragStarted)
         {

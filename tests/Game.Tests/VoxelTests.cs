@@ -94,7 +94,7 @@ public class VoxelTests
     {
         BuildModellingScene();
         uScript_ReceiveSignalColor.Send(input.GetComponent<ModellingInput_Component>().VoxelManager, "SetColor", Color.red);
-        uScript_ReceiveSignal.Send(input, "SetAdd");
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
         Tap(new Vector3(1.5f, 0, 0), Vector3.right);
 
@@ -103,7 +103,7 @@ public class VoxelTests
         Assert.Equal(Color.red, placed.MeshColor);
 
         // A tap on the outer voxel's face removes it; the model keeps at least SceneVoxelMin (1).
-        uScript_ReceiveSignal.Send(input, "SetRemove");
+        uScript_ReceiveSignal.Send(input, "SetModeRemove");
         Tap(placed.transform.position + new Vector3(0.5f, 0, 0), Vector3.right);
         Assert.Equal(1, world.transform.childCount);
         Assert.NotEqual(world.transform, placed.transform.parent);
@@ -113,7 +113,7 @@ public class VoxelTests
     public void ASavedModelIsWrittenUnderTheDataFolderAndLoadsBackTheSameVoxels()
     {
         BuildModellingScene(true);
-        uScript_ReceiveSignal.Send(input, "SetAdd");
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
         Tap(new Vector3(1.5f, 0, 0), Vector3.right);
         string placed = ModelPlaces();
@@ -179,5 +179,81 @@ public class VoxelTests
         Steps(2);
         // ZoomMaxDistance holds the camera at 30.
         Assert.Equal(30f, cameraObject.transform.localPosition.magnitude, 2);
+    }
+
+    [Fact]
+    public void TheSpecialPiecePickerPaintsPlacedVoxelsAsSpecialPiecesUntilItsLimitIsReached()
+    {
+        BuildModellingScene();
+        GameObject manager = input.GetComponent<ModellingInput_Component>().VoxelManager;
+        Color powerCore = new Color(1f, 0.5f, 0f, 0.8f);
+        manager.GetComponent<VoxelManagement_Component>().SpecialColorPowerCore = powerCore;
+        PersistentData.Instance.SetInt("SpecialMaxKey", "SpecialMaxCollection", PersistentData.DataType.Temporary, 1);
+
+        GameObject button = new GameObject("SpecialPicker");
+        button.SetActive(false);
+        SpecialVoxelPicker_Component picker = button.AddComponent<SpecialVoxelPicker_Component>();
+        picker.VoxelManager = manager;
+        picker.ModelingInput = input;
+        picker.Color = powerCore;
+        picker.SpecialCountKey = "VoxelSpecialType80";
+        picker.SpecialCountCollection = "VoxelCounts";
+        picker.CountLabel = new GameObject("SpecialCount");
+        UILabel count = picker.CountLabel.AddComponent<UILabel>();
+        picker.SpecialCountListener = new GameObject("SpecialCountListener");
+        uScript_PersistentDataListenerInt listener = picker.SpecialCountListener.AddComponent<uScript_PersistentDataListenerInt>();
+        // The manager counts placed voxels per alpha: 0.8 makes the key VoxelSpecialType80.
+        listener.keyName = "VoxelSpecialType80";
+        listener.collection = "VoxelCounts";
+        button.SetActive(true);
+        Steps(3);
+
+        // Releasing the picker chooses the special colour and add mode; the tap places a power core.
+        UICamera.SendPress(button, true);
+        UICamera.SendPress(button, false);
+        Steps(2);
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+        Voxel special = world.transform.GetChild(0).GetComponent<Voxel>();
+        Assert.Equal(powerCore, special.MeshColor);
+        Assert.Equal("special", special.SpriteName);
+        Assert.Equal(1, PersistentData.Instance.GetInt("VoxelSpecialType80", "VoxelCounts", PersistentData.DataType.Persistent, 0));
+        Assert.Equal("1/1", count.text);
+
+        // The limit of one is reached: the picker puts back the default colour for the next voxel.
+        Tap(new Vector3(1.5f, 0, 0), Vector3.right);
+        Assert.Equal(Color.white, world.transform.GetChild(1).GetComponent<Voxel>().MeshColor);
+    }
+
+    [Fact]
+    public void TwoFingersSpreadingZoomTheViewInWithinItsLimit()
+    {
+        BuildModellingScene();
+        Input.SetTouches(new Touch[2]);
+        UICamera.lastTouchPosition = new Vector2(100, 200);
+        UICamera.SendPress(input, true, 0);
+        UICamera.lastTouchPosition = new Vector2(200, 200);
+        UICamera.SendPress(input, true, 1);
+        Steps(1);
+        for (int i = 0; i < 5; i++)
+        {
+            UICamera.SendDrag(input, new Vector2(-5, 0), 0);
+            UICamera.SendDrag(input, new Vector2(5, 0), 1);
+            Steps(1);
+        }
+        // The view starts at ZoomMaxDistance (30); 50 pixels of spread at ZoomTouchSpeed 0.05 come 2.5 closer.
+        Assert.Equal(27.5f, cameraObject.transform.localPosition.magnitude, 2);
+
+        for (int i = 0; i < 40; i++)
+        {
+            UICamera.SendDrag(input, new Vector2(-10, 0), 0);
+            UICamera.SendDrag(input, new Vector2(10, 0), 1);
+            Steps(1);
+        }
+        UICamera.SendPress(input, false, 0);
+        UICamera.SendPress(input, false, 1);
+        Input.SetTouches(null);
+        Steps(2);
+        // ZoomMinDistance holds the camera at 5.
+        Assert.Equal(5f, cameraObject.transform.localPosition.magnitude, 2);
     }
 }
