@@ -301,7 +301,7 @@ public partial class CameraTransition : uScriptLogic
     /// value.
     /// </summary>
     System.Single logic_uScriptAct_TransformRotateAround_angle_210 = (float)45;
-    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_214 = (bool)true;
+    bool logic_uScriptAct_SetGameObjectPosition_AsOffset_214 = (bool)false;
     System.Single logic_uScriptAct_SetFloat_Value_219 = (float)0;
     System.Single logic_uScriptAct_SetFloat_Target_219 = (float)0;
     UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_229 = default(UnityEngine.GameObject);

@@ -99,6 +99,77 @@ public class FlightTests
         Assert.InRange(Mathf.Abs(body.velocity.y), 0f, 0.2f);
     }
 
+    // The whole craft: the craft graph's thrust and orientation forces on the steerable hovering body,
+    // with a small voxel model that the graph sets up once its loading ends.
+    [Fact]
+    public void TheCraftGraphThrustsTheHoveringCraftForwardWhileSteeringPushesItSideways()
+    {
+        Fresh();
+        Ground();
+        Handling(6f);
+        PersistentData data = PersistentData.Instance;
+        data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
+        data.SetFloat("Speed1", "Upgrades", PersistentData.DataType.Temporary, 4f);
+        Rigidbody body;
+        GameObject root = SteerableCraft(out body);
+        GameObject craft = body.gameObject;
+        craft.SetActive(false);
+        GameObject model = new GameObject("Model");
+        model.transform.SetParent(craft.transform, false);
+        for (int i = 0; i < 4; i++)
+        {
+            GameObject voxel = new GameObject("Voxel" + i);
+            voxel.layer = 9;
+            voxel.transform.SetParent(model.transform, false);
+            voxel.transform.localPosition = new Vector3(i % 2 == 0 ? -0.5f : 0.5f, 0f, i < 2 ? -0.5f : 0.5f);
+            voxel.AddComponent<BoxCollider>().size = new Vector3(1f, 1f, 1f);
+            voxel.AddComponent<Voxel>();
+        }
+        HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
+        hover.GameplayEventRoot = root;
+        hover.ModelObject = model;
+        hover.ConstantForceObj = craft;
+        hover.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 1f));
+        hover.RestoreYawTorqueCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
+        craft.SetActive(true);
+
+        EngineLoop.Step(3);
+        // The model's load ends: the graph sets up its voxels and physics, then the run starts and launches.
+        uScript_ReceiveSignalBool.Send(craft, "ModelLoading", true);
+        uScript_ReceiveSignalBool.Send(craft, "ModelLoading", false);
+        EngineLoop.Step(300);
+        HoverStart(root);
+        uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
+        EngineLoop.Step(200);
+        Vector3 launched = body.transform.position;
+        Input.SetAxis("Steering", 1f);
+        EngineLoop.Step(60);
+        Input.SetAxis("Steering", 0f);
+        // A knock round its up axis: the yaw restore turns it back towards the track's forward.
+        body.angularVelocity = new Vector3(0f, 1f, 0f);
+        float widestYaw = 0f;
+        for (int i = 0; i < 600; i++)
+        {
+            EngineLoop.Step();
+            widestYaw = Mathf.Max(widestYaw, Mathf.Abs(Mathf.DeltaAngle(0f, body.transform.eulerAngles.y)));
+        }
+
+        Vector3 afterKnock = body.transform.position;
+        // A surface turned 30 degrees: the thrust follows the surface's forward.
+        uScript_ReceiveSignalQuaternion.Send(craft, "SurfaceOrientation", Quaternion.Euler(0f, 30f, 0f));
+        EngineLoop.Step(600);
+        Vector3 along = new Vector3(body.velocity.x, 0f, body.velocity.z);
+
+        // The thrust is the speed upgrade's force of 4 along the track (z).
+        Assert.True(launched.z > 5f, "launched z " + launched.z);
+        Assert.True(afterKnock.z > launched.z + 20f, "flown z " + afterKnock.z);
+        Assert.True(afterKnock.x > 1f, "steered x " + afterKnock.x);
+        Assert.InRange(widestYaw, 10f, 60f);
+        Assert.InRange(Vector3.Angle(Quaternion.Euler(0f, 30f, 0f) * Vector3.forward, along), 0f, 3f);
+        Assert.InRange(body.transform.position.y, 2.8f, 3.4f);
+        Assert.InRange(Mathf.Abs(body.velocity.y), 0f, 0.2f);
+    }
+
     [Fact]
     public void ARecordedRunPlayedBackFliesTheSamePath()
     {
@@ -337,6 +408,92 @@ public class FlightTests
         Assert.False(transition.Transitioning);
         Assert.False(camera.activeSelf);
         Assert.InRange(planeRenderer.material.color.a, 0f, 0.05f);
+    }
+
+    // A cube face: a thin box at the side of the cube that the given axis points to.
+    static GameObject Face(GameObject cube, Vector3 axis)
+    {
+        GameObject face = new GameObject("Face" + axis);
+        face.layer = 15;
+        face.transform.SetParent(cube.transform, false);
+        face.transform.localPosition = axis * 0.5f;
+        face.AddComponent<BoxCollider>().size = new Vector3(axis.x == 0f ? 1f : 0.01f, axis.y == 0f ? 1f : 0.01f, axis.z == 0f ? 1f : 0.01f);
+        face.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Diffuse"));
+        return face;
+    }
+
+    // With buffers (no low memory device) the views are snapped onto two faces of a cube that rolls over.
+    [Fact]
+    public void TheCameraTransitionRollsACubeFromTheBuildViewOverToThePlayView()
+    {
+        Fresh();
+        PersistentData.Instance.SetBool("LowMemoryDevice", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, false);
+        PersistentData.Instance.SetBool("LowMemoryDevice", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false);
+        GameObject buildCamera = new GameObject("BuildCamera");
+        buildCamera.AddComponent<Camera>();
+        GameObject playCamera = new GameObject("PlayCamera");
+        playCamera.AddComponent<Camera>();
+        GameObject camera = new GameObject("TransitionCamera");
+        camera.AddComponent<Camera>();
+        camera.transform.position = new Vector3(0f, 0f, -3f);
+        GameObject cube = new GameObject("RenderCube");
+        GameObject[] faces = { Face(cube, Vector3.forward), Face(cube, Vector3.back), Face(cube, Vector3.up), Face(cube, Vector3.down), Face(cube, Vector3.left), Face(cube, Vector3.right) };
+        GameObject rollover = new GameObject("CameraRollover");
+        GameObject state = new GameObject("StateHandler");
+        string swaps = "";
+        state.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal != "TransitionActive") return;
+            swaps += e.EventData ? "on " : "off";
+        };
+        GameObject host = new GameObject("CameraTransition");
+        host.SetActive(false);
+        CameraTransition_Component transition = host.AddComponent<CameraTransition_Component>();
+        transition.Camera = camera;
+        transition.RenderObject = cube;
+        transition.RootObject = cube;
+        transition.Faces = faces;
+        transition.RenderMaterial = new Material(Shader.Find("Unlit"));
+        transition.DefaultMaterial = new Material(Shader.Find("Diffuse"));
+        transition.FadePlane = new GameObject("FadePlane");
+        transition.TransitionRollover = rollover;
+        transition.StateHandler = state;
+        transition.Duration = 1f;
+        host.SetActive(true);
+        EngineLoop.Step(3);
+
+        uScript_ReceiveSignalGameObject.Send(rollover, "SetSnapshotCamera", buildCamera);
+        uScript_ReceiveSignalGameObject.Send(rollover, "SetTargetCamera", playCamera);
+        // The roll (to one of four sides, at random) turns the transition camera round the cube.
+        float radiusError = 0f;
+        Vector3 rolledTo = Vector3.zero, lookedAlong = Vector3.zero;
+        RenderTexture playTarget = null;
+        for (int i = 0; i < 80; i++)
+        {
+            EngineLoop.Step();
+            if (!transition.Transitioning) continue;
+            radiusError = Mathf.Max(radiusError, Mathf.Abs(camera.transform.position.magnitude - 3f));
+            rolledTo = camera.transform.position;
+            lookedAlong = camera.transform.forward;
+            playTarget = playCamera.GetComponent<Camera>().targetTexture;
+        }
+        // The face the camera rolled to shows the play view's buffer.
+        GameObject shown = null;
+        foreach (GameObject face in faces)
+            if (Vector3.Angle(face.transform.localPosition, rolledTo) < 3f) shown = face;
+
+        Assert.Equal("on off", swaps);
+        Assert.InRange(radiusError, 0f, 0.01f);
+        Assert.NotNull(shown);
+        Assert.NotSame(faces[1], shown);
+        Assert.InRange(Vector3.Angle(-rolledTo, lookedAlong), 0f, 3f);
+        Assert.NotNull(transition.ScreenBuffer2);
+        Assert.Same(transition.ScreenBuffer2, playTarget);
+        Assert.Same(transition.ScreenBuffer2, shown.GetComponent<Renderer>().material.mainTexture);
+        Assert.False(transition.Transitioning);
+        Assert.False(camera.activeSelf);
+        Assert.Null(playCamera.GetComponent<Camera>().targetTexture);
+        Assert.Equal(new Vector3(0f, 0f, -3f), camera.transform.position);
     }
 
     [Fact]
