@@ -133,6 +133,14 @@ public partial class UICamera : MonoBehaviour
         return false;
     }
 
+    /// <summary>A touch hits only an active object whose collider, where it has one, is enabled.</summary>
+    static bool Reaches(GameObject go)
+    {
+        if (go == null || !go.activeInHierarchy) return false;
+        Collider c = go.GetComponent<Collider>();
+        return c == null || c.enabled;
+    }
+
     /// <summary>Sends funcName to the object (and to the generic event handler).</summary>
     public static void Notify(GameObject go, string funcName, object obj)
     {
@@ -192,6 +200,7 @@ public partial class UICamera : MonoBehaviour
     /// <summary>Presses (true) or releases (false) the object, as a finger or the left mouse button would.</summary>
     public static void SendPress(GameObject go, bool isPressed, int touchId = -1)
     {
+        if (isPressed && !Reaches(go)) return;
         MouseOrTouch t = Begin(go, touchId);
         if (isPressed)
         {
@@ -223,6 +232,7 @@ public partial class UICamera : MonoBehaviour
     /// <summary>Presses, releases and clicks the object; a second click within 0.25 s is a double click.</summary>
     public static void SendClick(GameObject go, int touchId = -1)
     {
+        if (!Reaches(go)) return;
         SendPress(go, true, touchId);
         SendPress(go, false, touchId);
         MouseOrTouch t = Begin(go, touchId);

@@ -98,7 +98,8 @@ namespace UnityEngine
         public static bool isPlaying { get { return true; } }
         public static bool isWebPlayer { get { return platform == RuntimePlatform.OSXWebPlayer || platform == RuntimePlatform.WindowsWebPlayer; } }
         public static bool isMobilePlatform { get { return platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer || platform == RuntimePlatform.WP8Player || platform == RuntimePlatform.BlackBerryPlayer || platform == RuntimePlatform.TizenPlayer; } }
-        public static NetworkReachability internetReachability { get { return NetworkReachability.NotReachable; } }
+        /// <summary>A reachable network (the service stand-ins answer locally); a test may set it unreachable.</summary>
+        public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
         public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.English;
         public static string version { get; set; } = "1.0";
         public static string bundleIdentifier { get; set; } = "com.example.game";
@@ -140,6 +141,7 @@ namespace UnityEngine
             targetFrameRate = -1;
             runInBackground = false;
             platform = RuntimePlatform.LinuxPlayer;
+            internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
             systemLanguage = SystemLanguage.English;
             version = "1.0";
             bundleIdentifier = "com.example.game";

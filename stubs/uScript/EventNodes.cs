@@ -74,119 +74,119 @@ public class uScriptAct_SendCustomEventStringList : uScriptLogic
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal", "Sends a named signal to the signal listeners on one GameObject.")]
+[FriendlyName("Send Signal", "Sends a named signal to the signal listeners on the target and its children, or on the sending graph's own object when no target is given.")]
 public class uScriptAct_SendSignal : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName)
    {
-      uScript_ReceiveSignal.Send(objectToSignal, signalName);
+      uScript_ReceiveSignal.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (Bool)", "Sends a named signal carrying a Bool to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (Bool)", "Sends a named signal carrying a Bool to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalBool : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, bool signalData)
    {
-      uScript_ReceiveSignalBool.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalBool.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (Int)", "Sends a named signal carrying an Int to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (Int)", "Sends a named signal carrying an Int to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalInt : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, int signalData)
    {
-      uScript_ReceiveSignalInt.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalInt.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (Float)", "Sends a named signal carrying a Float to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (Float)", "Sends a named signal carrying a Float to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalFloat : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, float signalData)
    {
-      uScript_ReceiveSignalFloat.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalFloat.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (String)", "Sends a named signal carrying a String to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (String)", "Sends a named signal carrying a String to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalString : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, string signalData)
    {
-      uScript_ReceiveSignalString.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalString.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (GameObject)", "Sends a named signal carrying a GameObject to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (GameObject)", "Sends a named signal carrying a GameObject to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalGameObject : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, GameObject signalData)
    {
-      uScript_ReceiveSignalGameObject.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalGameObject.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (Color)", "Sends a named signal carrying a Color to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (Color)", "Sends a named signal carrying a Color to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalColor : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, Color signalData)
    {
-      uScript_ReceiveSignalColor.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalColor.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (Vector2)", "Sends a named signal carrying a Vector2 to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (Vector2)", "Sends a named signal carrying a Vector2 to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalVector2 : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, Vector2 signalData)
    {
-      uScript_ReceiveSignalVector2.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalVector2.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (Vector3)", "Sends a named signal carrying a Vector3 to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (Vector3)", "Sends a named signal carrying a Vector3 to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalVector3 : uScriptLogic
 {
    public bool Out { get { return true; } }
 
    public void SendSignal(GameObject objectToSignal, string signalName, Vector3 signalData)
    {
-      uScript_ReceiveSignalVector3.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalVector3.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }
 
 [NodePath("Actions/Events/Signals")]
-[FriendlyName("Send Signal (Quaternion)", "Sends a named signal carrying a Quaternion to the listeners on one GameObject.")]
+[FriendlyName("Send Signal (Quaternion)", "Sends a named signal carrying a Quaternion to the listeners on the target and its children, or on the sending graph's own object.")]
 public class uScriptAct_SendSignalQuaternion : uScriptLogic
 {
    public void SendSignal(GameObject objectToSignal, string signalName, Quaternion signalData)
    {
-      uScript_ReceiveSignalQuaternion.Send(objectToSignal, signalName, signalData);
+      uScript_ReceiveSignalQuaternion.Send(objectToSignal != null ? objectToSignal : ParentObject, signalName, signalData);
    }
 }

@@ -32,15 +32,30 @@ public class uScript_ReceiveSignal : uScriptEvent
    }
 
    /// <summary>
-   /// Delivers the signal to every uScript_ReceiveSignal on the target (none when it is null).
+   /// Delivers the signal to every uScript_ReceiveSignal on the target and its active children (none
+   /// when it is null).
    /// </summary>
    public static void Send(GameObject target, string signal)
    {
-      if (target == null) return;
-      foreach (uScript_ReceiveSignal listener in target.GetComponents<uScript_ReceiveSignal>())
+      foreach (uScript_ReceiveSignal listener in Listeners<uScript_ReceiveSignal>(target))
       {
          listener.Receive(signal);
       }
+   }
+
+   /// <summary>
+   /// The listeners of kind T on the target itself and on its active children.
+   /// </summary>
+   public static System.Collections.Generic.List<T> Listeners<T>(GameObject target)
+   {
+      System.Collections.Generic.List<T> listeners = new System.Collections.Generic.List<T>();
+      if (target == null) return listeners;
+      listeners.AddRange(target.GetComponents<T>());
+      foreach (Transform child in target.transform)
+      {
+         listeners.AddRange(child.gameObject.GetComponentsInChildren<T>());
+      }
+      return listeners;
    }
 }
 
@@ -78,13 +93,12 @@ public class uScript_ReceiveSignalData<T> : uScriptEvent
    }
 
    /// <summary>
-   /// Delivers the signal and its value to every listener of this kind on the target (none when
-   /// it is null).
+   /// Delivers the signal and its value to every listener of this kind on the target and its
+   /// active children (none when it is null).
    /// </summary>
    public static void Send(GameObject target, string signal, T eventData)
    {
-      if (target == null) return;
-      foreach (uScript_ReceiveSignalData<T> listener in target.GetComponents<uScript_ReceiveSignalData<T>>())
+      foreach (uScript_ReceiveSignalData<T> listener in uScript_ReceiveSignal.Listeners<uScript_ReceiveSignalData<T>>(target))
       {
          listener.Receive(signal, eventData);
       }

@@ -105,7 +105,7 @@ public class FlightTests
     public void TheCraftGraphThrustsTheHoveringCraftForwardWhileSteeringPushesItSideways()
     {
         Fresh();
-        Ground();
+        GameObject ground = Ground();
         Handling(6f);
         PersistentData data = PersistentData.Instance;
         data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
@@ -155,8 +155,9 @@ public class FlightTests
         }
 
         Vector3 afterKnock = body.transform.position;
-        // A surface turned 30 degrees: the thrust follows the surface's forward.
-        uScript_ReceiveSignalQuaternion.Send(craft, "SurfaceOrientation", Quaternion.Euler(0f, 30f, 0f));
+        // The ground turned 30 degrees: MultiNodeHovering sends the surface's orientation to its own
+        // object and the thrust follows the surface's forward.
+        ground.transform.rotation = Quaternion.Euler(0f, 30f, 0f);
         EngineLoop.Step(600);
         Vector3 along = new Vector3(body.velocity.x, 0f, body.velocity.z);
 
@@ -239,6 +240,7 @@ public class FlightTests
         GameObject voxelData = null;
         voxel.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
         {
+            if (e.Signal != "RigidBodyEnable") return;
             voxelSignal = e.Signal;
             voxelData = e.EventData;
             uScript_ReceiveSignalGameObject.Send(e.EventData, "ConnectionLost", voxel);

@@ -30,7 +30,8 @@ public class StoreTests
     {
         Fresh();
         GoogleIAB.TestRegisterProduct("coins_1000", "1000 Coins (Example)", "A bag of coins", "$0.99", 990000, "USD");
-        // What Load does: start billing, mark the coin packs consumable, ask for the product list.
+        // Load starts billing and asks for the product list; no code of the game marks a product
+        // consumable, so the test does it through the node.
         new uScriptAct_GB_Init().In();
         new uScriptAct_GB_SetProductsConsumable().In(new[] { "coins_1000" }, true);
         new uScriptAct_GB_RequestProductData().In(new[] { "coins_1000", "coins_5000" });
@@ -53,6 +54,12 @@ public class StoreTests
         bankItem.PriceLabel = Label("Price");
         bankItem.BankItemObj = new GameObject("Shown");
         bankItem.BankItemObj.SetActive(false);
+        GameObject buy = new GameObject("BuyButton");
+        buy.transform.SetParent(item.transform, false);
+        ButtonSignal_Component buySignal = buy.AddComponent<ButtonSignal_Component>();
+        buySignal.Button = buy;
+        buySignal.SignalName = "PurchaseCoins";
+        buySignal.SignalTarget = item;
         bank.SetActive(true);
         item.SetActive(true);
         EngineLoop.Step();
@@ -62,11 +69,13 @@ public class StoreTests
         Assert.Equal("$0.99", bankItem.PriceLabel.GetComponent<UILabel>().text);
         Assert.Equal("0", bankSystem.CoinDisplay.GetComponent<UILabel>().text);
 
-        // The buy node BankItem uses: the store answers unpaid (cancelled).
-        new uScriptAct_GB_PurchaseProduct().In("coins_1000", 1);
+        // A tap on the item's buy button: with the network reachable BankItem asks the store, which
+        // answers unpaid (cancelled); the coins stay as they were.
+        UICamera.SendClick(buy);
         EngineLoop.Step(3);
         Assert.Equal(new[] { "aborted" }, purchases.ToArray());
         Assert.Equal("0", bankSystem.CoinDisplay.GetComponent<UILabel>().text);
+        Assert.Equal(0, PersistentData.Instance.GetInt("Coins", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, 0));
 
         // Paid by the test's own call: reported once, after the coin pack is consumed.
         GoogleIAB.TestSucceedNextPurchase("coins_1000");
