@@ -379,6 +379,14 @@
         private int logic_uScriptAct_GetPersistentDataInt_defaultValue_125 = (int)0;
         private int logic_uScriptAct_GetPersistentDataInt_valueData_125;
         private bool logic_uScriptAct_GetPersistentDataInt_Out_125 = true;
+        // Rebuilt: no node set local_ModelName, so "Durability0" was always read. Node 418 reads the
+        // last loaded model from GameplayCounts as HoverCraft (597) and ForceControlHovering (153) do.
+        private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_418 = new uScriptAct_GetPersistentDataString( );
+        private string logic_uScriptAct_GetPersistentDataString_keyName_418 = "LastLoadedModel";
+        private string logic_uScriptAct_GetPersistentDataString_collection_418 = "GameplayCounts";
+        private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_418 = PersistentData.DataType.Temporary;
+        private string logic_uScriptAct_GetPersistentDataString_defaultValue_418 = System.String.Empty;
+        private string logic_uScriptAct_GetPersistentDataString_valueData_418 = System.String.Empty;
         private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_126 = new uScriptCon_CompareString( );
         private string logic_uScriptCon_CompareString_A_126 = System.String.Empty;
         private string logic_uScriptCon_CompareString_B_126 = System.String.Empty;
@@ -2719,9 +2727,19 @@
 
             if ( local_Same_127_Bool == true )
             {
-                Relay_In_125();
+                Relay_In_418();
             }
         } // Relay_In_126()
+
+        private void Relay_In_418()
+        {
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_418.In( logic_uScriptAct_GetPersistentDataString_keyName_418, logic_uScriptAct_GetPersistentDataString_collection_418, logic_uScriptAct_GetPersistentDataString_type_418, logic_uScriptAct_GetPersistentDataString_defaultValue_418, out logic_uScriptAct_GetPersistentDataString_valueData_418 );
+            local_ModelName_System_String = logic_uScriptAct_GetPersistentDataString_valueData_418;
+            if ( logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_418.Out == true )
+            {
+                Relay_In_125();
+            }
+        } // Relay_In_418()
 
         /// <summary>
         /// OnCustomEvent

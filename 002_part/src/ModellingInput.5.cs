@@ -255,7 +255,8 @@ public partial class ModellingInput : uScriptLogic
    private int logic_uScriptAct_QualitySettingsGetLevel_qualityLevel_279 = (int) 0;
    private uScriptAct_QualitySettingsGetLevel logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_279 = new uScriptAct_QualitySettingsGetLevel( );
    private UnityEngine.GameObject logic_uScriptAct_SendSignalColor_objectToSignal_251 = default(UnityEngine.GameObject);
-   private UnityEngine.Color logic_uScriptAct_SendSignalColor_signalData_251 = new UnityEngine.Color( (float)0, (float)0, (float)0, (float)1 );
+   // Remove mode puts the manager back on white, its DefaultColor (a guess; black made the next voxel black).
+   private UnityEngine.Color logic_uScriptAct_SendSignalColor_signalData_251 = new UnityEngine.Color( (float)1, (float)1, (float)1, (float)1 );
    private string logic_uScriptAct_SendSignalColor_signalName_251 = "";
    private uScriptAct_SendSignalColor logic_uScriptAct_SendSignalColor_uScriptAct_SendSignalColor_251 = new uScriptAct_SendSignalColor( );
    private UnityEngine.GameObject logic_uScriptAct_SendSignalString_objectToSignal_292 = default(UnityEngine.GameObject);

@@ -4,11 +4,14 @@ using UnityEngine;
 /// One voxel of a model: a unit cube mesh whose vertex colours carry the voxel's colour. MeshColor
 /// recolours the mesh; SpriteName is shown by the UISprite the voxel carries, where it has one.
 /// The voxel answers the signals that VoxelManagement and VoxelManagementIO send it: SetColor,
-/// SetSprite, SetAttachTime, SetCollection, Detach/DetachNoCollision (move to a place in the model),
-/// Recall (back under the pool's owner), Attach/AttachNoInterp (out of the model), and
-/// GetColor/SaveModel (reply with VoxelColor, and for SaveModel VoxelPosition, to the object that
-/// asked). A voxel placed in the model counts itself in "VoxelsCurrent" of the
-/// collection that SetCollection names, which is the count VoxelManagementIO waits for when saving.
+/// SetSprite, SetSpecialType, SetAttachTime, Detach/DetachNoCollision (move to a place in the model),
+/// Recall (back under the pool's owner), and GetColor/SaveModel (reply with VoxelColor, and for
+/// SaveModel VoxelPosition, to the object that asked). The manager itself counts the voxels placed
+/// in the model ("VoxelsCurrent").
+/// In play it answers the craft (HoverCraft, HoverCraftCollisionHandling): SetupForGameplay is
+/// answered with RegisterPowerNode by a power core (special type 2, the manager's power core
+/// colour); RigidBodyEnable, sent to the voxels near an impact, makes it a loose body that reports
+/// RigidBodyEnabled and then ConnectionLost; Dismiss puts a loose voxel away.
 /// </summary>
 [AddComponentMenu("Voxel/Voxel")]
 public class Voxel : MeshExportBehavior
@@ -46,8 +49,7 @@ public class Voxel : MeshExportBehavior
 	private Vector3 moveFrom;
 	private Vector3 moveTo;
 	private float moveElapsed = -1.0f;
-	private string collection = string.Empty;
-	private bool counted = false;
+	private int specialType = 0;
 
 	void Awake()
 	{
@@ -58,6 +60,7 @@ public class Voxel : MeshExportBehavior
 		Listen<uScript_ReceiveSignalVector3>().OnReceiveSignal += OnSignalVector3;
 		Listen<uScript_ReceiveSignalFloat>().OnReceiveSignal += OnSignalFloat;
 		Listen<uScript_ReceiveSignalString>().OnReceiveSignal += OnSignalString;
+		Listen<uScript_ReceiveSignalInt>().OnReceiveSignal += OnSignalInt;
 	}
 
 	private T Listen<T>() where T : Component
@@ -80,13 +83,37 @@ public class Voxel : MeshExportBehavior
 			moveElapsed = -1.0f;
 			transform.parent = (e.EventData != null) ? e.EventData.transform : null;
 		}
+		if (e.Signal == "SetupForGameplay" && specialType == 2)
+			uScript_ReceiveSignalGameObject.Send(e.EventData, "RegisterPowerNode", gameObject);
+		if (e.Signal == "RigidBodyEnable")
+			BreakLoose(e.EventData);
 	}
 
-	// Attached back to the pool, the voxel is no longer part of the model.
+	// Knocked off the craft: the voxel falls as its own body, and the craft gives it the impact's
+	// push (RigidBodyEnabled) and takes it into the debris (ConnectionLost).
+	private void BreakLoose(GameObject craft)
+	{
+		moveElapsed = -1.0f;
+		Rigidbody body = GetComponent<Rigidbody>();
+		if (body == null)
+			body = gameObject.AddComponent<Rigidbody>();
+		body.isKinematic = false;
+		body.useGravity = true;
+		uScript_ReceiveSignalGameObject.Send(craft, "RigidBodyEnabled", gameObject);
+		uScript_ReceiveSignalGameObject.Send(craft, "ConnectionLost", gameObject);
+	}
+
+	// Debris beyond the craft's limit is put away.
 	private void OnSignal(object sender, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
 	{
-		if (e.Signal == "Attach" || e.Signal == "AttachNoInterp")
-			Count(false);
+		if (e.Signal == "Dismiss")
+			gameObject.SetActive(false);
+	}
+
+	private void OnSignalInt(object sender, uScript_ReceiveSignalInt.ReceiveSignalEventArgs e)
+	{
+		if (e.Signal == "SetSpecialType")
+			specialType = e.EventData;
 	}
 
 	// The voxel's place in the model: where it is, or where it is moving to.
@@ -105,14 +132,11 @@ public class Voxel : MeshExportBehavior
 
 	private void OnSignalVector3(object sender, uScript_ReceiveSignalVector3.ReceiveSignalEventArgs e)
 	{
-		if (e.Signal == "Attach")
-			Count(false);
 		if (e.Signal != "Detach" && e.Signal != "DetachNoCollision")
 			return;
 		moveFrom = transform.position;
 		moveTo = e.EventData;
 		moveElapsed = 0.0f;
-		Count(true);
 		if (attachTime <= 0.0f)
 			Move(1.0f);
 	}
@@ -127,17 +151,6 @@ public class Voxel : MeshExportBehavior
 	{
 		if (e.Signal == "SetSprite")
 			SpriteName = e.EventData;
-		if (e.Signal == "SetCollection")
-			collection = e.EventData;
-	}
-
-	private void Count(bool placed)
-	{
-		if (placed == counted || string.IsNullOrEmpty(collection))
-			return;
-		counted = placed;
-		int current = PersistentData.Instance.GetInt("VoxelsCurrent", collection, PersistentData.DataType.Temporary, 0);
-		PersistentData.Instance.SetInt("VoxelsCurrent", collection, PersistentData.DataType.Temporary, current + (placed ? 1 : -1));
 	}
 
 	// A detached voxel moves to its place in the model over the attach time.

@@ -4,6 +4,11 @@ using UnityEngine;
 /// The rest of the graph: its variables and socket fields (the ones its relays use that no other
 /// piece declares) and SyncUnityHooks. Strings used as names, keys and signals hold the name they
 /// are known by; values not set by a relay start at their type's default.
+/// The counts in DataCollection are Temporary, as VoxelManagementIO and FuelCounter read them:
+/// each spawn or removal adds its +1/-1 (551, 527) to "VoxelsCurrent" (548), the recalls take the
+/// recalled voxels off it (265, 467), and "VoxelsAvailable" (a guessed name) gets MaxVoxels less
+/// the placed ones (239) and the whole pool after a recall (249). "SetWorldOwner" (98) is the
+/// signal VoxelManagementIO sends with the model's parent.
 /// </summary>
 public partial class VoxelManagement : uScriptLogic
 {
@@ -65,11 +70,11 @@ public partial class VoxelManagement : uScriptLogic
    private string local_147_System_String = "RecallIterator";
    private string local_149_System_String = "SaveIterator";
    private string local_159_System_String = "Voxel";
-   private string local_231_System_String = "VoxelsCurrent";
+   private string local_231_System_String = "VoxelsAvailable";
    private string local_232_System_String = "VoxelsCurrent";
    private string local_237_System_String = "MaxVoxels";
    private string local_247_System_String = "VoxelsCurrent";
-   private string local_250_System_String = "VoxelsCurrent";
+   private string local_250_System_String = "VoxelsAvailable";
    private string local_255_System_String = "VoxelsCurrent";
    private string local_260_System_String = "VoxelsCurrent";
    private UnityEngine.Vector3 local_270_UnityEngine_Vector3 = default(UnityEngine.Vector3);
@@ -84,7 +89,7 @@ public partial class VoxelManagement : uScriptLogic
    private string local_530_System_String = "VoxelSpecialType{0}";
    private float local_541_System_Single = (float) 0;
    private float local_543_System_Single = (float) 100;
-   private string local_549_System_String = "VoxelSpecialType";
+   private string local_549_System_String = "VoxelsCurrent";
    private string local_609_System_String = "VoxelsLoaded";
    private UnityEngine.GameObject[] local_626_UnityEngine_GameObjectArray = new UnityEngine.GameObject[] {};
    private string local_629_System_String = "VoxelsCurrent";
@@ -92,7 +97,7 @@ public partial class VoxelManagement : uScriptLogic
    private string local_81_System_String = "VoxelCounts";
    private string local_84_System_String = "MaxVoxels";
    private string local_85_System_String = "VoxelCounts";
-   private string local_98_System_String = "ParentVoxels";
+   private string local_98_System_String = "SetWorldOwner";
    private int local_ActiveCount_System_Int32 = (int) 0;
    private int local_AllocateCount_System_Int32 = (int) 0;
    private UnityEngine.GameObject[] local_AllocatedVoxels_UnityEngine_GameObjectArray = new UnityEngine.GameObject[] {};
@@ -200,7 +205,7 @@ public partial class VoxelManagement : uScriptLogic
    private string logic_uScriptAct_AddToPersistentDataInt_keyName_536 = "";
    private string logic_uScriptAct_AddToPersistentDataInt_keyName_548 = "";
    private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_536 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_548 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_548 = PersistentData.DataType.Temporary;
    private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_536 = new uScriptAct_AddToPersistentDataInt( );
    private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_548 = new uScriptAct_AddToPersistentDataInt( );
    private int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_536 = (int) 0;
@@ -330,13 +335,13 @@ public partial class VoxelManagement : uScriptLogic
    private string logic_uScriptAct_GetPersistentDataInt_keyName_6 = "";
    private string logic_uScriptAct_GetPersistentDataInt_keyName_64 = "";
    private string logic_uScriptAct_GetPersistentDataInt_keyName_82 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_10 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_230 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_10 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_230 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_238 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_258 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_459 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_258 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_459 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_6 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_64 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_64 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_82 = default(PersistentData.DataType);
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_10 = new uScriptAct_GetPersistentDataInt( );
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_230 = new uScriptAct_GetPersistentDataInt( );
@@ -693,12 +698,12 @@ public partial class VoxelManagement : uScriptLogic
    private string logic_uScriptAct_SetPersistentDataInt_keyName_276 = "";
    private string logic_uScriptAct_SetPersistentDataInt_keyName_467 = "";
    private string logic_uScriptAct_SetPersistentDataInt_keyName_628 = "";
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_239 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_249 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_265 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_239 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_249 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_265 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_276 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_467 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_628 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_467 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataInt_type_628 = PersistentData.DataType.Temporary;
    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_239 = new uScriptAct_SetPersistentDataInt( );
    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_249 = new uScriptAct_SetPersistentDataInt( );
    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_265 = new uScriptAct_SetPersistentDataInt( );

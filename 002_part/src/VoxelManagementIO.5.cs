@@ -689,8 +689,8 @@ public partial class VoxelManagementIO : uScriptLogic
       }
    
    /// <summary>
-   /// Routes model signals: a game model, a user model or a delete. Any other signal name matches
-   /// none of them and does nothing.
+   /// Routes model signals: a game model, a user model, a delete or a name typed in a file dialog
+   /// (SetModelName, 419). Any other signal name matches none of them and does nothing.
    /// </summary>
    private void Relay_In_194()
       {
@@ -698,10 +698,12 @@ public partial class VoxelManagementIO : uScriptLogic
          this.logic_uScriptCon_StringSwitchSingleArgument_A_194 = this.local_GameModel_System_String;
          this.logic_uScriptCon_StringSwitchSingleArgument_B_194 = this.local_UserModel_System_String;
          this.logic_uScriptCon_StringSwitchSingleArgument_C_194 = this.local_DeleteModel_System_String;
+         this.logic_uScriptCon_StringSwitchSingleArgument_D_194 = this.local_SetModelName_System_String;
          this.logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_194.In(logic_uScriptCon_StringSwitchSingleArgument_Target_194, logic_uScriptCon_StringSwitchSingleArgument_A_194, logic_uScriptCon_StringSwitchSingleArgument_B_194, logic_uScriptCon_StringSwitchSingleArgument_C_194, logic_uScriptCon_StringSwitchSingleArgument_D_194);
          bool test_0 = this.logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_194.AMatch;
          bool test_1 = this.logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_194.BMatch;
          bool test_2 = this.logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_194.CMatch;
+         bool test_3 = this.logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_194.DMatch;
          if ( test_0 == true )
          {
             this.Relay_In_196();
@@ -713,6 +715,10 @@ public partial class VoxelManagementIO : uScriptLogic
          if ( test_2 == true )
          {
             this.Relay_In_408();
+         }
+         if ( test_3 == true )
+         {
+            this.Relay_In_419();
          }
       }
    

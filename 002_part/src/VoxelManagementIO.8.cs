@@ -327,4 +327,27 @@ public partial class VoxelManagementIO : uScriptLogic
       logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_415.In(logic_uScriptAct_GetPersistentDataString_keyName_415, logic_uScriptAct_GetPersistentDataString_collection_415, logic_uScriptAct_GetPersistentDataString_type_415, logic_uScriptAct_GetPersistentDataString_defaultValue_415, out logic_uScriptAct_GetPersistentDataString_valueData_415);
       local_PreviewBasePath_System_String = logic_uScriptAct_GetPersistentDataString_valueData_415;
    }
+
+   // Rebuilt join: "SetModelName", the name typed in FileDialogSave (11/31/46) or FileDialogLoad (10),
+   // takes the switch's free D input. The name becomes the save name (an empty one leaves the save
+   // to the default name, 221 -> 223) and, as for SetUserModelName (198 -> 191), the last loaded
+   // user model, which a following LoadModel reads.
+   private string local_SetModelName_System_String = "SetModelName";
+   private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_419 = new uScriptAct_SetString( );
+   private string logic_uScriptAct_SetString_Value_419 = "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_419 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_419 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_419 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_419 = "";
+
+   private void Relay_In_419()
+   {
+      logic_uScriptAct_SetString_Value_419 = local_SignalString_System_String;
+      logic_uScriptAct_SetString_uScriptAct_SetString_419.In(logic_uScriptAct_SetString_Value_419, logic_uScriptAct_SetString_ToUpperCase_419, logic_uScriptAct_SetString_ToLowerCase_419, logic_uScriptAct_SetString_TrimWhitespace_419, out logic_uScriptAct_SetString_Target_419);
+      local_SaveModelName_System_String = logic_uScriptAct_SetString_Target_419;
+      if ( logic_uScriptAct_SetString_uScriptAct_SetString_419.Out == true )
+      {
+         Relay_In_198();
+      }
+   }
 }

@@ -210,9 +210,9 @@ public class FlightTests
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
-    // The craft's one voxel answers the freeing as a voxel piece does (it reports its lost connection);
-    // the collision graph drops it to the debris, the craft finds its model empty and ends the run,
-    // and the score system keeps the run's score.
+    // The craft's one voxel, freed by the impact, becomes a loose body and reports its lost
+    // connection (Voxel.cs); the collision graph drops it to the debris, the craft finds its model
+    // empty and ends the run, and the score system keeps the run's score.
     [Fact]
     public void HittingAnObstacleFreesTheVoxelsNearItAndTheEmptiedCraftEndsTheRun()
     {
@@ -236,15 +236,7 @@ public class FlightTests
         voxel.transform.SetParent(model.transform, false);
         voxel.transform.localPosition = new Vector3(0f, 0f, 0.9f);
         voxel.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
-        string voxelSignal = null;
-        GameObject voxelData = null;
-        voxel.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
-        {
-            if (e.Signal != "RigidBodyEnable") return;
-            voxelSignal = e.Signal;
-            voxelData = e.EventData;
-            uScript_ReceiveSignalGameObject.Send(e.EventData, "ConnectionLost", voxel);
-        };
+        voxel.AddComponent<Voxel>();
         GameObject listener = new GameObject("ImpactListener");
         float magnitude = -1f;
         listener.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "HoverCraftImpactMagnitude") magnitude = e.EventData; };
@@ -272,9 +264,8 @@ public class FlightTests
         EngineLoop.Step(200);
 
         Assert.InRange(magnitude, 9f, 11f);
-        Assert.Equal("RigidBodyEnable", voxelSignal);
-        Assert.Same(craft, voxelData);
         Assert.Same(debris.transform, voxelParent);
+        Assert.False(voxel.GetComponent<Rigidbody>().isKinematic);
         Assert.True(body.isKinematic);
         // 1000 travelled over the score's distance divider of 10.
         Assert.Equal(100f, data.GetFloat("LastScore", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, -1f));

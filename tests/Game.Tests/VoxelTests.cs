@@ -109,6 +109,39 @@ public class VoxelTests
         Assert.NotEqual(world.transform, placed.transform.parent);
     }
 
+    static int Count(string key)
+    {
+        return PersistentData.Instance.GetInt(key, "VoxelCounts", PersistentData.DataType.Temporary, -1);
+    }
+
+    // Four voxels in a row, red then blue, the two blue ones removed, then one more added: the
+    // manager's counts follow each change and the voxel after remove mode takes the default white.
+    [Fact]
+    public void PlacingRemovingAndRecolouringKeepTheModelAndItsCounts()
+    {
+        BuildModellingScene();
+        GameObject manager = input.GetComponent<ModellingInput_Component>().VoxelManager;
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
+        for (int i = 0; i < 4; i++)
+        {
+            uScript_ReceiveSignalColor.Send(manager, "SetColor", i < 2 ? Color.red : Color.blue);
+            Tap(new Vector3(0.5f + i, 0, 0), Vector3.right);
+        }
+        int placed = Count("VoxelsCurrent");
+        uScript_ReceiveSignal.Send(input, "SetModeRemove");
+        Tap(new Vector3(4.5f, 0, 0), Vector3.right);
+        Tap(new Vector3(3.5f, 0, 0), Vector3.right);
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
+        Tap(new Vector3(2.5f, 0, 0), Vector3.right);
+
+        Voxel[] model = world.GetComponentsInChildren<Voxel>().OrderBy(v => v.transform.localPosition.x).ToArray();
+        Assert.Equal(4, placed);
+        Assert.Equal(new[] { Color.red, Color.red, Color.white }, model.Select(v => v.MeshColor).ToArray());
+        Assert.Equal(new[] { 1f, 2f, 3f }, model.Select(v => v.transform.localPosition.x).ToArray());
+        Assert.Equal(3, Count("VoxelsCurrent"));
+        Assert.Equal(17, Count("VoxelsAvailable"));
+    }
+
     [Fact]
     public void ASavedModelIsWrittenUnderTheDataFolderAndLoadsBackTheSameVoxels()
     {
