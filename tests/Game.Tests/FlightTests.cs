@@ -210,9 +210,9 @@ public class FlightTests
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
-    // The craft's one voxel, freed by the impact, becomes a loose body and reports its lost
-    // connection (Voxel.cs); the collision graph drops it to the debris, the craft finds its model
-    // empty and ends the run, and the score system keeps the run's score.
+    // The craft's two voxels, freed by the impact within the model's durability reach, become loose
+    // bodies and report their lost connection (Voxel.cs); the collision graph drops them to the
+    // debris, the craft finds its model empty and ends the run, and the score system keeps the score.
     [Fact]
     public void HittingAnObstacleFreesTheVoxelsNearItAndTheEmptiedCraftEndsTheRun()
     {
@@ -231,12 +231,21 @@ public class FlightTests
         craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
         GameObject model = new GameObject("Model");
         model.transform.SetParent(craft.transform, false);
-        GameObject voxel = new GameObject("Voxel");
-        voxel.layer = 9;
-        voxel.transform.SetParent(model.transform, false);
-        voxel.transform.localPosition = new Vector3(0f, 0f, 0.9f);
-        voxel.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
-        voxel.AddComponent<Voxel>();
+        GameObject voxel = null, rear = null;
+        for (int i = 0; i < 2; i++)
+        {
+            rear = new GameObject("Voxel" + i);
+            rear.layer = 9;
+            rear.transform.SetParent(model.transform, false);
+            rear.transform.localPosition = new Vector3(0f, 0f, 0.9f - 0.6f * i);
+            rear.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
+            rear.AddComponent<Voxel>();
+            voxel = voxel ?? rear;
+        }
+        // The model's durability level 2 gives the impact a reach of 1, enough for the rear voxel.
+        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
+        data.SetInt("LevelDurability", "Racer", PersistentData.DataType.Persistent, 2);
+        data.SetFloat("Durability2", "Upgrades", PersistentData.DataType.Temporary, 1f);
         GameObject listener = new GameObject("ImpactListener");
         float magnitude = -1f;
         listener.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "HoverCraftImpactMagnitude") magnitude = e.EventData; };
@@ -260,11 +269,12 @@ public class FlightTests
         EngineLoop.Step(2);
         body.velocity = new Vector3(0f, 0f, 10f);
         EngineLoop.Step(40);
-        Transform voxelParent = voxel.transform.parent;
+        Transform voxelParent = voxel.transform.parent, rearParent = rear.transform.parent;
         EngineLoop.Step(200);
 
         Assert.InRange(magnitude, 9f, 11f);
         Assert.Same(debris.transform, voxelParent);
+        Assert.Same(debris.transform, rearParent);
         Assert.False(voxel.GetComponent<Rigidbody>().isKinematic);
         Assert.True(body.isKinematic);
         // 1000 travelled over the score's distance divider of 10.
