@@ -4,8 +4,9 @@ using UnityEngine;
 /// The rest of the graph: its variables and socket fields (the ones its relays use that no other
 /// piece declares), the event handlers and lifecycle methods. Strings used as names, keys and
 /// signals hold the name they are known by; values not set by a relay start at their type's
-/// default.
+/// default. Serializable as the other graphs are, so an instantiated item gets its own copy.
 /// </summary>
+[System.Serializable]
 public partial class FileDialogItem : uScriptLogic
 {
    // Exposed for the scene (the component shows them); no relay reads them.

@@ -143,41 +143,105 @@ public class VoxelTests
     }
 
     [Fact]
-    public void ASavedModelIsWrittenUnderTheDataFolderAndLoadsBackTheSameVoxels()
+    public void ASaveWithAnEmptyNameIsWrittenUnderTheDefaultName()
+    {
+        BuildModellingScene(true);
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+
+        // No name typed: the save takes the localized default name with the saved-file count.
+        Localization.instance.Set("English", new System.Collections.Generic.Dictionary<string, string> { { "DefaultHovercraftName", "Hovercraft{0}" } });
+        SaveThroughDialog("");
+        EngineLoop.SendApplicationPause(true);
+        string name = PersistentData.Instance.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "");
+        Assert.Equal("Hovercraft1", name);
+        Assert.NotEmpty(Directory.GetFiles(dataFolder, name + "_*", SearchOption.AllDirectories));
+    }
+
+    // The save dialog with the name in its text label; a release of its Save button saves.
+    void SaveThroughDialog(string typed)
+    {
+        GameObject dialog = new GameObject("SaveDialog");
+        dialog.SetActive(false);
+        FileDialogSave_Component save = dialog.AddComponent<FileDialogSave_Component>();
+        save.FileManager = files;
+        save.TextInput = new GameObject("NameInput");
+        save.TextInput.AddComponent<UILabel>().text = typed;
+        save.ButtonSave = new GameObject("SaveButton");
+        dialog.SetActive(true);
+        Steps(2);
+        UICamera.SendPress(save.ButtonSave, true);
+        UICamera.SendPress(save.ButtonSave, false);
+        Steps(5);
+    }
+
+    // The load dialog as a menu panel, with the file list in its panel: the list makes one item
+    // per saved model under the wrap content.
+    GameObject OpenLoadDialog(out GameObject content)
+    {
+        GameObject dialog = new GameObject("LoadDialog");
+        dialog.SetActive(false);
+        GameObject panel = new GameObject("Panel");
+        panel.transform.parent = dialog.transform;
+        GameObject scroll = new GameObject("FileList");
+        scroll.transform.parent = panel.transform;
+        content = new GameObject("Content");
+        content.transform.parent = scroll.transform;
+        content.AddComponent<UIWrapContent>();
+        GameObject item = new GameObject("FileItemPrefab");
+        item.AddComponent<BoxCollider>();
+        FileDialogItem_Component itemGraph = item.AddComponent<FileDialogItem_Component>();
+        itemGraph.ActionCollider = item;
+        itemGraph.FocusTarget = new GameObject("Focus");
+        itemGraph.FocusTarget.transform.parent = item.transform;
+        FileDialogListWrapping_Component list = scroll.AddComponent<FileDialogListWrapping_Component>();
+        list.ScrollView = scroll;
+        list.ContentRoot = content;
+        list.FileItemPrefab = item;
+        MenuHandler_Component menu = dialog.AddComponent<MenuHandler_Component>();
+        menu.MenuPanel = panel;
+        menu.SignalOnClose = dialog;
+        FileDialogLoad_Component load = dialog.AddComponent<FileDialogLoad_Component>();
+        load.DialogPanel = panel;
+        load.FileList = scroll;
+        load.LoadFileManager = files;
+        load.EditFileManager = files;
+        load.LoadSignalHandler = files;
+        load.TextInput = new GameObject("NameInput");
+        load.TextInput.AddComponent<UILabel>();
+        load.ButtonLoad = new GameObject("LoadButton");
+        dialog.SetActive(true);
+        Steps(5);
+        return dialog;
+    }
+
+    static FileDialogItem_Component[] Items(GameObject content)
+    {
+        return content.GetComponentsInChildren<FileDialogItem_Component>();
+    }
+
+    [Fact]
+    public void AModelSavedUnderATypedNameIsListedByTheLoadDialogAndLoadsBack()
     {
         BuildModellingScene(true);
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
         Tap(new Vector3(1.5f, 0, 0), Vector3.right);
         string placed = ModelPlaces();
-
-        // No model name given: the save takes the localized default name with the saved-file count.
-        Localization.instance.Set("English", new System.Collections.Generic.Dictionary<string, string> { { "DefaultHovercraftName", "Hovercraft{0}" } });
-        uScript_ReceiveSignal.Send(files, "SaveModel");
-        Steps(5);
-        EngineLoop.SendApplicationPause(true);
-        string name = PersistentData.Instance.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "");
-        Assert.Equal("Hovercraft1", name);
-        Assert.NotEmpty(Directory.GetFiles(dataFolder, name + "_*", SearchOption.AllDirectories));
-
-        // A third voxel, then opening the saved model in the load dialog puts back the two saved ones.
-        // The file list (FileDialogListWrapping) is not in the build: the test raises its item's
-        // "UserFileOpen" event and the menu's "MenuClosed" answer itself.
+        SaveThroughDialog("Racer");
         Tap(new Vector3(0.5f, 0, 0), Vector3.up);
-        Assert.Equal(3, world.transform.childCount);
-        GameObject dialog = new GameObject("LoadDialog");
-        GameObject panel = new GameObject("Panel");
-        panel.transform.parent = dialog.transform;
-        FileDialogLoad_Component load = dialog.AddComponent<FileDialogLoad_Component>();
-        load.DialogPanel = panel;
-        load.LoadFileManager = files;
-        load.LoadSignalHandler = files;
-        Steps(2);
-        uScriptCustomEvent.BroadcastCustomEvent("UserFileOpen", name, typeof(string), panel, uScriptCustomEvent.SendGroup.Parents);
-        Steps(2);
-        uScript_ReceiveSignal.Send(dialog, "MenuClosed");
+
+        GameObject content;
+        GameObject dialog = OpenLoadDialog(out content);
+        FileDialogItem_Component[] items = Items(content);
+        Assert.Equal(new[] { "Racer" }, items.Select(i => i.CurrentFileName).ToArray());
+        // A tap on the item puts its name in the dialog's text; the Load button loads that name.
+        UICamera.SendClick(items[0].gameObject);
+        GameObject loadButton = dialog.GetComponent<FileDialogLoad_Component>().ButtonLoad;
+        UICamera.SendPress(loadButton, true);
+        UICamera.SendPress(loadButton, false);
         Steps(30);
-        Assert.Equal(2, world.transform.childCount);
+
         Assert.Equal(placed, ModelPlaces());
     }
 
