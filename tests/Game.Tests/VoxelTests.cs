@@ -245,6 +245,69 @@ public class VoxelTests
         Assert.Equal(placed, ModelPlaces());
     }
 
+    // The play scene on the same data folder: a craft whose model the file manager fills from the
+    // pool of a voxel manager that does no modelling, launched along z with the speed upgrade 4.
+    [Fact]
+    public void ASavedModelLoadsOntoTheCraftAndFlies()
+    {
+        BuildModellingScene(true);
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+        Tap(new Vector3(1.5f, 0, 0), Vector3.right);
+        Tap(new Vector3(1.5f, 0, 0), Vector3.up);
+        string placed = ModelPlaces();
+        SaveThroughDialog("Racer");
+        EngineLoop.SendApplicationPause(true);
+
+        EngineLoop.Reset();
+        Application.persistentDataPath = dataFolder;
+        PersistentData data = PersistentData.Instance;
+        data.Load();
+        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
+        data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
+        data.SetFloat("Speed1", "Upgrades", PersistentData.DataType.Temporary, 4f);
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        craft.AddComponent<Rigidbody>().useGravity = false;
+        world = new GameObject("Model");
+        world.transform.SetParent(craft.transform, false);
+        GameObject root = new GameObject("GameplayEventRoot");
+        HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
+        hover.GameplayEventRoot = root;
+        hover.ModelObject = world;
+        hover.ConstantForceObj = craft;
+        hover.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 1f));
+        craft.SetActive(true);
+        GameObject prefab = new GameObject("VoxelPrefab");
+        prefab.AddComponent<Voxel>();
+        prefab.AddComponent<BoxCollider>();
+        prefab.SetActive(false);
+        files = new GameObject("VoxelIO");
+        GameObject manager = new GameObject("VoxelManager");
+        manager.transform.parent = files.transform;
+        VoxelManagement_Component voxels = manager.AddComponent<VoxelManagement_Component>();
+        voxels.VoxelPrefab = prefab;
+        voxels.ModelingIsEnabled = false;
+        VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
+        io.VoxelManager = manager;
+        io.ModelParent = world;
+        io.RecallListener = manager;
+        io.NotifyOnLoad = craft;
+        Steps(5);
+        uScriptCustomEvent.BroadcastCustomEvent("LoadVoxels", files, typeof(GameObject), files, uScriptCustomEvent.SendGroup.All);
+        Steps(60);
+        uScript_ReceiveSignal.Send(files, "LoadModel");
+        Steps(30);
+        string loaded = ModelPlaces();
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, root);
+        uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
+        Steps(200);
+
+        Assert.Equal(placed, loaded);
+        Assert.True(craft.transform.position.z > 5f, "flown z " + craft.transform.position.z);
+        Assert.Equal(placed, ModelPlaces());
+    }
+
     [Fact]
     public void DragTurnsTheViewAndTheWheelZoomsWithinItsLimits()
     {
