@@ -119,10 +119,11 @@ DailyScreen_previous = DailyScreen;
 		}
 
    // Relays whose links were lost: each runs its own node; where the node's successors are not
-   // known the flow ends here.
+   // known the flow ends here. The onward links that GameSummarySystem.17.cs rebuilds are marked.
    void Relay_OnReceiveSignal_39()
    {
       local_Signal_System_String = event_UnityEngine_GameObject_Signal_39;
+      Relay_In_40(); // rebuilt
    }
 
    void Relay_OffOut_59()
@@ -139,12 +140,14 @@ DailyScreen_previous = DailyScreen;
 
    void Relay_TurnOn_59()
    {
+      logic_uScriptAct_Toggle_Target_59 = new GameObject[] { ModelDisplay }; // rebuilt
       logic_uScriptAct_Toggle_uScriptAct_Toggle_59.TurnOn(logic_uScriptAct_Toggle_Target_59, logic_uScriptAct_Toggle_IgnoreChildren_59);
    }
 
    void Relay_OnReceiveSignal_63()
    {
       local_Signal_System_String = event_UnityEngine_GameObject_Signal_63;
+      Relay_In_61(); // rebuilt
    }
 
    void Relay_OffOut_68()
@@ -161,6 +164,7 @@ DailyScreen_previous = DailyScreen;
 
    void Relay_TurnOff_68()
    {
+      logic_uScriptAct_Toggle_Target_68 = new GameObject[] { ModelDisplay }; // rebuilt
       logic_uScriptAct_Toggle_uScriptAct_Toggle_68.TurnOff(logic_uScriptAct_Toggle_Target_68, logic_uScriptAct_Toggle_IgnoreChildren_68);
    }
 
@@ -180,11 +184,17 @@ DailyScreen_previous = DailyScreen;
    {
       logic_uScriptAct_GetPersistentDataInt_keyName_84 = local_85_System_String;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_84.In(logic_uScriptAct_GetPersistentDataInt_keyName_84, logic_uScriptAct_GetPersistentDataInt_collection_84, logic_uScriptAct_GetPersistentDataInt_type_84, logic_uScriptAct_GetPersistentDataInt_defaultValue_84, out logic_uScriptAct_GetPersistentDataInt_valueData_84);
+      local_Coins_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_84; // rebuilt
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_84.Out) Relay_In_79();
    }
 
    void Relay_In_89()
    {
+      logic_uScriptAct_Concatenate_A_89 = new object[] { local_GiftIn_System_String }; // rebuilt
+      logic_uScriptAct_Concatenate_B_89 = new object[] { local_TimeDelta_System_String };
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_89.In(logic_uScriptAct_Concatenate_A_89, logic_uScriptAct_Concatenate_B_89, logic_uScriptAct_Concatenate_Separator_89, out logic_uScriptAct_Concatenate_Result_89);
+      local_TimeTxt_System_String = logic_uScriptAct_Concatenate_Result_89;
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_89.Out) Relay_In_88();
    }
 
    void Relay_OnFixedUpdate_94()
@@ -197,6 +207,7 @@ DailyScreen_previous = DailyScreen;
 
    void Relay_OnUpdate_94()
    {
+      Relay_In_20(); // rebuilt
    }
 
    void Relay_OffOut_100()
@@ -205,6 +216,7 @@ DailyScreen_previous = DailyScreen;
 
    void Relay_OnOut_100()
    {
+      Relay_In_217(); // rebuilt
    }
 
    void Relay_ToggleOut_100()
@@ -213,6 +225,7 @@ DailyScreen_previous = DailyScreen;
 
    void Relay_TurnOn_100()
    {
+      logic_uScriptAct_Toggle_Target_100 = new GameObject[] { FreeCoinGift }; // rebuilt
       logic_uScriptAct_Toggle_uScriptAct_Toggle_100.TurnOn(logic_uScriptAct_Toggle_Target_100, logic_uScriptAct_Toggle_IgnoreChildren_100);
    }
 
@@ -384,6 +397,8 @@ DailyScreen_previous = DailyScreen;
    void Relay_In_256()
    {
       logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_256.In(out logic_uScriptAct_GetBundleVersion_version_256);
+      local_Version_System_String = logic_uScriptAct_GetBundleVersion_version_256; // rebuilt
+      if (logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_256.Out) Relay_In_268();
    }
 
    void Relay_OffOut_258()
@@ -439,17 +454,23 @@ DailyScreen_previous = DailyScreen;
 
    void Relay_In_274()
    {
+      logic_uScriptAct_GetPersistentDataTime_keyName_274 = local_275_System_String; // rebuilt
       logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_274.In(logic_uScriptAct_GetPersistentDataTime_keyName_274, logic_uScriptAct_GetPersistentDataTime_collection_274, logic_uScriptAct_GetPersistentDataTime_type_274, logic_uScriptAct_GetPersistentDataTime_relativeTime_274, out logic_uScriptAct_GetPersistentDataTime_timeString_274, logic_uScriptAct_GetPersistentDataTime_timeFormat_274, out logic_uScriptAct_GetPersistentDataTime_timeDifferential_274, out logic_uScriptAct_GetPersistentDataTime_hours_274, out logic_uScriptAct_GetPersistentDataTime_minutes_274, out logic_uScriptAct_GetPersistentDataTime_seconds_274);
+      if (logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_274.InPast) Relay_True_271(); // rebuilt
+      if (logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_274.InFuture) Relay_False_271();
    }
 
    void Relay_In_276()
    {
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_276.In();
+      if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_276.Out) Relay_False_271(); // rebuilt
    }
 
    void Relay_OnReceiveSignal_278()
    {
       local_Signal_System_String = event_UnityEngine_GameObject_Signal_278;
+      local_VidGift_System_Int32 = event_UnityEngine_GameObject_EventData_278; // rebuilt
+      Relay_In_279();
    }
 
    void Relay_OffOut_284()

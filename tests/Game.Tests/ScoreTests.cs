@@ -247,6 +247,52 @@ public class ScoreTests
     }
 
     [Fact]
+    public void TheSummaryCountsDownToTheFreeGiftAndShowsTheCoinsAWatchedVideoEarned()
+    {
+        PersistentData data = Fresh();
+        data.SetInt("Coins", Default, Persistent, 40);
+        data.SetString("AppIdGoogle", "Unity", Temporary, "1234567");
+        data.SetString("EarnCoinsGoogle", "Unity", Temporary, "rewardedVideo");
+        data.SetString("AdVideoP1", "Ads", Temporary, "Unity");
+        data.SetInt("CoinReward", "Ads", Temporary, 50);
+        GameObject ads = new GameObject("AdsManager");
+        ads.SetActive(false);
+        AdsManagerVideo_Component video = ads.AddComponent<AdsManagerVideo_Component>();
+        video.AdEventListener = new GameObject("AdListener");
+        video.InputBlocker = new GameObject("InputBlocker");
+        video.SoundManager = new GameObject("Sound");
+        ads.SetActive(true);
+        AdsInitialization_Component init = new GameObject("AdsInit").AddComponent<AdsInitialization_Component>();
+        init.ExposedVariables.Initialize();
+        init.ExposedVariables.Initialize();
+        EngineLoop.Step(2);
+
+        // The summary's earn button asks for the video on the summary's behalf, so the paid
+        // video's answer (VidWatched with its coins) comes back to the summary.
+        GameObject summaryObject = new GameObject("Game Summary");
+        summaryObject.SetActive(false);
+        GameSummarySystem_Component summary = summaryObject.AddComponent<GameSummarySystem_Component>();
+        summary.FreeGiftInLabel = Label("Gift In");
+        summary.EarnedCoinsLabel = Label("Earned");
+        summary.CoinDisplay = Label("Coins");
+        summary.CoinsToGoLabel = Label("To Go");
+        summary.GameFileUpSellIterator = new GameObject("UpSell Iterator");
+        VidButton_Component earn = summaryObject.AddComponent<VidButton_Component>();
+        earn.Button = new GameObject("Earn");
+        earn.AdsManager = ads;
+        summaryObject.SetActive(true);
+        EngineLoop.Step(3);
+        // The first gift comes GiftTimes[0] = 3 minutes after the first summary.
+        Assert.Matches("^summary gift in 00:0[23]:[0-5][0-9]$", Text(summary.FreeGiftInLabel));
+
+        uScript_ReceiveSignal.Send(summaryObject, "WatchVid");
+        EngineLoop.Step(5);
+        Assert.Equal("summary earned 50 summary coins", Text(summary.EarnedCoinsLabel));
+        Assert.Equal("90", Text(summary.CoinDisplay));
+        Assert.Equal("10 summary coins remain", Text(summary.CoinsToGoLabel));
+    }
+
+    [Fact]
     public void FreeCoinsArePaidWhenTheirTimeHasComeAndThenWaitForTheNextInterval()
     {
         PersistentData data = Fresh();

@@ -148,6 +148,67 @@ public class VoxelTests
         Assert.Equal(placed, ModelPlaces());
     }
 
+    // The run summary's model prize: the WinModel offer pays once, names the won model to the
+    // voxel IO, and the prize display builds its gift box of voxels that opens on the won model.
+    [Fact]
+    public void AWonModelIsPaidOnceNamedAndOpenedFromItsGiftBox()
+    {
+        const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
+        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
+        BuildModellingScene(true);
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+        Tap(new Vector3(1.5f, 0, 0), Vector3.right);
+        string placed = ModelPlaces();
+        uScript_ReceiveSignal.Send(files, "SaveModel");
+        Steps(5);
+        // The saved model stands in as the one game model (game models are constant data).
+        PersistentData data = PersistentData.Instance;
+        string saved = data.GetString("LastLoadedModel", "VoxelCounts", Persistent, "");
+        data.SetString("ModelData", "Prize", Temporary, data.GetString("ModelData", saved, Persistent, ""));
+        data.SetLong("Prize", "ModelCollections", Temporary, System.DateTime.UtcNow.ToBinary());
+        data.SetInt("Coins", "Default", Persistent, 250);
+        Tap(new Vector3(0.5f, 0, 0), Vector3.up);
+
+        GameObject summaryObject = new GameObject("Game Summary");
+        summaryObject.SetActive(false);
+        GameSummarySystem_Component summary = summaryObject.AddComponent<GameSummarySystem_Component>();
+        summary.VoxelManager = files;
+        summary.GameFileUpSellIterator = new GameObject("UpSell Iterator");
+        summary.GameFilePrizeIterator = new GameObject("Prize Iterator");
+        summary.NameLabel = new GameObject("Prize Name");
+        UILabel name = summary.NameLabel.AddComponent<UILabel>();
+        summary.ModelDisplay = new GameObject("Prize Display");
+        summary.ModelDisplay.SetActive(false);
+        GameSummaryModelPrize_Component prize = summary.ModelDisplay.AddComponent<GameSummaryModelPrize_Component>();
+        prize.VoxelManager = files;
+        prize.GameSummary = summaryObject;
+        prize.CountX = prize.CountY = prize.CountZ = 2;
+        prize.OffsetY = 5f;
+        prize.DelayOpening = prize.DelayPresentPrize = 0.5f;
+        prize.PrizeNameLabel = summary.NameLabel;
+        prize.Icon = new GameObject("Tap To Continue");
+        summaryObject.SetActive(true);
+        Steps(3);
+
+        uScript_ReceiveSignal.Send(summaryObject, "WinModel");
+        uScript_ReceiveSignal.Send(summaryObject, "WinModel");
+        Steps(2);
+        Assert.Equal(150, data.GetInt("Coins", "Default", Persistent, 0));
+        Assert.True(data.GetBool("Prize", "PurchasedModels", Persistent, false));
+        Assert.Equal("Prize", name.text);
+        Assert.Equal("Prize", data.GetString("LastLoadedModel", "VoxelCounts", Persistent, ""));
+        Assert.Equal(3 + 8, world.transform.childCount);
+        Assert.False(prize.Icon.activeSelf);
+
+        Steps(90);
+        Assert.Equal(placed, ModelPlaces());
+        Assert.True(summary.NameLabel.activeSelf);
+        UICamera.SendClick(prize.Icon);
+        Steps(2);
+        Assert.False(summary.ModelDisplay.activeSelf);
+    }
+
     [Fact]
     public void DragTurnsTheViewAndTheWheelZoomsWithinItsLimits()
     {
