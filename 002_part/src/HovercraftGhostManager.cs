@@ -429,6 +429,7 @@ public partial class HovercraftGhostManager : uScriptLogic
 							}
 		logic_uScriptAct_SendSignalString_objectToSignal_304 = HovercraftGhost;
 		logic_uScriptAct_SendSignalString_signalName_304 = local_SetGhostCollection_System_String;
+		logic_uScriptAct_SendSignalString_signalData_304 = DataCollection; // rebuilt: the chosen run, as 279 sends it
 		logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_304.SendSignal( logic_uScriptAct_SendSignalString_objectToSignal_304, logic_uScriptAct_SendSignalString_signalName_304, logic_uScriptAct_SendSignalString_signalData_304 );
 
 		 bool test_0 = logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_304.Out;
@@ -447,6 +448,7 @@ public partial class HovercraftGhostManager : uScriptLogic
 		}
 		logic_uScriptAct_SendSignalString_objectToSignal_306 = this.TrafficManager;
 		logic_uScriptAct_SendSignalString_signalName_306 = local_SetGhostCollection_System_String;
+		logic_uScriptAct_SendSignalString_signalData_306 = DataCollection; // rebuilt
 		logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_306.SendSignal( logic_uScriptAct_SendSignalString_objectToSignal_306, logic_uScriptAct_SendSignalString_signalName_306, logic_uScriptAct_SendSignalString_signalData_306 );
 
 		 bool test_0 = logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_306.Out;
@@ -666,8 +668,9 @@ public partial class HovercraftGhostManager : uScriptLogic
 		}
     }
 
-    // The graph's variables, nodes and hooks. Its first part was lost: the relays below (the lost
-    // ones) end the flow, as the nodes behind them are not known.
+    // The graph's variables, nodes and hooks. Its first part was lost (rebuilt in
+    // HovercraftGhostManager.3.cs, with the values below that were left empty: local_274, local_746,
+    // the collections, types and values of 272, 295, 299 and 744).
     UnityEngine.GameObject parentGameObject = null;
     UnityEngine.GameObject GameplayEventRoot_previous = null;
     public string DataCollection = "";
@@ -702,8 +705,8 @@ public partial class HovercraftGhostManager : uScriptLogic
     public UnityEngine.GameObject TrafficManager;
     UnityEngine.GameObject TrafficManager_previous = null;
     public UnityEngine.GameObject UIRoot;
-    System.String local_274_System_String = "";
-    System.String local_746_System_String = "";
+    System.String local_274_System_String = "DailyWon";
+    System.String local_746_System_String = "GhostCrash";
     System.Boolean local_DeferReset_System_Boolean;
     System.String local_Event_System_String = "";
     System.String local_Gameplay_System_String = "GameplayMode";
@@ -727,12 +730,12 @@ public partial class HovercraftGhostManager : uScriptLogic
     System.String local_SignalString_System_String = "";
     System.String local_Signal_System_String = "";
     UnityEngine.Transform local_Transform_UnityEngine_Transform;
-    string logic_uScriptAct_AddToPersistentDataInt_collection_744 = "";
+    string logic_uScriptAct_AddToPersistentDataInt_collection_744 = "Default";
     int logic_uScriptAct_AddToPersistentDataInt_defaultValue_744;
     string logic_uScriptAct_AddToPersistentDataInt_keyName_744 = "";
     PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_744;
     uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_744 = new uScriptAct_AddToPersistentDataInt();
-    int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_744;
+    int logic_uScriptAct_AddToPersistentDataInt_valueToAdd_744 = 1;
     string logic_uScriptAct_GetPersistentDataBool_collection_356 = "";
     bool logic_uScriptAct_GetPersistentDataBool_defaultValue_356;
     string logic_uScriptAct_GetPersistentDataBool_keyName_356 = "";
@@ -792,17 +795,17 @@ public partial class HovercraftGhostManager : uScriptLogic
     uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_354 = new uScriptAct_SetBool();
     GameObject logic_uScriptAct_SetGameObjectActive_gameObj_293;
     uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_293 = new uScriptAct_SetGameObjectActive();
-    string logic_uScriptAct_SetPersistentDataBool_collection_272 = "";
+    string logic_uScriptAct_SetPersistentDataBool_collection_272 = "Default";
     string logic_uScriptAct_SetPersistentDataBool_keyName_272 = "";
     PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_272;
     uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_272 = new uScriptAct_SetPersistentDataBool();
-    bool logic_uScriptAct_SetPersistentDataBool_valueData_272;
-    string logic_uScriptAct_SetPersistentDataFloat_collection_295 = "";
-    string logic_uScriptAct_SetPersistentDataFloat_collection_299 = "";
+    bool logic_uScriptAct_SetPersistentDataBool_valueData_272 = true;
+    string logic_uScriptAct_SetPersistentDataFloat_collection_295 = "Default";
+    string logic_uScriptAct_SetPersistentDataFloat_collection_299 = "Default";
     string logic_uScriptAct_SetPersistentDataFloat_keyName_295 = "";
     string logic_uScriptAct_SetPersistentDataFloat_keyName_299 = "";
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_295;
-    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_299;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_295 = PersistentData.DataType.Temporary;
+    PersistentData.DataType logic_uScriptAct_SetPersistentDataFloat_type_299 = PersistentData.DataType.Temporary;
     uScriptAct_SetPersistentDataFloat logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_295 = new uScriptAct_SetPersistentDataFloat();
     uScriptAct_SetPersistentDataFloat logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_299 = new uScriptAct_SetPersistentDataFloat();
     float logic_uScriptAct_SetPersistentDataFloat_valueData_295;
@@ -819,7 +822,7 @@ public partial class HovercraftGhostManager : uScriptLogic
     string logic_uScriptAct_SetString_Value_322 = "";
     uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_322 = new uScriptAct_SetString();
     int logic_uScriptAct_SubtractInt_A_281;
-    int logic_uScriptAct_SubtractInt_B_281;
+    int logic_uScriptAct_SubtractInt_B_281 = 1;
     float logic_uScriptAct_SubtractInt_FloatResult_281;
     int logic_uScriptAct_SubtractInt_IntResult_281;
     uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_281 = new uScriptAct_SubtractInt();
@@ -893,6 +896,8 @@ public partial class HovercraftGhostManager : uScriptLogic
              {
                 component.OnCustomEventBool -= Instance_OnCustomEventBool_347;
              }
+             uScript_CustomEvent events = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
+             if (null != events) events.OnCustomEvent -= Instance_OnCustomEvent_1;
           }
           GameplayEventRoot_previous = GameplayEventRoot;
           if (null != GameplayEventRoot)
@@ -903,6 +908,9 @@ public partial class HovercraftGhostManager : uScriptLogic
              {
                 component.OnCustomEventBool += Instance_OnCustomEventBool_347;
              }
+             uScript_CustomEvent events = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+             if (null == events) events = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
+             events.OnCustomEvent += Instance_OnCustomEvent_1;
           }
        }
        if (HovercraftGhost_previous != HovercraftGhost || !m_RegisteredForEvents)
@@ -953,6 +961,8 @@ public partial class HovercraftGhostManager : uScriptLogic
              {
                 component.OnCustomEventBool -= Instance_OnCustomEventBool_347;
              }
+             uScript_CustomEvent events = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
+             if (null != events) events.OnCustomEvent -= Instance_OnCustomEvent_1;
           }
           GameplayEventRoot_previous = GameplayEventRoot;
           if (null != GameplayEventRoot)
@@ -963,6 +973,9 @@ public partial class HovercraftGhostManager : uScriptLogic
              {
                 component.OnCustomEventBool += Instance_OnCustomEventBool_347;
              }
+             uScript_CustomEvent events = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+             if (null == events) events = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
+             events.OnCustomEvent += Instance_OnCustomEvent_1;
           }
        }
        if (HovercraftGhost_previous != HovercraftGhost || !m_RegisteredForEvents)
@@ -1013,6 +1026,8 @@ public partial class HovercraftGhostManager : uScriptLogic
           {
              component.OnCustomEventBool -= Instance_OnCustomEventBool_347;
           }
+          uScript_CustomEvent events = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+          if (null != events) events.OnCustomEvent -= Instance_OnCustomEvent_1;
        }
        if (null != HovercraftGhost)
        {
@@ -1072,6 +1087,7 @@ public partial class HovercraftGhostManager : uScriptLogic
        logic_uScriptAct_SetBool_uScriptAct_SetBool_354.SetParent(g);
        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_356.SetParent(g);
        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_744.SetParent(g);
+       SetParentRebuilt(g);
     }
 
     public void Awake()
@@ -1103,6 +1119,7 @@ public partial class HovercraftGhostManager : uScriptLogic
        if (logic_uScriptAct_PlayParticlePooled_DrivenUpdate_262) { Relay_DrivenUpdate_262(); }
        if (logic_uScriptAct_PlayParticlePooled_DrivenUpdate_264) { Relay_DrivenUpdate_264(); }
        if (logic_uScriptAct_PlayParticlePooled_DrivenUpdate_269) { Relay_DrivenUpdate_269(); }
+       UpdateRebuilt();
     }
 
     public void OnDestroy()
@@ -1127,6 +1144,7 @@ public partial class HovercraftGhostManager : uScriptLogic
     {
        event_UnityEngine_GameObject_Signal_177 = e.Signal;
        event_UnityEngine_GameObject_EventData_177 = e.EventData;
+       Relay_OnReceiveSignal_177();
     }
 
     void Relay_Stop_261()
@@ -1139,23 +1157,5 @@ public partial class HovercraftGhostManager : uScriptLogic
        if (logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_261.Out) { Relay_In_252(); }
     }
 
-    // Lost relays (their nodes are not known):
-    void Relay_AtIndex_93() { }
-    void Relay_In_112() { }
-    void Relay_In_151() { }
-    void Relay_In_154() { }
-    void Relay_In_170() { }
-    void Relay_In_242() { }
-    void Relay_In_252() { }
-    void Relay_In_253() { }
-    void Relay_In_254() { }
-    void Relay_In_255() { }
-    void Relay_In_92() { }
-    void Relay_SendSignal_188() { }
-    void Relay_SetInActive_245() { }
-    void Relay_SetInActive_251() { }
-    void Relay_Stop_162() { }
-    void Relay_Stop_242() { }
-    void Relay_Stop_252() { }
-    void Relay_True_62() { }
+    // The lost relays are rebuilt in HovercraftGhostManager.3.cs.
 }

@@ -1,4 +1,4 @@
-// Stand-in for uScript's standard node library: application, level, resource and input nodes (LoadLevel, LoadTexture2D, Log, OpenBrowser, QualitySettingsGetLevel, ResourcesUnloadAsset, ResourcesUnloadUnused, SetBackgroundLoadingPriority, OnInputEventFilter, OnMultipleInputEventFilter).
+// Stand-in for uScript's standard node library: application, level, resource and input nodes (LoadLevel, LoadTexture2D, LoadMesh, Log, OpenBrowser, QualitySettingsGetLevel, ResourcesUnloadAsset, ResourcesUnloadUnused, SetBackgroundLoadingPriority, OnInputEventFilter, OnMultipleInputEventFilter).
 using System;
 using System.Text;
 using UnityEngine;
@@ -52,6 +52,19 @@ public class uScriptAct_LoadTexture2D : uScriptLogic
    {
       textureFile = Resources.Load(name) as Texture2D;
       if (textureFile == null) Debug.LogWarning("Texture2D " + name + " couldn't be loaded, are you sure it's in a Resources folder?");
+   }
+}
+
+[NodePath("Actions/Assets")]
+[FriendlyName("Load Mesh", "Loads a Mesh from the Resources folder by its path.")]
+public class uScriptAct_LoadMesh : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void In(string name, out Mesh asset)
+   {
+      asset = Resources.Load(name) as Mesh;
+      if (asset == null) Debug.LogWarning("Mesh " + name + " couldn't be loaded, are you sure it's in a Resources folder?");
    }
 }
 

@@ -210,6 +210,85 @@ public class FlightTests
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
+    // The daily challenge: the run DailyReplaySelection picks flies as a ghost beside the craft; the
+    // ghost manager places both, launches the ghost after its delay and saves its time for the
+    // overlay; a craft still flying when the ghost's run is over has won (its crash sounds).
+    [Fact]
+    public void TheChosenDailyRunFliesAsAGhostBesideTheCraftAndOutlastingItWins()
+    {
+        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
+        Fresh();
+        Debug.isDebugBuild = true;
+        Ground();
+        Handling(6f);
+        Rigidbody body;
+        GameObject root = SteerableCraft(out body);
+        EngineLoop.Step(300);
+        HoverStart(root);
+        Input.SetAxis("Steering", 1f);
+        EngineLoop.Step(40);
+        Input.SetAxis("Steering", 0f);
+        EngineLoop.Step(60);
+        float recordedShift = body.transform.position.x;
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        EngineLoop.Step();
+        string recording = PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", Temporary, "");
+
+        Fresh();
+        Ground();
+        Handling(6f);
+        PersistentData data = PersistentData.Instance;
+        data.SetBool("RaceA", "DailyRaces", Temporary, true);
+        data.SetString("InputRecording", "RaceA", Temporary, recording);
+        data.SetInt("LevelHandling", "RaceA", Temporary, 1);
+        data.SetFloat("GhostTimeDuration", "RaceA", Temporary, 1.7f);
+        Rigidbody ghost;
+        SteerableCraft(out ghost);
+        root = SteerableCraft(out body);
+        GameObject model = new GameObject("Ghost Model");
+        model.transform.SetParent(ghost.transform, false);
+        MeshFilter look = model.AddComponent<MeshFilter>();
+        Mesh ghostMesh = new Mesh();
+        Resources.Add("Ghosts/Phantom", ghostMesh);
+        GameObject managerObject = new GameObject("Ghost Manager");
+        managerObject.SetActive(false);
+        HovercraftGhostManager_Component manager = managerObject.AddComponent<HovercraftGhostManager_Component>();
+        manager.HovercraftGhost = ghost.gameObject;
+        manager.HovercraftGhostModel = model;
+        manager.GhostMeshNames = new[] { "Phantom" };
+        manager.GhostMeshResPath = "Ghosts";
+        manager.Hovercraft = body.gameObject;
+        manager.StartPositionLeft = new GameObject("Start Left");
+        manager.StartPositionLeft.transform.position = new Vector3(-4f, 1f, 0f);
+        manager.StartPositionRight = new GameObject("Start Right");
+        manager.StartPositionRight.transform.position = new Vector3(4f, 1f, 0f);
+        manager.HovercraftLaunchDelay = 0.5f;
+        manager.GameplayEventRoot = root;
+        manager.TrafficManager = new GameObject("Traffic Manager");
+        managerObject.AddComponent<uScript_PersistentDataListenerInt>().keyName = "GhostCrash";
+        AudioSource crashSound = managerObject.AddComponent<AudioSource>();
+        managerObject.AddComponent<GhostSFX_Component>().GhostCrashSFX = AudioClip.Create("GhostCrash", 44100, 1, 44100, false);
+        managerObject.SetActive(true);
+        new GameObject("Replay Selection").AddComponent<DailyReplaySelection_Component>().HovercraftGhostManager = managerObject;
+        EngineLoop.Step(300);
+        Assert.Same(ghostMesh, look.sharedMesh);
+        Assert.InRange(ghost.position.x, -4.2f, -3.8f);
+        Assert.InRange(body.position.x, 3.8f, 4.2f);
+
+        HoverStart(root);
+        EngineLoop.Step(60);
+        Assert.Equal(1.7f, data.GetFloat("GhostTimeDuration", "Default", Temporary, 0f));
+        Assert.InRange(data.GetFloat("GhostTimeRemaining", "Default", Temporary, 0f), 1.1f, 1.3f);
+        Assert.False(data.GetBool("DailyWon", "Default", PersistentData.DataType.Persistent, false));
+        EngineLoop.Step(70);
+        Assert.InRange(ghost.position.x + 4f, recordedShift - 0.6f, recordedShift + 0.6f);
+        Assert.InRange(body.position.x, 3.8f, 4.2f);
+        EngineLoop.Step(20);
+        Assert.True(data.GetBool("DailyWon", "Default", PersistentData.DataType.Persistent, false));
+        Assert.Equal(1, data.GetInt("GhostCrash", "Default", PersistentData.DataType.Persistent, 0));
+        Assert.True(crashSound.isPlaying);
+    }
+
     // The craft's one voxel answers the freeing as a voxel piece does (it reports its lost connection);
     // the collision graph drops it to the debris, the craft finds its model empty and ends the run,
     // and the score system keeps the run's score.

@@ -447,11 +447,17 @@ public class ScoreTests
         bannerObject.SetActive(true);
         EngineLoop.Step();
 
-        // A recorded run is chosen and handed to the ghost manager; losing moves on to another one.
+        // A recorded run is chosen and handed to the ghost manager, which hands it on to the ghost
+        // craft; losing moves on to another one.
         GameObject ghostManager = new GameObject("Ghost Manager");
         List<string> replays = new List<string>();
         ghostManager.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => replays.Add(e.Signal + " " + e.EventData);
+        GameObject ghost = new GameObject("Ghost");
+        List<string> flown = new List<string>();
+        ghost.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => flown.Add(e.Signal + " " + e.EventData);
         HovercraftGhostManager_Component manager = ghostManager.AddComponent<HovercraftGhostManager_Component>();
+        manager.HovercraftGhost = ghost;
+        manager.TrafficManager = new GameObject("Traffic Manager");
         GameObject selection = new GameObject("Replay Selection");
         selection.SetActive(false);
         selection.AddComponent<uScript_PersistentDataListenerInt>().keyName = "DailyLose";
@@ -465,8 +471,7 @@ public class ScoreTests
         // The overlay follows the ghost in play.
         data.SetFloat("GhostTimeDuration", Default, Temporary, 60f);
         data.SetFloat("GhostTimeRemaining", Default, Temporary, 15f);
-        GameObject ghost = new GameObject("Ghost");
-        ghost.transform.position = new Vector3(0, 0, 20);
+        ghost.transform.position = new Vector3(5, 0, 20);
         GameObject overlayObject = new GameObject("Daily Overlay");
         overlayObject.SetActive(false);
         DailyGameplayOverlay_Component overlay = overlayObject.AddComponent<DailyGameplayOverlay_Component>();
@@ -475,8 +480,14 @@ public class ScoreTests
         overlay.Overlay.AddComponent<UISlider>();
         overlay.CaneraWorld = CameraObject("World Camera", Vector3.zero);
         overlay.CaneraHUD = CameraObject("HUD Camera", new Vector3(100, 0, 0));
+        overlay.CaneraHUD.GetComponent<Camera>().orthographic = true;
         overlayObject.SetActive(true);
         EngineLoop.Step(3);
+        // The ghost ahead on the right puts the marker right of the HUD's middle, then on the left.
+        float rightOfGhost = overlay.Overlay.transform.position.x;
+        ghost.transform.position = new Vector3(-5, 0, 20);
+        EngineLoop.Step();
+        float leftOfGhost = overlay.Overlay.transform.position.x;
 
         // The won daily is scored by the summary.
         data.SetBool("DailyActive", Default, Persistent, true);
@@ -498,10 +509,11 @@ public class ScoreTests
         Assert.Equal(2, replays.Count);
         Assert.All(replays, r => Assert.Contains(r, new[] { "SetGhostDataCollection RaceA", "SetGhostDataCollection RaceB", "SetGhostDataCollection RaceC" }));
         Assert.NotEqual(replays[0], replays[1]);
-        // The ghost manager keeps the chosen run (handing it on to the ghost craft is in its lost nodes).
+        // The ghost manager keeps the chosen run; the first went on to the ghost craft.
         Assert.Equal(replays[1], "SetGhostDataCollection " + manager.DataCollection);
-        Vector3 onHud = overlay.CaneraHUD.GetComponent<Camera>().ScreenToWorldPoint(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f));
-        Assert.Equal(onHud, overlay.Overlay.transform.position);
+        Assert.Equal(new[] { replays[0] }, flown.ToArray());
+        Assert.True(rightOfGhost > 101f, "marker x " + rightOfGhost);
+        Assert.True(leftOfGhost < 99f, "marker x " + leftOfGhost);
         Assert.Equal(0.75f, overlay.Overlay.GetComponent<UISlider>().value, 3);
         // No elite ship is owned, so the won daily pays elite parts.
         Assert.True(data.GetInt("EliteParts", Default, Persistent, 0) > 0);
