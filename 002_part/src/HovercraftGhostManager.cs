@@ -670,7 +670,7 @@ public partial class HovercraftGhostManager : uScriptLogic
 
     // The graph's variables, nodes and hooks. Its first part was lost (rebuilt in
     // HovercraftGhostManager.3.cs, with the values below that were left empty: local_274, local_746,
-    // the collections, types and values of 272, 295, 299 and 744).
+    // the collections, types and values of 272, 295, 299 and 744, and 281's B).
     UnityEngine.GameObject parentGameObject = null;
     UnityEngine.GameObject GameplayEventRoot_previous = null;
     public string DataCollection = "";
