@@ -1,6 +1,21 @@
-// Stand-in for uScript's standard node library: the arithmetic actions (uScriptAct_AddTwoInts, AddTwoVector2s, Clamp*, CrossVector3, DotVector3, Divide*, FloatFunctions, GetAngleVector2/3, GetComponentsVector2, GetComponentsColor, AngleAxisRotationQuaternion, InvertQuaternion, CombineLayerMasks).
+// Stand-in for uScript's standard node library: the arithmetic actions (uScriptAct_AddInt, AddTwoInts, AddTwoVector2s, Clamp*, CrossVector3, DotVector3, Divide*, FloatFunctions, GetAngleVector2/3, GetComponentsVector2, GetComponentsColor, AngleAxisRotationQuaternion, InvertQuaternion, CombineLayerMasks).
 using System;
 using UnityEngine;
+
+[NodePath("Actions/Math/Int")]
+[FriendlyName("Add Int", "Adds up the integers of A and B.")]
+public class uScriptAct_AddInt : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void In(int[] A, int[] B, out int IntResult, out float FloatResult)
+   {
+      IntResult = 0;
+      if (A != null) foreach (int a in A) IntResult += a;
+      if (B != null) foreach (int b in B) IntResult += b;
+      FloatResult = IntResult;
+   }
+}
 
 [NodePath("Actions/Math/Int")]
 [FriendlyName("Add Two Ints", "Adds two integers.")]

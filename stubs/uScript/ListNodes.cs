@@ -1,4 +1,4 @@
-// Stand-in for uScript's standard node library: list nodes (ModifyListGameObject, ModifyListString, ModifyListByIndexGameObject/String, RemoveFromListGameObject, RemoveRangeFromListGameObject, ReplaceValueAtIndexInListGameObject/String).
+// Stand-in for uScript's standard node library: list nodes (ModifyListGameObject, ModifyListInt, ModifyListString, ModifyListByIndexGameObject/Int/String, RemoveFromListGameObject, RemoveRangeFromListGameObject, ReplaceValueAtIndexInListGameObject/String).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -27,6 +27,35 @@ public class uScriptAct_ModifyListGameObject : uScriptLogic
    public void EmptyList(GameObject[] Target, ref GameObject[] GameObjectList, out int ListCount)
    {
       GameObjectList = new GameObject[0];
+      ListCount = 0;
+   }
+}
+
+[NodePath("Actions/Variables/List/Int")]
+[FriendlyName("Modify Int List", "Adds integers to, removes them from, or empties an Int list.")]
+public class uScriptAct_ModifyListInt : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void AddToList(int[] Target, ref int[] IntList, out int ListCount)
+   {
+      List<int> list = new List<int>(IntList ?? new int[0]);
+      if (Target != null) list.AddRange(Target);
+      IntList = list.ToArray();
+      ListCount = IntList.Length;
+   }
+
+   public void RemoveFromList(int[] Target, ref int[] IntList, out int ListCount)
+   {
+      List<int> list = new List<int>(IntList ?? new int[0]);
+      if (Target != null) foreach (int i in Target) list.Remove(i);
+      IntList = list.ToArray();
+      ListCount = IntList.Length;
+   }
+
+   public void EmptyList(int[] Target, ref int[] IntList, out int ListCount)
+   {
+      IntList = new int[0];
       ListCount = 0;
    }
 }
@@ -77,6 +106,29 @@ public class uScriptAct_ModifyListByIndexString : uScriptLogic
    public void RemoveFromList(ref string[] VariableList, int Index, string[] Target, out int ListCount)
    {
       List<string> list = new List<string>(VariableList ?? new string[0]);
+      if (Index >= 0 && Index < list.Count) list.RemoveAt(Index);
+      VariableList = list.ToArray();
+      ListCount = VariableList.Length;
+   }
+}
+
+[NodePath("Actions/Variables/List/Int")]
+[FriendlyName("Modify Int List By Index", "Inserts integers at an index of an Int list, or removes the entry at that index.")]
+public class uScriptAct_ModifyListByIndexInt : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void InsertIntoList(ref int[] VariableList, int Index, int[] Target, out int ListCount)
+   {
+      List<int> list = new List<int>(VariableList ?? new int[0]);
+      if (Target != null) list.InsertRange(Mathf.Clamp(Index, 0, list.Count), Target);
+      VariableList = list.ToArray();
+      ListCount = VariableList.Length;
+   }
+
+   public void RemoveFromList(ref int[] VariableList, int Index, int[] Target, out int ListCount)
+   {
+      List<int> list = new List<int>(VariableList ?? new int[0]);
       if (Index >= 0 && Index < list.Count) list.RemoveAt(Index);
       VariableList = list.ToArray();
       ListCount = VariableList.Length;
