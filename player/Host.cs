@@ -49,6 +49,14 @@ public static class Host
             splash.AddComponent<TweenTransform>();
             widget.SetValue(graph, splash);
         }
+        System.Reflection.PropertyInfo clock = component.GetProperty("TimeManager");
+        if (clock != null && clock.PropertyType == typeof(GameObject)) {
+            // The scene's clock, the object its graphs signal through their TimeManager variable.
+            GameObject time = new GameObject("TimeManager");
+            time.transform.parent = root.transform;
+            time.AddComponent<TimeManager>();
+            clock.SetValue(graph, time);
+        }
         root.SetActive(true);
         return root;
     }

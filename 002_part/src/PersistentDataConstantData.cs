@@ -2,9 +2,10 @@ using UnityEngine;
 using System;
 
 /// <summary>
-/// A resource asset of constant persistent values. PersistentData loads every one of them before
-/// the saved values: Load sets each entry under the given type and marks it constant, so Clear
-/// leaves it and a saved value for the same key still replaces it.
+/// A resource asset of constant persistent values (a time is a long, as DateTime.ToBinary gives
+/// it). PersistentData loads every one of them before the saved values: Load sets each entry under
+/// the given type and marks it constant, so Clear leaves it and a saved value for the same key
+/// still replaces it.
 /// </summary>
 public class PersistentDataConstantData : ScriptableObject {
     [Serializable]
@@ -16,11 +17,13 @@ public class PersistentDataConstantData : ScriptableObject {
 
     [Serializable] public class BoolEntry : Entry<bool> { }
     [Serializable] public class IntEntry : Entry<int> { }
+    [Serializable] public class LongEntry : Entry<long> { }
     [Serializable] public class FloatEntry : Entry<float> { }
     [Serializable] public class StringEntry : Entry<string> { }
 
     public BoolEntry[] boolValues = new BoolEntry[0];
     public IntEntry[] intValues = new IntEntry[0];
+    public LongEntry[] longValues = new LongEntry[0];
     public FloatEntry[] floatValues = new FloatEntry[0];
     public StringEntry[] stringValues = new StringEntry[0];
 
@@ -33,6 +36,10 @@ public class PersistentDataConstantData : ScriptableObject {
         foreach (IntEntry e in intValues) {
             data.SetInt(e.key, e.collection, type, e.value);
             data.SetConstantForInt(e.key, e.collection, type, true);
+        }
+        foreach (LongEntry e in longValues) {
+            data.SetLong(e.key, e.collection, type, e.value);
+            data.SetConstantForLong(e.key, e.collection, type, true);
         }
         foreach (FloatEntry e in floatValues) {
             data.SetFloat(e.key, e.collection, type, e.value);

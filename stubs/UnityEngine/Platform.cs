@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: SystemInfo, Handheld, Resources, Cursor, WWW and WWWForm (no network here).
+// Stand-in for the Unity engine: SystemInfo, Handheld, Resources and TextAsset, Cursor, WWW and WWWForm (no network here).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -49,10 +49,31 @@ namespace UnityEngine
         public static void StopActivityIndicator() { activityIndicatorShown = false; }
     }
 
-    // No asset bundles here: what the host or a test adds under a path is what loads.
+    // What the host or a test adds under a path loads, and so do the files of the Resources folder
+    // beside the program (the build copies the game's Resources folders there): "<path>.asset" is a
+    // ScriptableObject kept as JSON, whose "m_Script" names its class, and "<path>.txt" a TextAsset.
     public sealed partial class Resources
     {
         static readonly List<KeyValuePair<string, Object>> s_Assets = new List<KeyValuePair<string, Object>>();
+        static string Folder { get { return Path.Combine(AppContext.BaseDirectory, "Resources"); } }
+
+        static Object FromFile(string file, Type type)
+        {
+            Object asset = null;
+            if (file.EndsWith(".txt") && type.IsAssignableFrom(typeof(TextAsset)))
+                asset = new TextAsset(File.ReadAllText(file));
+            else if (file.EndsWith(".asset"))
+            {
+                Newtonsoft.Json.Linq.JObject json = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(file));
+                Type script = null;
+                foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                    script = script ?? a.GetType((string)json["m_Script"] ?? "");
+                if (script != null && typeof(ScriptableObject).IsAssignableFrom(script) && type.IsAssignableFrom(script))
+                    asset = (Object)json.ToObject(script);
+            }
+            if (asset != null) asset.name = Path.GetFileNameWithoutExtension(file);
+            return asset;
+        }
         public static void Add(string path, Object asset) { s_Assets.Add(new KeyValuePair<string, Object>(path.Trim('/'), asset)); }
         public static void Clear() { s_Assets.Clear(); }
 
@@ -63,6 +84,12 @@ namespace UnityEngine
             path = path.Trim('/');
             foreach (KeyValuePair<string, Object> kv in s_Assets)
                 if (kv.Key == path && kv.Value != null && systemTypeInstance.IsInstanceOfType(kv.Value)) return kv.Value;
+            foreach (string ext in new[] { ".asset", ".txt" })
+            {
+                string file = Path.Combine(Folder, path + ext);
+                Object asset = File.Exists(file) ? FromFile(file, systemTypeInstance) : null;
+                if (asset != null) return asset;
+            }
             return null;
         }
         public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
@@ -72,6 +99,17 @@ namespace UnityEngine
             List<Object> r = new List<Object>();
             foreach (KeyValuePair<string, Object> kv in s_Assets)
                 if ((path.Length == 0 || kv.Key == path || kv.Key.StartsWith(path + "/")) && kv.Value != null && systemTypeInstance.IsInstanceOfType(kv.Value)) r.Add(kv.Value);
+            string folder = Path.Combine(Folder, path);
+            if (Directory.Exists(folder))
+            {
+                string[] files = Directory.GetFiles(folder, "*", SearchOption.AllDirectories);
+                Array.Sort(files, StringComparer.Ordinal);
+                foreach (string file in files)
+                {
+                    Object asset = FromFile(file, systemTypeInstance);
+                    if (asset != null) r.Add(asset);
+                }
+            }
             return r.ToArray();
         }
         public static T[] LoadAll<T>(string path) where T : Object
@@ -83,6 +121,14 @@ namespace UnityEngine
         }
         public static void UnloadAsset(Object assetToUnload) { }
         public static AsyncOperation UnloadUnusedAssets() { GC.Collect(); return new AsyncOperation { m_IsDone = true, m_Progress = 1f }; }
+    }
+
+    public class TextAsset : Object
+    {
+        readonly string m_Text;
+        public TextAsset(string text) { m_Text = text ?? ""; }
+        public string text { get { return m_Text; } }
+        public byte[] bytes { get { return Encoding.UTF8.GetBytes(m_Text); } }
     }
 
     public enum CursorLockMode { None = 0, Locked = 1, Confined = 2 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -51,13 +52,14 @@ public class FlightTests
         return hover;
     }
 
-    // The steering force level comes from the loaded model's handling upgrade, as the game keeps it.
-    static void Handling(float force)
+    // The steering force comes from the shipped data (Maneuvering1, 6) for the loaded model's
+    // handling level, which the upgrade menu (not in the build) would have raised to 1.
+    static void Handling()
     {
         PersistentData data = PersistentData.Instance;
+        data.Load();
         data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
         data.SetInt("LevelHandling", "Racer", PersistentData.DataType.Temporary, 1);
-        data.SetFloat("Maneuvering1", "Upgrades", PersistentData.DataType.Temporary, force);
     }
 
     static void HoverStart(GameObject root)
@@ -83,7 +85,7 @@ public class FlightTests
     {
         Fresh();
         Ground();
-        Handling(6f);
+        Handling();
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
 
@@ -106,10 +108,9 @@ public class FlightTests
     {
         Fresh();
         GameObject ground = Ground();
-        Handling(6f);
+        Handling();
         PersistentData data = PersistentData.Instance;
         data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
-        data.SetFloat("Speed1", "Upgrades", PersistentData.DataType.Temporary, 4f);
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
         GameObject craft = body.gameObject;
@@ -161,7 +162,7 @@ public class FlightTests
         EngineLoop.Step(600);
         Vector3 along = new Vector3(body.velocity.x, 0f, body.velocity.z);
 
-        // The thrust is the speed upgrade's force of 4 along the track (z).
+        // The thrust is the shipped speed upgrade's force (Speed1, 4) along the track (z).
         Assert.True(launched.z > 5f, "launched z " + launched.z);
         Assert.True(afterKnock.z > launched.z + 20f, "flown z " + afterKnock.z);
         Assert.True(afterKnock.x > 1f, "steered x " + afterKnock.x);
@@ -177,7 +178,7 @@ public class FlightTests
         Fresh();
         Debug.isDebugBuild = true;
         Ground();
-        Handling(6f);
+        Handling();
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
         EngineLoop.Step(300);
@@ -197,7 +198,7 @@ public class FlightTests
 
         Fresh();
         Ground();
-        Handling(6f);
+        Handling();
         PersistentData.Instance.SetString("InputRecording", "Ghost", PersistentData.DataType.Temporary, recording);
         PersistentData.Instance.SetInt("LevelHandling", "Ghost", PersistentData.DataType.Temporary, 1);
         root = SteerableCraft(out body);
@@ -278,6 +279,52 @@ public class FlightTests
         Assert.True(body.isKinematic);
         // 1000 travelled over the score's distance divider of 10.
         Assert.Equal(100f, data.GetFloat("LastScore", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, -1f));
+    }
+
+    // With the shipped data, a hit's radius (its speed times 0.2) is capped by the craft's durability
+    // (3 at level 0): of three voxels behind the nose, the two within 3 of the hit are freed.
+    [Fact]
+    public void ACrashFreesTheVoxelsWithinTheDurabilityRadius()
+    {
+        Fresh();
+        PersistentData.Instance.Load();
+        GameObject root = new GameObject("GameplayEventRoot");
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        GameObject model = new GameObject("Model");
+        model.transform.SetParent(craft.transform, false);
+        GameObject debris = new GameObject("VoxelDebris");
+        foreach (float z in new[] { 0.9f, -1.5f, -3.2f })
+        {
+            GameObject voxel = new GameObject("Voxel" + z);
+            voxel.layer = 9;
+            voxel.transform.SetParent(model.transform, false);
+            voxel.transform.localPosition = new Vector3(0f, 0f, z);
+            voxel.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
+            voxel.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+            {
+                if (e.Signal == "RigidBodyEnable") uScript_ReceiveSignalGameObject.Send(e.EventData, "ConnectionLost", voxel);
+            };
+        }
+        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        collisions.GameplayEventRoot = root;
+        collisions.VoxelDebrisRoot = debris;
+        craft.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(0f, 0f, 5f);
+
+        EngineLoop.Step(3);
+        HoverStart(root);
+        EngineLoop.Step(2);
+        body.velocity = new Vector3(0f, 0f, 20f);
+        EngineLoop.Step(30);
+
+        Assert.Equal(new[] { "Voxel-1.5", "Voxel0.9" }, System.Array.ConvertAll(debris.GetComponentsInChildren<Transform>(), t => t.name).Where(n => n != "VoxelDebris").OrderBy(n => n).ToArray());
+        Assert.Single(model.GetComponentsInChildren<BoxCollider>());
     }
 
     // The craft running into a car: the car's own collision handling swaps it for its loose body and

@@ -150,6 +150,19 @@ public class MenuTests
     }
 
     [Fact]
+    public void PrivacyAndAboutOpenTheShippedLinks()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject menu;
+        Settings_Component settings = OpenSettings(out menu);
+        Tap(settings.PrivacyButton);
+        Tap(settings.AboutButton);
+        Host.Run(2);
+        Assert.Equal(new[] { "https://example.com/privacy", "https://example.com/about" }, Application.OpenedURLs.ToArray());
+    }
+
+    [Fact]
     public void RemindersOnScheduleNotificationsAtPauseAndOffLeavesThemAlone()
     {
         FreshData();
@@ -196,35 +209,33 @@ public class MenuTests
         pause.PausePanel = Child(root, "PausePanel");
         pause.PausePanel.SetActive(false);
         pause.TimeManager = new GameObject("TimeManager");
+        pause.TimeManager.AddComponent<TimeManager>();
         pause.GameplayEventRoot = new GameObject("GameplayEventRoot");
-        System.Collections.Generic.List<string> sent = new System.Collections.Generic.List<string>();
-        pause.TimeManager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (s, e) => sent.Add(e.Signal);
         Host.Run(3);
 
-        // The pause button's signal while time runs: pause time and show the panel.
-        Time.timeScale = 1f;
+        // The pause button's signal while time runs: the time manager stops time, the panel shows.
+        Assert.Equal(1f, Time.timeScale);
         uScript_ReceiveSignal.Send(root, "Pause");
+        float stopped = Time.time;
         Host.Run(2);
-        Assert.Equal(new[] { "Pause" }, sent.ToArray());
+        Assert.Equal(stopped, Time.time);
         Assert.True(pause.PausePanel.activeSelf);
 
-        // The same signal while time stands still (as the time manager leaves it): resume and hide.
-        Time.timeScale = 0f;
+        // The same signal while time stands still: time runs again and the panel hides.
         uScript_ReceiveSignal.Send(root, "Pause");
         Host.Run(2);
-        Assert.Equal(new[] { "Pause", "UnPause" }, sent.ToArray());
+        Assert.True(Time.time > stopped);
         Assert.False(pause.PausePanel.activeSelf);
 
         // Losing focus pauses only during play: not after "GameOver", again after "HoverStart".
-        Time.timeScale = 1f;
         uScriptCustomEvent.BroadcastCustomEvent("GameOver", null, null, pause.GameplayEventRoot, uScriptCustomEvent.SendGroup.All);
         EngineLoop.SendApplicationFocus(false);
         Host.Run(2);
-        Assert.Equal(2, sent.Count);
+        Assert.Equal(1f, Time.timeScale);
         uScriptCustomEvent.BroadcastCustomEvent("HoverStart", null, null, pause.GameplayEventRoot, uScriptCustomEvent.SendGroup.All);
         EngineLoop.SendApplicationFocus(false);
         Host.Run(2);
-        Assert.Equal(new[] { "Pause", "UnPause", "Pause" }, sent.ToArray());
+        Assert.Equal(0f, Time.timeScale);
         Assert.True(pause.PausePanel.activeSelf);
     }
 

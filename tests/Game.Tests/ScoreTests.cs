@@ -49,9 +49,8 @@ public class ScoreTests
     public void ThrustersBurnTheFuelTheCountersShowItAndAnEmptyTankEndsTheRun()
     {
         PersistentData data = Fresh();
+        data.Load();
         data.SetInt("VoxelsCurrent", "VoxelCounts", Temporary, 60);
-        data.SetFloat("FuelPerVoxel", "Modelling", Temporary, 0.5f);
-        data.SetFloat("Fuel0", "Upgrades", Temporary, 10f);
         data.SetFloat("ThrusterCount", "VoxelCounts", Temporary, 3f);
 
         GameObject root = new GameObject("Gameplay");
@@ -78,20 +77,21 @@ public class ScoreTests
         counters.SetActive(true);
         EngineLoop.Step(2);
 
-        // 60 voxels at 0.5 fuel each; three thrusters burn at the craft's upgrade rate, 10 a second.
-        Assert.Equal(30f, data.GetFloat("FuelTotal", "VoxelCounts", Temporary, 0f));
-        Assert.Equal("30", Text(total.FuelLabel));
-        Assert.Equal(10f, data.GetFloat("FuelBurn", "VoxelCounts", Temporary, 0f));
-        Assert.Equal("10", Text(burn.BurnLabel));
+        // The shipped data: 60 voxels at 1 fuel each; three thrusters burn at the un-upgraded
+        // craft's rate (Fuel0), 2.5 a second.
+        Assert.Equal(60f, data.GetFloat("FuelTotal", "VoxelCounts", Temporary, 0f));
+        Assert.Equal("60", Text(total.FuelLabel));
+        Assert.Equal(2.5f, data.GetFloat("FuelBurn", "VoxelCounts", Temporary, 0f));
+        Assert.Equal("2.5", Text(burn.BurnLabel));
 
-        // The run starts: a second of thrust burns a third of the tank.
+        // The run starts: a second of thrust burns 2.5 of the tank.
         Send(root, "HoverStart");
         EngineLoop.Step(60);
         float left = float.Parse(Text(fuel.FuelLabel));
-        Assert.InRange(left, 15f, 25f);
+        Assert.InRange(left, 57f, 58f);
         Assert.DoesNotContain("OutOfFuel", events);
 
-        EngineLoop.Step(150);
+        EngineLoop.Step(1400);
         Assert.Contains("OutOfFuel", events);
         Assert.True(data.GetInt("OutOfFuel", Default, Persistent, 0) > 0);
         Assert.Equal("0", Text(fuel.FuelLabel));
@@ -251,9 +251,9 @@ public class ScoreTests
     {
         PersistentData data = Fresh();
         data.SetInt("Coins", Default, Persistent, 30);
+        data.Load();
+        // An Amazon Underground build: the gift's coins (75) and interval (60 minutes) are shipped.
         data.SetBool("AmazonUnderground", Default, Temporary, true);
-        data.SetInt("AmazonUndergroundCoins", Default, Temporary, 75);
-        data.SetInt("AmazonGiftTime", Default, Temporary, 60);
         GameObject panel = new GameObject("Free Coins");
         panel.SetActive(false);
         FreeCoins_Component free = panel.AddComponent<FreeCoins_Component>();
@@ -280,6 +280,24 @@ public class ScoreTests
         Assert.InRange(slider.value, 0f, 0.01f);
         EngineLoop.Step(10);
         Assert.Equal(105, data.GetInt("Coins", Default, Persistent, 0));
+    }
+
+    // The upsell's pick, set up as GameSummarySystem's node 154 sets it (owned models left out, no
+    // link in the project starts it there), finds the game model that ships with the data.
+    [Fact]
+    public void TheUpsellPickFindsTheShippedGameModel()
+    {
+        PersistentData data = Fresh();
+        data.Load();
+        GameModelSelection upsell = new GameModelSelection();
+        upsell.SetParent(new GameObject("GameSummary"));
+        upsell.Awake();
+        upsell.Start();
+        string found = null;
+        upsell.Found += (o, e) => found = e.FileName;
+        upsell.Initiate(new GameObject("UpSellIterator"), false, true, new string[0]);
+        EngineLoop.Step(5);
+        Assert.Equal("Rogue", found);
     }
 
     [Fact]

@@ -154,7 +154,7 @@ public class StoreTests
     public void CrossPromotionLinksOpenTheirPages()
     {
         Fresh();
-        PersistentData.Instance.SetString("CrossPromo1Google", "Settings", PersistentData.DataType.Temporary, "https://example.com/promo-one");
+        PersistentData.Instance.Load();
         GameObject promo = new GameObject("CrossPromo");
         promo.AddComponent<CrossPromoSystem_Component>().Panel = new GameObject("Panel");
         GameObject links = new GameObject("Links");
@@ -179,7 +179,7 @@ public class StoreTests
         uScript_ReceiveSignal.Send(moreGames.Button, "Open");
         EngineLoop.Step();
 
-        Assert.Equal(new[] { "https://example.com/promo-one", "https://example.com/android" }, Application.OpenedURLs.ToArray());
+        Assert.Equal(new[] { "https://example.com/store/google/promo-1", "https://example.com/android" }, Application.OpenedURLs.ToArray());
         Assert.False(moreGames.Notif.activeSelf);
         Assert.True(PersistentData.Instance.GetBool("SawMoreGamesNew", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false));
     }

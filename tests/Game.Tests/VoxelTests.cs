@@ -118,8 +118,8 @@ public class VoxelTests
         Tap(new Vector3(1.5f, 0, 0), Vector3.right);
         string placed = ModelPlaces();
 
-        // No model name given: the save takes the localized default name with the saved-file count.
-        Localization.instance.Set("English", new System.Collections.Generic.Dictionary<string, string> { { "DefaultHovercraftName", "Hovercraft{0}" } });
+        // No model name given: the save takes the localized default name (the shipped English
+        // entry) with the saved-file count.
         uScript_ReceiveSignal.Send(files, "SaveModel");
         Steps(5);
         EngineLoop.SendApplicationPause(true);
