@@ -18,14 +18,14 @@ public class VoxelTests
     // A voxel pool of 20 under a voxel manager, a modelling grid around the origin, and the input
     // graph with its camera rig; the load event then fills the pool. With modelFiles the manager sits
     // under a VoxelManagementIO, whose save event reaches its children.
-    void BuildModellingScene(bool modelFiles = false)
+    void BuildModellingScene(bool modelFiles = false, int maxVoxels = 20)
     {
         EngineLoop.Reset();
         string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         Application.persistentDataPath = dir;
         dataFolder = dir;
-        PersistentData.Instance.SetInt("MaxVoxels", "VoxelCounts", PersistentData.DataType.Persistent, 20);
+        PersistentData.Instance.SetInt("MaxVoxels", "VoxelCounts", PersistentData.DataType.Persistent, maxVoxels);
 
         GameObject prefab = new GameObject("VoxelPrefab");
         prefab.AddComponent<Voxel>();
@@ -118,8 +118,8 @@ public class VoxelTests
         Tap(new Vector3(1.5f, 0, 0), Vector3.right);
         string placed = ModelPlaces();
 
-        // No model name given: the save takes the localized default name with the saved-file count.
-        Localization.instance.Set("English", new System.Collections.Generic.Dictionary<string, string> { { "DefaultHovercraftName", "Hovercraft{0}" } });
+        // No model name given: the save takes the localized default name (the shipped English
+        // entry) with the saved-file count.
         uScript_ReceiveSignal.Send(files, "SaveModel");
         Steps(5);
         EngineLoop.SendApplicationPause(true);
@@ -148,27 +148,17 @@ public class VoxelTests
         Assert.Equal(placed, ModelPlaces());
     }
 
-    // The run summary's model prize: the WinModel offer pays once, names the won model to the
-    // voxel IO, and the prize display builds its gift box of voxels that opens on the won model.
+    // The run summary's model prize: the WinModel offer pays once, names the won model (the shipped
+    // game model, Rogue) to the voxel IO, and the prize display builds its gift box of voxels that
+    // opens on the won model.
     [Fact]
     public void AWonModelIsPaidOnceNamedAndOpenedFromItsGiftBox()
     {
         const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
-        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
-        BuildModellingScene(true);
-        uScript_ReceiveSignal.Send(input, "SetModeAdd");
-        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
-        Tap(new Vector3(1.5f, 0, 0), Vector3.right);
-        string placed = ModelPlaces();
-        uScript_ReceiveSignal.Send(files, "SaveModel");
-        Steps(5);
-        // The saved model stands in as the one game model (game models are constant data).
+        BuildModellingScene(true, 50);
         PersistentData data = PersistentData.Instance;
-        string saved = data.GetString("LastLoadedModel", "VoxelCounts", Persistent, "");
-        data.SetString("ModelData", "Prize", Temporary, data.GetString("ModelData", saved, Persistent, ""));
-        data.SetLong("Prize", "ModelCollections", Temporary, System.DateTime.UtcNow.ToBinary());
+        data.Load();
         data.SetInt("Coins", "Default", Persistent, 250);
-        Tap(new Vector3(0.5f, 0, 0), Vector3.up);
 
         GameObject summaryObject = new GameObject("Game Summary");
         summaryObject.SetActive(false);
@@ -195,14 +185,14 @@ public class VoxelTests
         uScript_ReceiveSignal.Send(summaryObject, "WinModel");
         Steps(2);
         Assert.Equal(150, data.GetInt("Coins", "Default", Persistent, 0));
-        Assert.True(data.GetBool("Prize", "PurchasedModels", Persistent, false));
-        Assert.Equal("Prize", name.text);
-        Assert.Equal("Prize", data.GetString("LastLoadedModel", "VoxelCounts", Persistent, ""));
-        Assert.Equal(3 + 8, world.transform.childCount);
+        Assert.True(data.GetBool("Rogue", "PurchasedModels", Persistent, false));
+        Assert.Equal("Rogue", name.text);
+        Assert.Equal("Rogue", data.GetString("LastLoadedModel", "VoxelCounts", Persistent, ""));
+        Assert.Equal(8, world.transform.childCount);
         Assert.False(prize.Icon.activeSelf);
 
         Steps(90);
-        Assert.Equal(placed, ModelPlaces());
+        Assert.Equal(35, world.transform.childCount);
         Assert.True(summary.NameLabel.activeSelf);
         UICamera.SendClick(prize.Icon);
         Steps(2);
