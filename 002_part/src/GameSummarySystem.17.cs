@@ -4,10 +4,10 @@ using UnityEngine;
 // Rebuilt: the relays of lost nodes 40, 43, 56, 61, 72, 79, 81, 88, 201, 203, 211, 217, 219, 268,
 // 271, 277, 279, 284, 286, 287, 288, 299, 301, 306, 311, 313 and 320, worked out from their node
 // types, the variables no surviving node reads (WinModelSig, ModelPrizeDismiss, VidWatched, VidGift,
-// EarnedTxt, GiftIn, TimeDelta, ZeroTime, AppRated, Version, VidAvailable, the keys in locals 70/298)
+// EarnedTxt, GiftIn, TimeDelta, ZeroTime, AppRated, Version, VidAvailable, the key in local_298)
 // and the chains that survive (1 -> 4 -> 6 -> 7 and 526 -> 523 -> 527 for the coins still to go, 23
-// -> 29 -> 28 for the balance). Guesses: which label each node sets (8 nodes for the labels that
-// the graph leaves unset, the others repeating the surviving coin labels), the texts' order, the
+// -> 29 -> 28 for the balance). Guesses: which label each of the 8 label nodes sets (NameLabel 56,
+// FreeGiftInLabel 88/219, EarnedCoinsLabel 286, CoinDisplay 81/301, CoinsToGoLabel 201/311), the texts' order, the
 // toggles' targets (284 EarnedCoins on, 287 EarnCoins off, 59 and 68 ModelDisplay, 100
 // FreeCoinGift) and the check at 72 that lets only a paid prize through (balance read back equals
 // Coins - ModelCost).
