@@ -228,11 +228,7 @@ public partial class Settings : uScriptLogic
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_133 = (bool)false;
     private bool logic_uScriptAct_Toggle_IgnoreChildren_135 = (bool)true;
     private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_141 = PersistentData.DataType.Persistent;
-    /// <summary>
-    /// This default is true, unlike every other read default here, so this read reports true when
-    /// the value has never been stored.
-    /// </summary>
-    private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_141 = (bool)true;
+    private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_141 = (bool)false;
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_141 = (bool)false;
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_hover_143 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Get_InputObjects_selection_143 = default(UnityEngine.GameObject);

@@ -1,12 +1,17 @@
 using UnityEngine;
 using System;
+using System.Collections.Generic;
 
 
 /// <summary>
 /// Watches one bool in PersistentData through its modify and remove hooks. Each change raises
 /// Modification, then Equal To, Less Than or Greater Than from comparing the new value with Target
 /// Value. A removed value reports a change to Default Value, and the key is hooked again on the next
-/// Update, which creates it again at Default Value.
+/// Update, which creates it again at Default Value. With no Key it watches every bool of its
+/// collection and type (the graphs that add it themselves hang handlers for several keys on it and
+/// tell the keys apart by the event's Key); a key that appears after the listener was enabled is
+/// hooked on the next Update and reports its value, when not Default Value, as a change from
+/// Default Value.
 /// </summary>
 [NodePath("Events/Persistent Data")]
 [NodeCopyright("Copyright 2013 by Example Studio LLC")]
@@ -24,10 +29,11 @@ public class uScript_PersistentDataListenerBool : uScriptEvent
     private string hookedKey;
     private string hookedCollection;
     private PersistentData.DataType hookedType;
+    private readonly List<string> hookedKeys = new List<string>();
 
     private void OnEnable ()
     {
-        Hook();
+        Hook(false);
     }
 
     private void Update ()
@@ -39,7 +45,11 @@ public class uScript_PersistentDataListenerBool : uScriptEvent
         }
         if (!hooked)
         {
-            Hook();
+            Hook(true);
+        }
+        else if (string.IsNullOrEmpty(hookedKey))
+        {
+            HookAll(true);
         }
     }
 
@@ -48,16 +58,38 @@ public class uScript_PersistentDataListenerBool : uScriptEvent
         Unhook();
     }
 
-    private void Hook ()
+    private void Hook (bool reportNew)
     {
-        if (string.IsNullOrEmpty(keyName) || !PersistentData.InstanceExists)
+        if (!PersistentData.InstanceExists)
         {
             return;
         }
-        hooked = PersistentData.Instance.AssignBoolDataEventHandlers(keyName, collection, type, HandleModified, HandleRemoved, defaultValue);
         hookedKey = keyName;
         hookedCollection = collection;
         hookedType = type;
+        if (string.IsNullOrEmpty(keyName))
+        {
+            hooked = true;
+            HookAll(reportNew);
+            return;
+        }
+        hooked = PersistentData.Instance.AssignBoolDataEventHandlers(keyName, collection, type, HandleModified, HandleRemoved, defaultValue);
+    }
+
+    private void HookAll (bool reportNew)
+    {
+        foreach (string key in PersistentData.Instance.GetBoolKeys(collection, type))
+        {
+            if (!hookedKeys.Contains(key) && PersistentData.Instance.AssignBoolDataEventHandlers(key, collection, type, HandleModified, HandleRemoved, defaultValue))
+            {
+                hookedKeys.Add(key);
+                bool value = PersistentData.Instance.GetBool(key, collection, type, defaultValue);
+                if (reportNew && !Equals(value, defaultValue))
+                {
+                    Raise(key, defaultValue, value);
+                }
+            }
+        }
     }
 
     private void Unhook ()
@@ -65,7 +97,12 @@ public class uScript_PersistentDataListenerBool : uScriptEvent
         if (hooked && PersistentData.InstanceExists)
         {
             PersistentData.Instance.RemoveBoolDataEventHandlers(hookedKey, hookedCollection, hookedType, HandleModified, HandleRemoved);
+            foreach (string key in hookedKeys)
+            {
+                PersistentData.Instance.RemoveBoolDataEventHandlers(key, hookedCollection, hookedType, HandleModified, HandleRemoved);
+            }
         }
+        hookedKeys.Clear();
         hooked = false;
     }
 
@@ -77,7 +114,14 @@ public class uScript_PersistentDataListenerBool : uScriptEvent
     private void HandleRemoved (string stringKey, string dataCollection, PersistentData.DataType dataType, bool currentValue)
     {
         // The entry leaves its dictionary with these handlers attached, so it is hooked again later.
-        hooked = false;
+        if (string.IsNullOrEmpty(hookedKey))
+        {
+            hookedKeys.Remove(stringKey);
+        }
+        else
+        {
+            hooked = false;
+        }
         Raise(stringKey, currentValue, defaultValue);
     }
 

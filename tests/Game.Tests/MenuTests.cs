@@ -120,6 +120,7 @@ public class MenuTests
         Assert.Equal(Application.version + "  -  " + QualitySettings.GetQualityLevel(), settings.VersionLabel.GetComponent<UILabel>().text);
         Assert.Equal(WELTAREXNativeUtilities.GetBuildDate() + " " + WELTAREXNativeUtilities.GetBuildTime(), settings.BuildInfoLabel.GetComponent<UILabel>().text);
         Assert.True(settings.MusicCheck.activeSelf);
+        Assert.True(settings.SFXCheck.activeSelf);
         foreach (GameObject box in new[] { settings.CheckboxMusic, settings.CheckboxSFX, settings.CheckboxTutorial, settings.CheckboxReminders, settings.CheckboxReplay }) {
             Tap(box);
             Host.Run(3);
@@ -254,19 +255,22 @@ public class MenuTests
     }
 
     [Fact]
-    public void EnginePitchFollowsSpeedAndMusicSwitchStopsAndStartsMusic()
+    public void EnginePitchFollowsSpeedAndSoundSwitchesSilenceMusicCoinsAndEngine()
     {
         FreshData();
         StartMainMenu();
         GameObject root = new GameObject("SoundManager");
-        // The scene's listeners: the settings key on the sound manager, the speed key on the craft.
-        root.AddComponent<uScript_PersistentDataListenerBool>().keyName = "music_off";
+        // The graph adds its own listeners for the settings and the coins; the scene's listener on
+        // the craft watches the temporary speed.
         SoundManager_Component sound = root.AddComponent<SoundManager_Component>();
         sound.Hovercraft = Child(root, "Hovercraft");
         sound.Music = Child(root, "Music");
+        sound.Coins = Child(root, "Coins");
         AudioSource engine = sound.Hovercraft.AddComponent<AudioSource>();
         AudioSource music = sound.Music.AddComponent<AudioSource>();
+        AudioSource coins = sound.Coins.AddComponent<AudioSource>();
         sound.MusicGame = AudioClip.Create("MusicGame", 44100, 1, 44100, false);
+        sound.CoinsSFX = AudioClip.Create("CoinsSFX", 44100, 1, 44100, false);
         uScript_PersistentDataListenerFloat speed = sound.Hovercraft.AddComponent<uScript_PersistentDataListenerFloat>();
         speed.keyName = "CurrentSpeed";
         speed.type = PersistentData.DataType.Temporary;
@@ -288,12 +292,18 @@ public class MenuTests
         Assert.True(music.isPlaying);
         Assert.Equal("MusicGame", music.clip.name);
 
-        // With sound effects off the engine sound no longer follows the speed.
-        data.SetBool("sfx_off", "Default", PersistentData.DataType.Persistent, true);
-        data.SetBool("music_off", "Default", PersistentData.DataType.Persistent, true);
+        data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 10);
         Host.Run(2);
+        Assert.True(coins.isPlaying);
+
+        // With sound effects off neither the coins nor the engine sound follow their values.
+        coins.Stop();
+        data.SetBool("sfx_off", "Default", PersistentData.DataType.Persistent, true);
+        Host.Run(2);
+        data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 20);
         data.SetFloat("CurrentSpeed", "Default", PersistentData.DataType.Temporary, 200f);
         Host.Run(30);
+        Assert.False(coins.isPlaying);
         Assert.Equal(1f, engine.pitch, 3);
     }
 

@@ -77,6 +77,11 @@ public class StoreTests
         Assert.Equal("0", bankSystem.CoinDisplay.GetComponent<UILabel>().text);
         Assert.Equal(0, PersistentData.Instance.GetInt("Coins", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, 0));
 
+        // A change of the balance (as a watched video pays it) shows on the open bank's label.
+        PersistentData.Instance.SetInt("Coins", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, 50);
+        EngineLoop.Step();
+        Assert.Equal("50", bankSystem.CoinDisplay.GetComponent<UILabel>().text);
+
         // Paid by the test's own call: reported once, after the coin pack is consumed.
         GoogleIAB.TestSucceedNextPurchase("coins_1000");
         new uScriptAct_GB_PurchaseProduct().In("coins_1000", 1);
