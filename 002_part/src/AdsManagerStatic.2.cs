@@ -395,7 +395,7 @@ public partial class AdsManagerStatic : uScriptLogic
         {
             string Key = "";
             string Group = "";
-            PersistentData.DataType DataType = PersistentData.DataType.Runtime;
+            PersistentData.DataType DataType = PersistentData.DataType.Temporary;
             // A default of false means that when the key is missing, interstitials count as
             // enabled.
             bool DefaultValue = (bool) false;

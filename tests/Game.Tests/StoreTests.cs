@@ -156,6 +156,50 @@ public class StoreTests
     }
 
     [Fact]
+    public void StaticAdsShowThePickedNetworksInterstitialAtEachPlacementUnlessDisabled()
+    {
+        Fresh();
+        PersistentData data = PersistentData.Instance;
+        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
+        data.SetString("LoadCompleteGoogle", "AdMob", Temporary, "admob-load");
+        data.SetString("AdStaticP1", "Ads", Temporary, "Supersonic");
+        data.SetString("AdStaticP2", "Ads", Temporary, "AdMob");
+        data.SetInt("GiftTimeIndex", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, 1);
+        GameObject manager = new GameObject("AdsManager");
+        manager.SetActive(false);
+        AdsManagerStatic_Component statics = manager.AddComponent<AdsManagerStatic_Component>();
+        statics.AdEventListener = new GameObject("AdListener");
+        statics.InputBlocker = new GameObject("InputBlocker");
+        manager.SetActive(true);
+        GameObject root = new GameObject("Gameplay");
+        GameObject menu = new GameObject("MainMenuAdSignal");
+        menu.SetActive(false);
+        MainMenuAdSignal_Component menuSignal = menu.AddComponent<MainMenuAdSignal_Component>();
+        menuSignal.AdsManager = manager;
+        menuSignal.GameplayEventRoot = root;
+        menu.SetActive(true);
+        EngineLoop.Step(2);                           // the manager has AdMob load its interstitial
+
+        // The main menu's first "HoverReady" is the load placement, the next ones the main menu's;
+        // the run summary sends its own. Supersonic (priority 1) has nothing, so AdMob shows.
+        System.Collections.Generic.List<string> shown = GoogleMobileAds.Api.InterstitialAd.Shown;
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverReady", uScriptCustomEvent.SendGroup.All, root);
+        EngineLoop.Step(3);
+        Assert.Equal(new[] { "admob-load" }, shown.ToArray());
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverReady", uScriptCustomEvent.SendGroup.All, root);
+        EngineLoop.Step(3);
+        uScript_ReceiveSignal.Send(manager, "SummaryAd");
+        EngineLoop.Step(3);
+        Assert.Equal(3, shown.Count);
+
+        data.SetBool("InterstitialsDisabled", "Ads", Temporary, true);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverReady", uScriptCustomEvent.SendGroup.All, root);
+        uScript_ReceiveSignal.Send(manager, "SummaryAd");
+        EngineLoop.Step(3);
+        Assert.Equal(3, shown.Count);
+    }
+
+    [Fact]
     public void CrossPromotionLinksOpenTheirPages()
     {
         Fresh();
@@ -283,7 +327,7 @@ public class StoreTests
     {
         Fresh();
         Texture2D thumbnail = new Texture2D(8, 8);
-        Everyplay.SetThumbnailTargetTexture(thumbnail);   // the target the game's snapshot code hands over
+        Everyplay.SetThumbnailTargetTexture(thumbnail);   // no code of the game sets the target, so the test does
         uScript_EveryplayThumbnails events = new GameObject("Everyplay Events").AddComponent<uScript_EveryplayThumbnails>();
         Texture2D received = null;
         events.ThumbnailTextureReadyEvent += (o, e) => received = e.Thumbnail;

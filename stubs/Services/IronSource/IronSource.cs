@@ -1,4 +1,4 @@
-// Stand-in for the IronSource SDK: IronSource.Agent, IronSourceEvents, IronSourcePlacement, IronSourceError. Reward videos load once initialized and interstitials once loaded (their events are raised); showing one raises its open, (reward,) close events.
+// Stand-in for the IronSource SDK: IronSource.Agent, IronSourceEvents, IronSourcePlacement, IronSourceError. Reward videos load once initialized and interstitials once loaded (their events are raised); showing one raises its open, (reward or show-succeeded,) close events; nobody taps an ad here, so none is clicked.
 using System;
 using System.Collections.Generic;
 using ServiceStandIns;
@@ -48,6 +48,8 @@ public static class IronSourceEvents
 	public static event Action onInterstitialAdReadyEvent;
 	public static event Action<IronSourceError> onInterstitialAdLoadFailedEvent;
 	public static event Action onInterstitialAdOpenedEvent;
+	public static event Action onInterstitialAdShowSucceededEvent;
+	public static event Action onInterstitialAdClickedEvent;
 	public static event Action onInterstitialAdClosedEvent;
 
 	internal static void RewardedAvailability(bool available) { if (onRewardedVideoAvailabilityChangedEvent != null) onRewardedVideoAvailabilityChangedEvent(available); }
@@ -67,6 +69,7 @@ public static class IronSourceEvents
 	internal static void InterstitialShown()
 	{
 		if (onInterstitialAdOpenedEvent != null) onInterstitialAdOpenedEvent();
+		if (onInterstitialAdShowSucceededEvent != null) onInterstitialAdShowSucceededEvent();
 		if (onInterstitialAdClosedEvent != null) onInterstitialAdClosedEvent();
 	}
 
@@ -81,6 +84,8 @@ public static class IronSourceEvents
 		onInterstitialAdReadyEvent = null;
 		onInterstitialAdLoadFailedEvent = null;
 		onInterstitialAdOpenedEvent = null;
+		onInterstitialAdShowSucceededEvent = null;
+		onInterstitialAdClickedEvent = null;
 		onInterstitialAdClosedEvent = null;
 	}
 }
