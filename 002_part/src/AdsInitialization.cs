@@ -326,10 +326,10 @@ public class AdsInitialization : uScriptLogic
     public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 
     /// <summary>
-    /// Entry point. Each call goes into the sequential gate, and the gate picks one stage. Output1
-    /// reads the disable switches, Output2 starts the ad networks, and Output3 raises Done. Output2
-    /// reads local_AdsDisabled, which only the Output1 stage sets, so the stages must run in that
-    /// order.
+    /// Entry point, called by Load once its own ad calls are done. The sequential gate runs its
+    /// three stages in turn: Output1 reads the disable switches, Output2 starts the ad networks, and
+    /// Output3 raises Done. Output2 reads local_AdsDisabled, which only the Output1 stage sets, so
+    /// the stages must run in that order.
     /// </summary>
     [FriendlyName("Initialize", "")]
     public void Initialize()

@@ -302,6 +302,8 @@ uScriptAct_CB_CacheRewardVideo logic_uScriptAct_CB_CacheRewardVideo_uScriptAct_C
 string logic_uScriptAct_CB_CacheRewardVideo_location_107 = string.Empty;
 bool logic_uScriptAct_CB_CacheRewardVideo_Out_107 = true;
 uScriptAct_UAds_Initialize logic_uScriptAct_UAds_Initialize_uScriptAct_UAds_Initialize_109 = new uScriptAct_UAds_Initialize( );
+// The ad networks' start (AdsInitialization), joined after Load's own ad calls (106): node 494 is a guess.
+AdsInitialization logic_AdsInitialization_AdsInitialization_494 = new AdsInitialization( );
 string logic_uScriptAct_UAds_Initialize_iOSAppId_109 = string.Empty;
 string logic_uScriptAct_UAds_Initialize_androidAppId_109 = string.Empty;
 bool logic_uScriptAct_UAds_Initialize_Out_109 = true;
@@ -1005,6 +1007,7 @@ bool logic_uScriptAct_SendCustomEvent_Out_493 = true;
 		logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_243.SetParent(g);
 		logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_244.SetParent(g);
 		logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_493.SetParent(g);
+		logic_AdsInitialization_AdsInitialization_494.SetParent(g);
 	}
 	public void Awake()
 	{
@@ -1030,16 +1033,20 @@ bool logic_uScriptAct_SendCustomEvent_Out_493 = true;
 		logic_uScriptAct_AGC_Init_uScriptAct_AGC_Init_203.LoginFailed += new uScriptAct_AGC_Init.uScriptEventHandler(uScriptAct_AGC_Init_LoginFailed_203);
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_240.Completed += new uScriptAct_ResourcesUnloadUnused.uScriptEventHandler(uScriptAct_ResourcesUnloadUnused_Completed_240);
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_241.Completed += new uScriptAct_ResourcesUnloadUnused.uScriptEventHandler(uScriptAct_ResourcesUnloadUnused_Completed_241);
+		logic_AdsInitialization_AdsInitialization_494.Awake();
+		logic_AdsInitialization_AdsInitialization_494.Done += new AdsInitialization.uScriptEventHandler(AdsInitialization_Done_494);
 	}
 	public void Start()
 	{
 		SyncUnityHooks();
 		m_RegisteredForEvents = true;
+		logic_AdsInitialization_AdsInitialization_494.Start();
 	}
 	public void OnEnable()
 	{
 		RegisterForUnityHooks();
 		m_RegisteredForEvents = true;
+		logic_AdsInitialization_AdsInitialization_494.OnEnable();
 		logic_uScript_GraphEvents_uScript_GraphEvents_10.OnEnable();
 	}
 	public void OnDisable()
@@ -1055,6 +1062,7 @@ bool logic_uScriptAct_SendCustomEvent_Out_493 = true;
 		logic_uScriptAct_AGC_Init_uScriptAct_AGC_Init_203.OnDisable();
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_240.OnDisable();
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_241.OnDisable();
+		logic_AdsInitialization_AdsInitialization_494.OnDisable();
 		UnregisterEventListeners();
 		m_RegisteredForEvents = false;
 	}
@@ -1065,6 +1073,7 @@ bool logic_uScriptAct_SendCustomEvent_Out_493 = true;
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_155.Update();
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_240.Update();
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_241.Update();
+		logic_AdsInitialization_AdsInitialization_494.Update();
 		if ( logic_uScriptAct_Destroy_WaitOneTick_16 )
 		{
 			Relay_WaitOneTick_16();
@@ -1107,6 +1116,8 @@ bool logic_uScriptAct_SendCustomEvent_Out_493 = true;
 		logic_uScriptAct_AGC_Init_uScriptAct_AGC_Init_203.LoginFailed -= new uScriptAct_AGC_Init.uScriptEventHandler(uScriptAct_AGC_Init_LoginFailed_203);
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_240.Completed -= new uScriptAct_ResourcesUnloadUnused.uScriptEventHandler(uScriptAct_ResourcesUnloadUnused_Completed_240);
 		logic_uScriptAct_ResourcesUnloadUnused_uScriptAct_ResourcesUnloadUnused_241.Completed -= new uScriptAct_ResourcesUnloadUnused.uScriptEventHandler(uScriptAct_ResourcesUnloadUnused_Completed_241);
+		logic_AdsInitialization_AdsInitialization_494.OnDestroy();
+		logic_AdsInitialization_AdsInitialization_494.Done -= new AdsInitialization.uScriptEventHandler(AdsInitialization_Done_494);
 	}
 	private void Instance_FocusEvent_2(object o, uScript_ApplicationFocus.ApplicationFocusEventArgs e)
 	{
@@ -1693,6 +1704,22 @@ bool logic_uScriptAct_SendCustomEvent_Out_493 = true;
 	{
 		logic_uScriptAct_CB_CacheInterstitial_location_106 = local_72_System_String;
 		logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_106.In(logic_uScriptAct_CB_CacheInterstitial_location_106);
+		if ( logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_106.Out )
+		{
+			Relay_Initialize_494();
+		}
+	}
+	void Relay_Initialize_494()
+	{
+		logic_AdsInitialization_AdsInitialization_494.Initialize();
+	}
+	private void AdsInitialization_Done_494(object o, AdsInitialization.LogicEventArgs e)
+	{
+		Relay_Done_494();
+	}
+	// Nothing in Load waits for the ad networks.
+	void Relay_Done_494()
+	{
 	}
 	void Relay_In_107()
 	{

@@ -37,4 +37,19 @@ public class StartTests
         Host.Run(600);
         Assert.Equal(new[] { "Init", "Load", "Settings" }, Host.Scenes.ToArray());
     }
+
+    [Fact]
+    public void LoadStartsTheAdNetworks()
+    {
+        FreshData();
+        Host.Boot();
+        while (Host.Scenes.Count < 2) {
+            EngineLoop.Step();
+        }
+        // The networks' ids come with the game's constant data, which doesn't ship: the test gives
+        // AdMob's load-complete interstitial one before Load starts the services.
+        PersistentData.Instance.SetString("LoadCompleteGoogle", "AdMob", PersistentData.DataType.Temporary, "admob-load");
+        Host.Run(600);
+        Assert.True(GoogleMobileAdsManager.Instance.HasLoadedInterstitial("admob-load"));
+    }
 }

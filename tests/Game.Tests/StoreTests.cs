@@ -132,8 +132,7 @@ public class StoreTests
         Assert.False(vidButton.Button.activeSelf);    // no network has a video yet
 
         AdsInitialization_Component init = new GameObject("AdsInit").AddComponent<AdsInitialization_Component>();
-        init.ExposedVariables.Initialize();           // reads the ad switches
-        init.ExposedVariables.Initialize();           // starts the networks
+        init.ExposedVariables.Initialize();           // reads the ad switches and starts the networks, as Load does
         EngineLoop.Step(2);
         Assert.True(Advertisement.isInitialized);
         Assert.True(GoogleMobileAdsManager.Instance.HasLoadedInterstitial("admob-load"));
