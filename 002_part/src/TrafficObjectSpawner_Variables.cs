@@ -3,7 +3,11 @@ using UnityEngine;
 /// <summary>
 /// The graph's variables and node sockets that its other pieces use but no piece declares,
 /// written from their use: each type follows the node's socket or the name's type suffix. A
-/// socket or variable whose start value the other pieces do not show starts at its type's default.
+/// socket or variable whose start value the other pieces do not show starts at its type's default,
+/// except the SetActive value the pool sends a car when it configures it (40) and when it takes it
+/// back (98): true, judged from TrafficObject, whose SetActive(false) ends with the car's Visuals
+/// (and their collider) hidden and whose SetActive(true), the value the placement sends (144),
+/// shows nothing again.
 /// </summary>
 public partial class TrafficObjectSpawner : uScriptLogic
 {
@@ -122,8 +126,8 @@ public partial class TrafficObjectSpawner : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_SendSignalBool_objectToSignal_144 = default(UnityEngine.GameObject);
    UnityEngine.GameObject logic_uScriptAct_SendSignalBool_objectToSignal_40 = default(UnityEngine.GameObject);
    UnityEngine.GameObject logic_uScriptAct_SendSignalBool_objectToSignal_98 = default(UnityEngine.GameObject);
-   bool logic_uScriptAct_SendSignalBool_signalData_40 = (bool) false;
-   bool logic_uScriptAct_SendSignalBool_signalData_98 = (bool) false;
+   bool logic_uScriptAct_SendSignalBool_signalData_40 = (bool) true;
+   bool logic_uScriptAct_SendSignalBool_signalData_98 = (bool) true;
    GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_39 = default(GameObject);
    GameObject logic_uScriptAct_SendSignalFloat_objectToSignal_633 = default(GameObject);
    float logic_uScriptAct_SendSignalFloat_signalData_39 = default(float);

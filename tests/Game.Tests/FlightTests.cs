@@ -532,54 +532,77 @@ public class FlightTests
         Assert.False(data.GetBool("GamepadInput", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, true));
     }
 
-    // A 10 long track piece: it answers the manager's start and end point requests with its nodes,
-    // as the track's pieces do.
-    static GameObject Segment(string name)
+    // A road piece as the track's pieces are made: the piece's script on its root, and a child
+    // holding the road's collider and its spline, whose first and last nodes are the piece's ends.
+    static GameObject RoadPiece(string name, float length, float bend)
     {
-        GameObject segment = new GameObject(name);
-        GameObject start = new GameObject("Start");
-        start.transform.SetParent(segment.transform, false);
-        GameObject end = new GameObject("End");
-        end.transform.SetParent(segment.transform, false);
-        end.transform.localPosition = new Vector3(0f, 0f, 10f);
-        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        GameObject piece = new GameObject(name);
+        piece.AddComponent<TrackSegment>();
+        GameObject road = new GameObject(name + "Road");
+        road.layer = GroundLayer;
+        road.transform.SetParent(piece.transform, false);
+        BoxCollider box = road.AddComponent<BoxCollider>();
+        box.center = new Vector3(0f, -0.5f, length * 0.5f);
+        box.size = new Vector3(40f, 1f, length);
+        Spline spline = road.AddComponent<Spline>();
+        for (int i = 0; i < 3; i++)
         {
-            if (e.Signal == "GetStartPoint") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentStartPoint", start);
-            if (e.Signal == "GetEndPoint") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentEndPoint", end);
-        };
-        return segment;
+            GameObject node = new GameObject("Node" + i);
+            node.transform.SetParent(road.transform, false);
+            node.transform.localPosition = new Vector3(bend * i, 0f, length * 0.5f * i);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        return piece;
     }
 
-    [Fact]
-    public void TheTrackIsLaidEndToEndAndPiecesLeftBehindMoveAhead()
+    // The manager laying real road pieces: it sends the craft's hovering surface on as the current
+    // surface and the distance along it, and moves the pieces left behind ahead.
+    static TrackSegmentManager_Component Track(GameObject[] pieces)
     {
-        Fresh();
-        GameObject[] segments = new GameObject[6];
-        for (int i = 0; i < segments.Length; i++) segments[i] = Segment("Segment" + i);
         GameObject host = new GameObject("TrackManager");
         host.SetActive(false);
         TrackSegmentManager_Component track = host.AddComponent<TrackSegmentManager_Component>();
-        track.TrackSegments = segments;
+        track.TrackSegments = pieces;
         track.EndlessMode = true;
         track.ShuffleTracks = false;
         track.ShuffleTracksOnReset = false;
         host.SetActive(true);
         EngineLoop.Step(2);
-
         new uScriptAct_SendCustomEvent().SendCustomEvent("LoadWillComplete", uScriptCustomEvent.SendGroup.All, host);
         EngineLoop.Step(5);
-        float[] laid = new float[segments.Length];
-        for (int i = 0; i < segments.Length; i++) laid[i] = segments[i].transform.position.z;
-        for (int i = 0; i < segments.Length; i++)
+        return track;
+    }
+
+    // The craft hovers along the track: the pieces it leaves behind are laid again at the end of
+    // the last one, whose end turns a quarter round.
+    [Fact]
+    public void TheTrackIsLaidEndToEndAndPiecesLeftBehindMoveAhead()
+    {
+        Fresh();
+        GameObject[] pieces = new GameObject[6];
+        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 20f, 0f);
+        pieces[5].GetComponentInChildren<Spline>().splineNodesArray[2].transform.localRotation = Quaternion.Euler(0f, 90f, 0f);
+        TrackSegmentManager_Component track = Track(pieces);
+        float[] laid = new float[pieces.Length];
+        for (int i = 0; i < pieces.Length; i++) laid[i] = pieces[i].transform.position.z;
+        Rigidbody body;
+        MultiNodeHovering_Component hover = Craft(out body);
+        hover.SignalWithPlatformInfo = track.gameObject;
+        body.transform.position = new Vector3(0f, 1f, 5f);
+        EngineLoop.Step(100);
+        for (int i = 0; i < 310; i++)
         {
-            uScript_ReceiveSignalGameObject.Send(host, "SurfaceObject", segments[i]);
-            EngineLoop.Step(30);
+            body.velocity = new Vector3(0f, body.velocity.y, 20f);
+            EngineLoop.Step();
         }
 
-        Assert.Equal(new float[] { 0f, 10f, 20f, 30f, 40f, 50f }, laid);
-        // The first piece stays (ShuffleStartIndex 1); the oldest one behind the craft goes ahead.
-        Assert.Equal(0f, segments[0].transform.position.z);
-        Assert.Equal(60f, segments[1].transform.position.z);
+        Assert.Equal(new float[] { 0f, 20f, 40f, 60f, 80f, 100f }, laid);
+        Assert.InRange(body.position.z, 100f, 110f);
+        // The first piece stays (ShuffleStartIndex 1); the oldest one behind the craft goes ahead,
+        // turned as the last piece's end.
+        Assert.Equal(0f, pieces[0].transform.position.z);
+        Assert.Equal(new Vector3(0f, 0f, 120f), pieces[1].transform.position);
+        Assert.InRange(Quaternion.Angle(Quaternion.Euler(0f, 90f, 0f), pieces[1].transform.rotation), 0f, 0.1f);
     }
 
     [Fact]
@@ -669,60 +692,93 @@ public class FlightTests
         Assert.True(reversed);
     }
 
-    // A 100 long straight road piece ahead along z from start, bending x by bend, that gives its
-    // spline and its next piece to a car that asks, as the road's pieces do.
-    static GameObject RoadSegment(string name, float start, float bend, GameObject next)
+    // The spawner's pooled car: its graph on the root, the Visuals with the car's collider, the
+    // loose body it swaps to when hit.
+    static GameObject CarPrefab()
     {
-        GameObject segment = new GameObject(name);
-        Spline spline = new GameObject(name + "Spline").AddComponent<Spline>();
-        for (int i = 0; i < 3; i++)
-        {
-            GameObject node = new GameObject("Node" + i);
-            node.transform.SetParent(spline.transform, false);
-            node.transform.localPosition = new Vector3(bend * i, 0f, start + 50f * i);
-            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
-        }
-        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
-        {
-            if (e.Signal == "GetSegmentSpline") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentSpline", spline.gameObject);
-            if (e.Signal == "GetNextSegment") uScript_ReceiveSignalGameObject.Send(e.EventData, "NextSegment", next);
-        };
-        return segment;
-    }
-
-    [Fact]
-    public void ATrafficCarDrivesAlongItsSegmentsSplineAndOntoTheNext()
-    {
-        Fresh();
-        GameObject second = RoadSegment("Segment2", 100f, 10f, null);
-        GameObject first = RoadSegment("Segment1", 0f, 0f, second);
+        GameObject assets = new GameObject("Assets");
+        assets.SetActive(false);
         GameObject car = new GameObject("Car");
-        car.SetActive(false);
+        car.transform.SetParent(assets.transform, false);
         GameObject visuals = new GameObject("Visuals");
         visuals.transform.SetParent(car.transform, false);
-        visuals.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        visuals.AddComponent<BoxCollider>().size = new Vector3(2f, 8f, 4f);
+        GameObject wreck = new GameObject("RigidBody");
+        wreck.transform.SetParent(car.transform, false);
+        wreck.AddComponent<Rigidbody>().useGravity = false;
+        wreck.SetActive(false);
         TrafficObject_Component traffic = car.AddComponent<TrafficObject_Component>();
         traffic.Visuals = visuals;
+        traffic.RigidBody = wreck;
         traffic.LinkForNormalUpdate = car;
         traffic.LinkForFixedUpdate = car;
-        traffic.SpeedMin = 10f;
-        traffic.SpeedMax = 10f;
-        car.SetActive(true);
-        EngineLoop.Step(2);
+        traffic.ImpactTestObjectLayers = ~(1 << GroundLayer);
+        traffic.SpeedMin = 5f;
+        traffic.SpeedMax = 5f;
+        return car;
+    }
 
-        // As the spawner places a car: its segment, distance, speed and then on.
-        uScript_ReceiveSignalGameObject.Send(car, "SetSegment", first);
-        uScript_ReceiveSignalFloat.Send(car, "SetDistance", 0f);
-        uScript_ReceiveSignalFloat.Send(car, "SetSpeedRange", 1f);
-        uScript_ReceiveSignalBool.Send(car, "SetActive", true);
-        EngineLoop.Step(135);
-        Vector3 onFirst = car.transform.position;
-        EngineLoop.Step(315);
-        Vector3 onSecond = car.transform.position;
+    // The spawner places its pooled car from the track manager's own signals: the piece the craft
+    // hovers over (CurrentSurface) and the distance along it (SegmentDistance), plus the spawn
+    // offset. The car asks the real road pieces for their splines and next pieces, is shown, and the
+    // craft flying into it wrecks it.
+    [Fact]
+    public void APooledTrafficCarIsPlacedFromTheTracksSignalsDrivesOntoTheNextPieceAndIsHit()
+    {
+        Fresh();
+        GameObject[] pieces = new GameObject[4];
+        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 50f, 0f);
+        TrackSegmentManager_Component track = Track(pieces);
+        Rigidbody body;
+        MultiNodeHovering_Component hover = Craft(out body);
+        hover.SignalWithPlatformInfo = track.gameObject;
+        body.gameObject.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        body.transform.position = new Vector3(0f, 1f, 5f);
+        GameObject pool = new GameObject("Pool");
+        GameObject spawnerHost = new GameObject("Spawner");
+        spawnerHost.SetActive(false);
+        TrafficObjectSpawner_Component spawner = spawnerHost.AddComponent<TrafficObjectSpawner_Component>();
+        spawner.ObjectPrefab = CarPrefab();
+        spawner.ObjectPoolSize = 1;
+        spawner.ObjectPoolRoot = pool;
+        spawner.TrackManager = track.gameObject;
+        spawner.LaneCount = 1;
+        spawner.LaneOffset = Vector3.zero;
+        spawner.SpawnOnRandomLane = false;
+        spawner.SpawnProbability = 1f;
+        spawner.SpawnIntervalInitial = 0.1f;
+        spawner.SpawnOffsetMin = 30f;
+        spawner.SpawnOffsetMax = 30f;
+        spawnerHost.SetActive(true);
+        EngineLoop.Step(60);
+        HoverStart(spawnerHost);
+        EngineLoop.Step(20);
+        Transform car = pool.transform.GetChild(0);
+        Vector3 placed = car.position;
+        string hit = null;
+        car.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hit = e.EventName;
+        EngineLoop.Step(150);
+        Vector3 driven = car.position;
+        // Recalled to the pool and placed again, the car is shown.
+        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, spawnerHost);
+        EngineLoop.Step(5);
+        bool pooled = !car.gameObject.activeSelf;
+        HoverStart(spawnerHost);
+        EngineLoop.Step(20);
+        bool shown = car.Find("Visuals").gameObject.activeSelf;
+        for (int i = 0; i < 400 && hit == null; i++)
+        {
+            body.velocity = new Vector3(0f, body.velocity.y, 20f);
+            EngineLoop.Step();
+        }
 
-        Assert.Equal(0f, onFirst.x, 3);
-        Assert.InRange(onFirst.z, 40f, 50f);
-        Assert.InRange(onSecond.z, 140f, 155f);
-        Assert.InRange(onSecond.x, 5f, 12f);
+        // The craft's 5 along the first piece and the offset of 30.
+        Assert.InRange(placed.z, 35f, 38f);
+        Assert.InRange(driven.z, 55f, 70f);
+        Assert.True(pooled);
+        Assert.True(shown);
+        Assert.Equal("TrafficObjectHit", hit);
+        Assert.False(car.Find("Visuals").gameObject.activeSelf);
+        Assert.True(car.Find("RigidBody").gameObject.activeSelf);
     }
 }
