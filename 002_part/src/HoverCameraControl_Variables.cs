@@ -7,7 +7,13 @@ using UnityEngine;
 /// except where the graph's use fixes it: the signal and event names the craft and the game send
 /// (4, 187, 277), the basis vectors (49 forward, 64 up, 168 right), the 0..1 clamps (95, 117) and
 /// the look states switched by 151 (1 follow, 2 impact look, 3 back from it, 4 into gameplay) and
-/// the push force's Scale (267, 1).
+/// the push force's Scale (267, 1). The signal and event names the sibling graphs send and hear:
+/// SurfaceDetected (MultiNodeHovering; it sets OverSurface, which only node 53 reads, and nothing
+/// links to 53), SurfaceObject, RecallAllVoxels, QuarterEase (the TimeManager's slow-down, 191) and
+/// GameOver (237: the run's end lets the camera fall with PostGameOverImpulse). 358, the component
+/// on the camera's own object that 356 turns on above a quality level, is a guess:
+/// ShadowCameraProjection_Component, the quality-bound graph that also follows the craft (nothing
+/// calls 354, so it is never turned on).
 /// </summary>
 public partial class HoverCameraControl : uScriptLogic
 {
@@ -59,12 +65,12 @@ public partial class HoverCameraControl : uScriptLogic
    UnityEngine.GameObject owner_Connection_399 = null;
    UnityEngine.Vector3 local_168_UnityEngine_Vector3 = new Vector3(1f, 0f, 0f);
    string local_187_System_String = "HoverCraftImpact";
-   string local_237_System_String = "";
+   string local_237_System_String = "GameOver";
    string local_277_System_String = "HoverStart";
    UnityEngine.Vector3 local_283_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    UnityEngine.Quaternion local_284_UnityEngine_Quaternion = new Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.Vector3 local_344_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
-   string local_358_System_String = "";
+   string local_358_System_String = "ShadowCameraProjection_Component";
    float local_375_System_Single = (float) 0;
    float local_402_System_Single = (float) 0;
    UnityEngine.Vector3 local_49_UnityEngine_Vector3 = new Vector3(0f, 0f, 1f);
@@ -108,8 +114,8 @@ public partial class HoverCameraControl : uScriptLogic
    UnityEngine.Vector3 local_ProjRight_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    UnityEngine.Vector3 local_ProjUp_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    int local_QualityLevel_System_Int32 = (int) 0;
-   string local_QuarterEase_System_String = "";
-   string local_RecallAll_System_String = "";
+   string local_QuarterEase_System_String = "QuarterEase";
+   string local_RecallAll_System_String = "RecallAllVoxels";
    float local_RightDotDelta_System_Single = (float) 0;
    bool local_RigidbodyActive_System_Boolean = (bool) false;
    bool local_SignalBool_System_Boolean = (bool) false;
@@ -124,11 +130,11 @@ public partial class HoverCameraControl : uScriptLogic
    UnityEngine.GameObject local_SurfaceCurrent_UnityEngine_GameObject = default(UnityEngine.GameObject);
    UnityEngine.GameObject local_SurfaceCurrent_UnityEngine_GameObject_previous = null;
    float local_SurfaceInterp_System_Single = (float) 0;
-   string local_SurfaceObject_System_String = "";
+   string local_SurfaceObject_System_String = "SurfaceObject";
    UnityEngine.Quaternion local_SurfaceRotationCurrent_UnityEngine_Quaternion = new Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.Quaternion local_SurfaceRotationPrev_UnityEngine_Quaternion = new Quaternion(0f, 0f, 0f, 1f);
    UnityEngine.Quaternion local_SurfaceRotation_UnityEngine_Quaternion = new Quaternion(0f, 0f, 0f, 1f);
-   string local_Surface_System_String = "";
+   string local_Surface_System_String = "SurfaceDetected";
    UnityEngine.Vector3 local_TargetDelta_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    UnityEngine.Vector3 local_TargetPosPrev_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
    UnityEngine.Vector3 local_TargetPos_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);

@@ -359,6 +359,51 @@ public class FlightTests
         Assert.InRange(moved, 0.001f, 0.5f);
     }
 
+    // The craft hitting a wall: the camera's impact look asks the time manager to slow down for
+    // CollisionLookSlowDownTime; at the run's end the camera drops with its push.
+    [Fact]
+    public void TheCameraSlowsTimeOnAnImpactAndFallsAtTheRunsEnd()
+    {
+        Fresh();
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        craft.AddComponent<HoverCraftCollisionHandling_Component>().SignalWithImpactPosition = craft;
+        craft.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(0f, 0f, 5f);
+        GameObject timeManager = new GameObject("TimeManager");
+        float slowDown = -1f;
+        timeManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "QuarterEase") slowDown = e.EventData; };
+        GameObject camera = new GameObject("Main Camera");
+        camera.tag = "MainCamera";
+        camera.AddComponent<Camera>();
+        GameObject rig = new GameObject("CameraControl");
+        rig.SetActive(false);
+        rig.AddComponent<Rigidbody>().isKinematic = true;
+        HoverCameraControl_Component control = rig.AddComponent<HoverCameraControl_Component>();
+        control.Camera = camera;
+        control.HoverCraft = craft;
+        control.TimeManager = timeManager;
+        control.CollisionLookTracking = true;
+        control.CollisionLookSlowDownTime = 0.5f;
+        control.PostGameOverImpulse = new Vector3(0f, 0f, 50f);
+        rig.SetActive(true);
+        EngineLoop.Step(5);
+        HoverStart(rig);
+        body.velocity = new Vector3(0f, 0f, 10f);
+        EngineLoop.Step(60);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, rig);
+        EngineLoop.Step(30);
+
+        Assert.Equal(0.5f, slowDown);
+        Assert.False(rig.GetComponent<Rigidbody>().isKinematic);
+        Assert.True(rig.transform.position.z > 1f, "fallen z " + rig.transform.position.z);
+    }
+
     // The switch between the build and play views: the transition camera fades a plane in, the state
     // handler swaps the views at the dark middle, and the fade out ends the transition.
     [Fact]
