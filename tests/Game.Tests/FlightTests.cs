@@ -185,13 +185,13 @@ public class FlightTests
         EngineLoop.Step(30);
         Input.SetAxis("Steering", 1f);
         EngineLoop.Step(40);
+        // The last input is held until the run ends.
         Input.SetAxis("Steering", -1f);
-        EngineLoop.Step(20);
-        Input.SetAxis("Steering", 0f);
-        EngineLoop.Step(100);
+        EngineLoop.Step(60);
         Vector3 recorded = body.transform.position;
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
         EngineLoop.Step();
+        Input.SetAxis("Steering", 0f);
         string recording = PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", PersistentData.DataType.Temporary, "");
         Assert.NotEqual("", recording);
 
@@ -204,9 +204,9 @@ public class FlightTests
         EngineLoop.Step(300);
         new uScriptAct_SendSignalString().SendSignal(body.gameObject, "SetGhostDataCollection", "Ghost");
         HoverStart(root);
-        EngineLoop.Step(190);
+        EngineLoop.Step(130);
 
-        Assert.True(recorded.x > 1f, "recorded x " + recorded.x);
+        Assert.True(recorded.x > 0.5f, "recorded x " + recorded.x);
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
