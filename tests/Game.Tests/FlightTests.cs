@@ -502,8 +502,7 @@ public class FlightTests
         wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
         wall.transform.position = new Vector3(0f, 0f, 5f);
         GameObject timeManager = new GameObject("TimeManager");
-        float slowDown = -1f;
-        timeManager.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "QuarterEase") slowDown = e.EventData; };
+        timeManager.AddComponent<TimeManager>();
         GameObject camera = new GameObject("Main Camera");
         camera.tag = "MainCamera";
         camera.AddComponent<Camera>();
@@ -521,11 +520,18 @@ public class FlightTests
         EngineLoop.Step(5);
         HoverStart(rig);
         body.velocity = new Vector3(0f, 0f, 10f);
-        EngineLoop.Step(60);
+        float slowest = 1f;
+        for (int i = 0; i < 60; i++)
+        {
+            EngineLoop.Step();
+            slowest = Mathf.Min(slowest, Time.timeScale);
+        }
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, rig);
         EngineLoop.Step(30);
 
-        Assert.Equal(0.5f, slowDown);
+        // The impact look slows time to a quarter, which eases back to full within the half second.
+        Assert.InRange(slowest, 0.25f, 0.26f);
+        Assert.Equal(1f, Time.timeScale);
         Assert.False(rig.GetComponent<Rigidbody>().isKinematic);
         Assert.True(rig.transform.position.z > 1f, "fallen z " + rig.transform.position.z);
     }
