@@ -9,20 +9,21 @@ using UnityEngine;
 /// FileList, this graph's ScrollView).
 /// The list: on start, on every reload signal and whenever the ScrollView is enabled, the special
 /// items are turned off (320), the user files are the Persistent keys of ModelCollectionUser
-/// ("ModelCollections", where VoxelManagementIO records each save) and the game files the
-/// Temporary keys of ModelCollectionGame (16, 17, with their sizes 18, 19, as GameModelSelection
-/// 27 -> 24 reads them), less GameFilesToExclude. Items (FileItemPrefab under ContentRoot, which
-/// carries the UIWrapContent) are made up to min(MaxFileItems, files) (332 -> 274 -> 261: 46, 62,
-/// 44) or destroyed down to it (28 -> 33: 29, 30, 31, 115), the wrap range is set and the scroll
-/// view reset (346, 347, 257 ... 256, 325). Each item the UIWrapContent initialises is told
-/// whether it is a user file ("SetUserFile", 131/134), its file ("SetFileName", 6), its display
-/// name where one is stored ("SetDisplayName" under "Name", 207) and "Refresh" (5); slots before
-/// and after the files show SpecialInitialItems and SpecialFinalItems (314, 303, 323, 299, 302,
-/// then "Show" to the special item, 385).
-/// Guesses: every signal and key name above, the node types of 16-19, 27, 28-31, 44, 46, 62, 325,
-/// 332, 346, 347, SpecialInitialItems (the list 314 reads), the exposed values' defaults, and the
-/// empty relays of the events whose links did not survive (ScrollView's custom event 453, drag
-/// and momentum events 367, update 390).
+/// ("ModelCollections", where VoxelManagementIO records each save) and the game files the Temporary
+/// keys of ModelCollectionGame (16, 17, with their sizes 18, 19, as GameModelSelection 27 -> 24
+/// reads them), less GameFilesToExclude. Items (FileItemPrefab under ContentRoot, which carries the
+/// UIWrapContent) are made up to min(MaxFileItems, files) (332 -> 274 -> 261: 46, 62, 44; 115
+/// inserts no object, it keeps the count) or destroyed down to it (28 -> 33: 30, 31, 115), the
+/// items being the wrap content's children (332, so the special items must not be), the wrap range
+/// is set and the scroll view reset (346, 347, 257 ... 256, 325). Each item the UIWrapContent
+/// initialises is told whether it is a user file ("SetUserFile", 131/134), its file ("SetFileName",
+/// 6), its display name where one is stored ("SetDisplayName" under "Name", 207) and "Refresh" (5);
+/// slots before and after the files show SpecialInitialItems and SpecialFinalItems (314, 303, 323,
+/// 299, 302, then "Show" to the special item, 385).
+/// Guesses: every signal and key name above, the node types of 16-19, 27, 28, 30, 31, 44, 46, 62,
+/// 325, 332, 333, 346, 347, SpecialInitialItems (the list 314 reads), the exposed values' defaults,
+/// and the empty relays of the events whose links did not survive (ScrollView's custom event 453,
+/// drag and momentum events 367, update 390).
 /// </summary>
 public partial class FileDialogListWrapping : uScriptLogic
 {
@@ -99,36 +100,52 @@ public partial class FileDialogListWrapping : uScriptLogic
    }
 
    /// <summary>
-   /// More items wanted than made: make the rest (274); fewer: destroy the last ones (28).
+   /// The items made so far are the wrap content's children.
    /// </summary>
    private void Relay_In_332()
    {
-      logic_uScriptCon_CompareInt_A_332 = local_NewItemCount_System_Int32;
-      logic_uScriptCon_CompareInt_B_332 = local_FileItemCount_System_Int32;
-      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_332.In(logic_uScriptCon_CompareInt_A_332, logic_uScriptCon_CompareInt_B_332);
-      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_332.GreaterThan == true)
+      logic_uScriptAct_GetAllChildren_Target_332 = ContentRoot;
+      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_332.In(logic_uScriptAct_GetAllChildren_Target_332, logic_uScriptAct_GetAllChildren_recursive_332, out logic_uScriptAct_GetAllChildren_FirstChild_332, out logic_uScriptAct_GetAllChildren_Children_332, out logic_uScriptAct_GetAllChildren_ChildrenCount_332);
+      local_FileItems_UnityEngine_GameObjectArray = logic_uScriptAct_GetAllChildren_Children_332;
+      local_FileItemCount_System_Int32 = logic_uScriptAct_GetAllChildren_ChildrenCount_332;
+      if (logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_332.Out == true)
+      {
+         Relay_In_333();
+      }
+   }
+
+   /// <summary>
+   /// More items wanted than made: make the rest (274); fewer: destroy the last ones (28).
+   /// </summary>
+   private void Relay_In_333()
+   {
+      logic_uScriptCon_CompareInt_A_333 = local_NewItemCount_System_Int32;
+      logic_uScriptCon_CompareInt_B_333 = local_FileItemCount_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_333.In(logic_uScriptCon_CompareInt_A_333, logic_uScriptCon_CompareInt_B_333);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_333.GreaterThan == true)
       {
          Relay_In_274();
       }
-      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_332.EqualTo == true)
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_333.EqualTo == true)
       {
          Relay_In_346();
       }
-      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_332.LessThan == true)
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_333.LessThan == true)
       {
          Relay_In_28();
       }
    }
 
    /// <summary>
-   /// A new item goes at the end of the item list.
+   /// A new item's number follows the items already made.
    /// </summary>
    private void Relay_In_46()
    {
-      logic_uScriptAct_SetInt_Value_46 = local_FileItemCount_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_46.In(logic_uScriptAct_SetInt_Value_46, out logic_uScriptAct_SetInt_Target_46);
-      local_Index_System_Int32 = logic_uScriptAct_SetInt_Target_46;
-      if (logic_uScriptAct_SetInt_uScriptAct_SetInt_46.Out == true)
+      logic_uScriptAct_AddTwoInts_A_46 = local_Index_System_Int32;
+      logic_uScriptAct_AddTwoInts_B_46 = local_FileItemCount_System_Int32;
+      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_46.In(logic_uScriptAct_AddTwoInts_A_46, logic_uScriptAct_AddTwoInts_B_46, out logic_uScriptAct_AddTwoInts_IntResult_46);
+      local_Index_System_Int32 = logic_uScriptAct_AddTwoInts_IntResult_46;
+      if (logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_46.Out == true)
       {
          Relay_In_226();
       }
@@ -174,7 +191,7 @@ public partial class FileDialogListWrapping : uScriptLogic
    private void Relay_Iterate_33()
    {
       local_Index_System_Int32 = event_UnityEngine_GameObject_Iteration_33;
-      Relay_In_29();
+      Relay_AtIndex_30();
    }
 
    private void Relay_Finally_33()
@@ -183,20 +200,9 @@ public partial class FileDialogListWrapping : uScriptLogic
       Relay_In_346();
    }
 
-   private void Relay_In_29()
-   {
-      logic_uScriptAct_GetAllChildren_Target_29 = ContentRoot;
-      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_29.In(logic_uScriptAct_GetAllChildren_Target_29, logic_uScriptAct_GetAllChildren_recursive_29, out logic_uScriptAct_GetAllChildren_FirstChild_29, out logic_uScriptAct_GetAllChildren_Children_29, out logic_uScriptAct_GetAllChildren_ChildrenCount_29);
-      local_Children_UnityEngine_GameObjectArray = logic_uScriptAct_GetAllChildren_Children_29;
-      if (logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_29.Out == true)
-      {
-         Relay_AtIndex_30();
-      }
-   }
-
    private void Relay_AtIndex_30()
    {
-      logic_uScriptAct_AccessListGameObject_GameObjectList_30 = new List<GameObject>(local_Children_UnityEngine_GameObjectArray).ToArray();
+      logic_uScriptAct_AccessListGameObject_GameObjectList_30 = new List<GameObject>(local_FileItems_UnityEngine_GameObjectArray).ToArray();
       logic_uScriptAct_AccessListGameObject_Index_30 = local_Index_System_Int32;
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_30.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_30, logic_uScriptAct_AccessListGameObject_Index_30, out logic_uScriptAct_AccessListGameObject_GameObj_30);
       local_ItemToDestroy_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_30;
@@ -538,6 +544,7 @@ public partial class FileDialogListWrapping : uScriptLogic
       logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_284.SetParent(g);
       logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_285.SetParent(g);
       logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_293.SetParent(g);
+      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_46.SetParent(g);
       logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_226.SetParent(g);
       logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_120.SetParent(g);
       logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_184.SetParent(g);
@@ -546,7 +553,7 @@ public partial class FileDialogListWrapping : uScriptLogic
       logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_77.SetParent(g);
       logic_uScriptAct_Delay_uScriptAct_Delay_257.SetParent(g);
       logic_uScriptAct_Destroy_uScriptAct_Destroy_31.SetParent(g);
-      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_29.SetParent(g);
+      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_332.SetParent(g);
       logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_299.SetParent(g);
       logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_346.SetParent(g);
       logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_347.SetParent(g);
@@ -587,7 +594,6 @@ public partial class FileDialogListWrapping : uScriptLogic
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_302.SetParent(g);
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_44.SetParent(g);
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_81.SetParent(g);
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_46.SetParent(g);
       logic_uScriptAct_SetParent_uScriptAct_SetParent_62.SetParent(g);
       logic_uScriptAct_SetParent_uScriptAct_SetParent_76.SetParent(g);
       logic_uScriptAct_StringFormat_uScriptAct_StringFormat_122.SetParent(g);
@@ -603,7 +609,7 @@ public partial class FileDialogListWrapping : uScriptLogic
       logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_305.SetParent(g);
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_288.SetParent(g);
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_296.SetParent(g);
-      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_332.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_333.SetParent(g);
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_83.SetParent(g);
       logic_uScriptCon_CompareString_uScriptCon_CompareString_145.SetParent(g);
       logic_uScriptCon_CompareString_uScriptCon_CompareString_229.SetParent(g);

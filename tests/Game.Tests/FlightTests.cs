@@ -1,3 +1,4 @@
+using System.Linq;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -51,13 +52,14 @@ public class FlightTests
         return hover;
     }
 
-    // The steering force level comes from the loaded model's handling upgrade, as the game keeps it.
-    static void Handling(float force)
+    // The steering force comes from the shipped data (Maneuvering1, 6) for the loaded model's
+    // handling level, which the upgrade menu (not in the build) would have raised to 1.
+    static void Handling()
     {
         PersistentData data = PersistentData.Instance;
+        data.Load();
         data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
         data.SetInt("LevelHandling", "Racer", PersistentData.DataType.Temporary, 1);
-        data.SetFloat("Maneuvering1", "Upgrades", PersistentData.DataType.Temporary, force);
     }
 
     static void HoverStart(GameObject root)
@@ -83,7 +85,7 @@ public class FlightTests
     {
         Fresh();
         Ground();
-        Handling(6f);
+        Handling();
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
 
@@ -106,10 +108,9 @@ public class FlightTests
     {
         Fresh();
         GameObject ground = Ground();
-        Handling(6f);
+        Handling();
         PersistentData data = PersistentData.Instance;
         data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
-        data.SetFloat("Speed1", "Upgrades", PersistentData.DataType.Temporary, 4f);
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
         GameObject craft = body.gameObject;
@@ -161,7 +162,7 @@ public class FlightTests
         EngineLoop.Step(600);
         Vector3 along = new Vector3(body.velocity.x, 0f, body.velocity.z);
 
-        // The thrust is the speed upgrade's force of 4 along the track (z).
+        // The thrust is the shipped speed upgrade's force (Speed1, 4) along the track (z).
         Assert.True(launched.z > 5f, "launched z " + launched.z);
         Assert.True(afterKnock.z > launched.z + 20f, "flown z " + afterKnock.z);
         Assert.True(afterKnock.x > 1f, "steered x " + afterKnock.x);
@@ -177,7 +178,7 @@ public class FlightTests
         Fresh();
         Debug.isDebugBuild = true;
         Ground();
-        Handling(6f);
+        Handling();
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
         EngineLoop.Step(300);
@@ -185,29 +186,108 @@ public class FlightTests
         EngineLoop.Step(30);
         Input.SetAxis("Steering", 1f);
         EngineLoop.Step(40);
+        // The last input is held until the run ends.
         Input.SetAxis("Steering", -1f);
-        EngineLoop.Step(20);
-        Input.SetAxis("Steering", 0f);
-        EngineLoop.Step(100);
+        EngineLoop.Step(60);
         Vector3 recorded = body.transform.position;
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
         EngineLoop.Step();
+        Input.SetAxis("Steering", 0f);
         string recording = PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", PersistentData.DataType.Temporary, "");
         Assert.NotEqual("", recording);
 
         Fresh();
         Ground();
-        Handling(6f);
+        Handling();
         PersistentData.Instance.SetString("InputRecording", "Ghost", PersistentData.DataType.Temporary, recording);
         PersistentData.Instance.SetInt("LevelHandling", "Ghost", PersistentData.DataType.Temporary, 1);
         root = SteerableCraft(out body);
         EngineLoop.Step(300);
         new uScriptAct_SendSignalString().SendSignal(body.gameObject, "SetGhostDataCollection", "Ghost");
         HoverStart(root);
-        EngineLoop.Step(190);
+        EngineLoop.Step(130);
 
-        Assert.True(recorded.x > 1f, "recorded x " + recorded.x);
+        Assert.True(recorded.x > 0.5f, "recorded x " + recorded.x);
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
+    }
+
+    // The daily challenge: the run DailyReplaySelection picks flies as a ghost beside the craft; the
+    // ghost manager places both, launches the ghost after its delay and saves its time for the
+    // overlay; a craft still flying when the ghost's run is over has won (its crash sounds).
+    [Fact]
+    public void TheChosenDailyRunFliesAsAGhostBesideTheCraftAndOutlastingItWins()
+    {
+        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
+        Fresh();
+        Debug.isDebugBuild = true;
+        Ground();
+        Handling();
+        Rigidbody body;
+        GameObject root = SteerableCraft(out body);
+        EngineLoop.Step(300);
+        HoverStart(root);
+        Input.SetAxis("Steering", 1f);
+        EngineLoop.Step(40);
+        Input.SetAxis("Steering", 0f);
+        EngineLoop.Step(60);
+        float recordedShift = body.transform.position.x;
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        EngineLoop.Step();
+        string recording = PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", Temporary, "");
+
+        Fresh();
+        Ground();
+        Handling();
+        PersistentData data = PersistentData.Instance;
+        data.SetBool("RaceA", "DailyRaces", Temporary, true);
+        data.SetString("InputRecording", "RaceA", Temporary, recording);
+        data.SetInt("LevelHandling", "RaceA", Temporary, 1);
+        data.SetFloat("GhostTimeDuration", "RaceA", Temporary, 1.7f);
+        Rigidbody ghost;
+        SteerableCraft(out ghost);
+        root = SteerableCraft(out body);
+        GameObject model = new GameObject("Ghost Model");
+        model.transform.SetParent(ghost.transform, false);
+        MeshFilter look = model.AddComponent<MeshFilter>();
+        Mesh ghostMesh = new Mesh();
+        Resources.Add("Ghosts/Phantom", ghostMesh);
+        GameObject managerObject = new GameObject("Ghost Manager");
+        managerObject.SetActive(false);
+        HovercraftGhostManager_Component manager = managerObject.AddComponent<HovercraftGhostManager_Component>();
+        manager.HovercraftGhost = ghost.gameObject;
+        manager.HovercraftGhostModel = model;
+        manager.GhostMeshNames = new[] { "Phantom" };
+        manager.GhostMeshResPath = "Ghosts";
+        manager.Hovercraft = body.gameObject;
+        manager.StartPositionLeft = new GameObject("Start Left");
+        manager.StartPositionLeft.transform.position = new Vector3(-4f, 1f, 0f);
+        manager.StartPositionRight = new GameObject("Start Right");
+        manager.StartPositionRight.transform.position = new Vector3(4f, 1f, 0f);
+        manager.HovercraftLaunchDelay = 0.5f;
+        manager.GameplayEventRoot = root;
+        manager.TrafficManager = new GameObject("Traffic Manager");
+        managerObject.AddComponent<uScript_PersistentDataListenerInt>().keyName = "GhostCrash";
+        AudioSource crashSound = managerObject.AddComponent<AudioSource>();
+        managerObject.AddComponent<GhostSFX_Component>().GhostCrashSFX = AudioClip.Create("GhostCrash", 44100, 1, 44100, false);
+        managerObject.SetActive(true);
+        new GameObject("Replay Selection").AddComponent<DailyReplaySelection_Component>().HovercraftGhostManager = managerObject;
+        EngineLoop.Step(300);
+        Assert.Same(ghostMesh, look.sharedMesh);
+        Assert.InRange(ghost.position.x, -4.2f, -3.8f);
+        Assert.InRange(body.position.x, 3.8f, 4.2f);
+
+        HoverStart(root);
+        EngineLoop.Step(60);
+        Assert.Equal(1.7f, data.GetFloat("GhostTimeDuration", "Default", Temporary, 0f));
+        Assert.InRange(data.GetFloat("GhostTimeRemaining", "Default", Temporary, 0f), 1.1f, 1.3f);
+        Assert.False(data.GetBool("DailyWon", "Default", PersistentData.DataType.Persistent, false));
+        EngineLoop.Step(70);
+        Assert.InRange(ghost.position.x + 4f, recordedShift - 0.6f, recordedShift + 0.6f);
+        Assert.InRange(body.position.x, 3.8f, 4.2f);
+        EngineLoop.Step(20);
+        Assert.True(data.GetBool("DailyWon", "Default", PersistentData.DataType.Persistent, false));
+        Assert.Equal(1, data.GetInt("GhostCrash", "Default", PersistentData.DataType.Persistent, 0));
+        Assert.True(crashSound.isPlaying);
     }
 
     // The craft's two voxels, freed by the impact within the model's durability reach, become loose
@@ -279,6 +359,49 @@ public class FlightTests
         Assert.True(body.isKinematic);
         // 1000 travelled over the score's distance divider of 10.
         Assert.Equal(100f, data.GetFloat("LastScore", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, -1f));
+    }
+
+    // With the shipped data, a hit's radius (its speed times 0.2) is capped by the craft's durability
+    // (3 at level 0): of three voxels behind the nose, the two within 3 of the hit are freed.
+    [Fact]
+    public void ACrashFreesTheVoxelsWithinTheDurabilityRadius()
+    {
+        Fresh();
+        PersistentData.Instance.Load();
+        GameObject root = new GameObject("GameplayEventRoot");
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        GameObject model = new GameObject("Model");
+        model.transform.SetParent(craft.transform, false);
+        GameObject debris = new GameObject("VoxelDebris");
+        foreach (float z in new[] { 0.9f, -1.5f, -3.2f })
+        {
+            GameObject voxel = new GameObject("Voxel" + z);
+            voxel.layer = 9;
+            voxel.transform.SetParent(model.transform, false);
+            voxel.transform.localPosition = new Vector3(0f, 0f, z);
+            voxel.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.2f, 0.2f);
+            voxel.AddComponent<Voxel>();
+        }
+        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        collisions.GameplayEventRoot = root;
+        collisions.VoxelDebrisRoot = debris;
+        craft.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(0f, 0f, 5f);
+
+        EngineLoop.Step(3);
+        HoverStart(root);
+        EngineLoop.Step(2);
+        body.velocity = new Vector3(0f, 0f, 20f);
+        EngineLoop.Step(30);
+
+        Assert.Equal(new[] { "Voxel-1.5", "Voxel0.9" }, System.Array.ConvertAll(debris.GetComponentsInChildren<Transform>(), t => t.name).Where(n => n != "VoxelDebris").OrderBy(n => n).ToArray());
+        Assert.Single(model.GetComponentsInChildren<BoxCollider>());
     }
 
     // The craft running into a car: the car's own collision handling swaps it for its loose body and
@@ -358,6 +481,57 @@ public class FlightTests
 
         Assert.Equal(new Vector3(3f, 3f, 14f), followed);
         Assert.InRange(moved, 0.001f, 0.5f);
+    }
+
+    // The craft hitting a wall: the camera's impact look asks the time manager to slow down for
+    // CollisionLookSlowDownTime; at the run's end the camera drops with its push.
+    [Fact]
+    public void TheCameraSlowsTimeOnAnImpactAndFallsAtTheRunsEnd()
+    {
+        Fresh();
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        Rigidbody body = craft.AddComponent<Rigidbody>();
+        body.useGravity = false;
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        craft.AddComponent<HoverCraftCollisionHandling_Component>().SignalWithImpactPosition = craft;
+        craft.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(0f, 0f, 5f);
+        GameObject timeManager = new GameObject("TimeManager");
+        timeManager.AddComponent<TimeManager>();
+        GameObject camera = new GameObject("Main Camera");
+        camera.tag = "MainCamera";
+        camera.AddComponent<Camera>();
+        GameObject rig = new GameObject("CameraControl");
+        rig.SetActive(false);
+        rig.AddComponent<Rigidbody>().isKinematic = true;
+        HoverCameraControl_Component control = rig.AddComponent<HoverCameraControl_Component>();
+        control.Camera = camera;
+        control.HoverCraft = craft;
+        control.TimeManager = timeManager;
+        control.CollisionLookTracking = true;
+        control.CollisionLookSlowDownTime = 0.5f;
+        control.PostGameOverImpulse = new Vector3(0f, 0f, 50f);
+        rig.SetActive(true);
+        EngineLoop.Step(5);
+        HoverStart(rig);
+        body.velocity = new Vector3(0f, 0f, 10f);
+        float slowest = 1f;
+        for (int i = 0; i < 60; i++)
+        {
+            EngineLoop.Step();
+            slowest = Mathf.Min(slowest, Time.timeScale);
+        }
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, rig);
+        EngineLoop.Step(30);
+
+        // The impact look slows time to a quarter, which eases back to full within the half second.
+        Assert.InRange(slowest, 0.25f, 0.26f);
+        Assert.Equal(1f, Time.timeScale);
+        Assert.False(rig.GetComponent<Rigidbody>().isKinematic);
+        Assert.True(rig.transform.position.z > 1f, "fallen z " + rig.transform.position.z);
     }
 
     // The switch between the build and play views: the transition camera fades a plane in, the state
@@ -533,54 +707,77 @@ public class FlightTests
         Assert.False(data.GetBool("GamepadInput", PersistentData.DefaultCollection, PersistentData.DataType.Temporary, true));
     }
 
-    // A 10 long track piece: it answers the manager's start and end point requests with its nodes,
-    // as the track's pieces do.
-    static GameObject Segment(string name)
+    // A road piece as the track's pieces are made: the piece's script on its root, and a child
+    // holding the road's collider and its spline, whose first and last nodes are the piece's ends.
+    static GameObject RoadPiece(string name, float length, float bend)
     {
-        GameObject segment = new GameObject(name);
-        GameObject start = new GameObject("Start");
-        start.transform.SetParent(segment.transform, false);
-        GameObject end = new GameObject("End");
-        end.transform.SetParent(segment.transform, false);
-        end.transform.localPosition = new Vector3(0f, 0f, 10f);
-        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        GameObject piece = new GameObject(name);
+        piece.AddComponent<TrackSegment>();
+        GameObject road = new GameObject(name + "Road");
+        road.layer = GroundLayer;
+        road.transform.SetParent(piece.transform, false);
+        BoxCollider box = road.AddComponent<BoxCollider>();
+        box.center = new Vector3(0f, -0.5f, length * 0.5f);
+        box.size = new Vector3(40f, 1f, length);
+        Spline spline = road.AddComponent<Spline>();
+        for (int i = 0; i < 3; i++)
         {
-            if (e.Signal == "GetStartPoint") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentStartPoint", start);
-            if (e.Signal == "GetEndPoint") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentEndPoint", end);
-        };
-        return segment;
+            GameObject node = new GameObject("Node" + i);
+            node.transform.SetParent(road.transform, false);
+            node.transform.localPosition = new Vector3(bend * i, 0f, length * 0.5f * i);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        return piece;
     }
 
-    [Fact]
-    public void TheTrackIsLaidEndToEndAndPiecesLeftBehindMoveAhead()
+    // The manager laying real road pieces: it sends the craft's hovering surface on as the current
+    // surface and the distance along it, and moves the pieces left behind ahead.
+    static TrackSegmentManager_Component Track(GameObject[] pieces)
     {
-        Fresh();
-        GameObject[] segments = new GameObject[6];
-        for (int i = 0; i < segments.Length; i++) segments[i] = Segment("Segment" + i);
         GameObject host = new GameObject("TrackManager");
         host.SetActive(false);
         TrackSegmentManager_Component track = host.AddComponent<TrackSegmentManager_Component>();
-        track.TrackSegments = segments;
+        track.TrackSegments = pieces;
         track.EndlessMode = true;
         track.ShuffleTracks = false;
         track.ShuffleTracksOnReset = false;
         host.SetActive(true);
         EngineLoop.Step(2);
-
         new uScriptAct_SendCustomEvent().SendCustomEvent("LoadWillComplete", uScriptCustomEvent.SendGroup.All, host);
         EngineLoop.Step(5);
-        float[] laid = new float[segments.Length];
-        for (int i = 0; i < segments.Length; i++) laid[i] = segments[i].transform.position.z;
-        for (int i = 0; i < segments.Length; i++)
+        return track;
+    }
+
+    // The craft hovers along the track: the pieces it leaves behind are laid again at the end of
+    // the last one, whose end turns a quarter round.
+    [Fact]
+    public void TheTrackIsLaidEndToEndAndPiecesLeftBehindMoveAhead()
+    {
+        Fresh();
+        GameObject[] pieces = new GameObject[6];
+        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 20f, 0f);
+        pieces[5].GetComponentInChildren<Spline>().splineNodesArray[2].transform.localRotation = Quaternion.Euler(0f, 90f, 0f);
+        TrackSegmentManager_Component track = Track(pieces);
+        float[] laid = new float[pieces.Length];
+        for (int i = 0; i < pieces.Length; i++) laid[i] = pieces[i].transform.position.z;
+        Rigidbody body;
+        MultiNodeHovering_Component hover = Craft(out body);
+        hover.SignalWithPlatformInfo = track.gameObject;
+        body.transform.position = new Vector3(0f, 1f, 5f);
+        EngineLoop.Step(100);
+        for (int i = 0; i < 310; i++)
         {
-            uScript_ReceiveSignalGameObject.Send(host, "SurfaceObject", segments[i]);
-            EngineLoop.Step(30);
+            body.velocity = new Vector3(0f, body.velocity.y, 20f);
+            EngineLoop.Step();
         }
 
-        Assert.Equal(new float[] { 0f, 10f, 20f, 30f, 40f, 50f }, laid);
-        // The first piece stays (ShuffleStartIndex 1); the oldest one behind the craft goes ahead.
-        Assert.Equal(0f, segments[0].transform.position.z);
-        Assert.Equal(60f, segments[1].transform.position.z);
+        Assert.Equal(new float[] { 0f, 20f, 40f, 60f, 80f, 100f }, laid);
+        Assert.InRange(body.position.z, 100f, 110f);
+        // The first piece stays (ShuffleStartIndex 1); the oldest one behind the craft goes ahead,
+        // turned as the last piece's end.
+        Assert.Equal(0f, pieces[0].transform.position.z);
+        Assert.Equal(new Vector3(0f, 0f, 120f), pieces[1].transform.position);
+        Assert.InRange(Quaternion.Angle(Quaternion.Euler(0f, 90f, 0f), pieces[1].transform.rotation), 0f, 0.1f);
     }
 
     [Fact]
@@ -670,60 +867,93 @@ public class FlightTests
         Assert.True(reversed);
     }
 
-    // A 100 long straight road piece ahead along z from start, bending x by bend, that gives its
-    // spline and its next piece to a car that asks, as the road's pieces do.
-    static GameObject RoadSegment(string name, float start, float bend, GameObject next)
+    // The spawner's pooled car: its graph on the root, the Visuals with the car's collider, the
+    // loose body it swaps to when hit.
+    static GameObject CarPrefab()
     {
-        GameObject segment = new GameObject(name);
-        Spline spline = new GameObject(name + "Spline").AddComponent<Spline>();
-        for (int i = 0; i < 3; i++)
-        {
-            GameObject node = new GameObject("Node" + i);
-            node.transform.SetParent(spline.transform, false);
-            node.transform.localPosition = new Vector3(bend * i, 0f, start + 50f * i);
-            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
-        }
-        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
-        {
-            if (e.Signal == "GetSegmentSpline") uScript_ReceiveSignalGameObject.Send(e.EventData, "SegmentSpline", spline.gameObject);
-            if (e.Signal == "GetNextSegment") uScript_ReceiveSignalGameObject.Send(e.EventData, "NextSegment", next);
-        };
-        return segment;
-    }
-
-    [Fact]
-    public void ATrafficCarDrivesAlongItsSegmentsSplineAndOntoTheNext()
-    {
-        Fresh();
-        GameObject second = RoadSegment("Segment2", 100f, 10f, null);
-        GameObject first = RoadSegment("Segment1", 0f, 0f, second);
+        GameObject assets = new GameObject("Assets");
+        assets.SetActive(false);
         GameObject car = new GameObject("Car");
-        car.SetActive(false);
+        car.transform.SetParent(assets.transform, false);
         GameObject visuals = new GameObject("Visuals");
         visuals.transform.SetParent(car.transform, false);
-        visuals.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        visuals.AddComponent<BoxCollider>().size = new Vector3(2f, 8f, 4f);
+        GameObject wreck = new GameObject("RigidBody");
+        wreck.transform.SetParent(car.transform, false);
+        wreck.AddComponent<Rigidbody>().useGravity = false;
+        wreck.SetActive(false);
         TrafficObject_Component traffic = car.AddComponent<TrafficObject_Component>();
         traffic.Visuals = visuals;
+        traffic.RigidBody = wreck;
         traffic.LinkForNormalUpdate = car;
         traffic.LinkForFixedUpdate = car;
-        traffic.SpeedMin = 10f;
-        traffic.SpeedMax = 10f;
-        car.SetActive(true);
-        EngineLoop.Step(2);
+        traffic.ImpactTestObjectLayers = ~(1 << GroundLayer);
+        traffic.SpeedMin = 5f;
+        traffic.SpeedMax = 5f;
+        return car;
+    }
 
-        // As the spawner places a car: its segment, distance, speed and then on.
-        uScript_ReceiveSignalGameObject.Send(car, "SetSegment", first);
-        uScript_ReceiveSignalFloat.Send(car, "SetDistance", 0f);
-        uScript_ReceiveSignalFloat.Send(car, "SetSpeedRange", 1f);
-        uScript_ReceiveSignalBool.Send(car, "SetActive", true);
-        EngineLoop.Step(135);
-        Vector3 onFirst = car.transform.position;
-        EngineLoop.Step(315);
-        Vector3 onSecond = car.transform.position;
+    // The spawner places its pooled car from the track manager's own signals: the piece the craft
+    // hovers over (CurrentSurface) and the distance along it (SegmentDistance), plus the spawn
+    // offset. The car asks the real road pieces for their splines and next pieces, is shown, and the
+    // craft flying into it wrecks it.
+    [Fact]
+    public void APooledTrafficCarIsPlacedFromTheTracksSignalsDrivesOntoTheNextPieceAndIsHit()
+    {
+        Fresh();
+        GameObject[] pieces = new GameObject[4];
+        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 50f, 0f);
+        TrackSegmentManager_Component track = Track(pieces);
+        Rigidbody body;
+        MultiNodeHovering_Component hover = Craft(out body);
+        hover.SignalWithPlatformInfo = track.gameObject;
+        body.gameObject.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        body.transform.position = new Vector3(0f, 1f, 5f);
+        GameObject pool = new GameObject("Pool");
+        GameObject spawnerHost = new GameObject("Spawner");
+        spawnerHost.SetActive(false);
+        TrafficObjectSpawner_Component spawner = spawnerHost.AddComponent<TrafficObjectSpawner_Component>();
+        spawner.ObjectPrefab = CarPrefab();
+        spawner.ObjectPoolSize = 1;
+        spawner.ObjectPoolRoot = pool;
+        spawner.TrackManager = track.gameObject;
+        spawner.LaneCount = 1;
+        spawner.LaneOffset = Vector3.zero;
+        spawner.SpawnOnRandomLane = false;
+        spawner.SpawnProbability = 1f;
+        spawner.SpawnIntervalInitial = 0.1f;
+        spawner.SpawnOffsetMin = 30f;
+        spawner.SpawnOffsetMax = 30f;
+        spawnerHost.SetActive(true);
+        EngineLoop.Step(60);
+        HoverStart(spawnerHost);
+        EngineLoop.Step(20);
+        Transform car = pool.transform.GetChild(0);
+        Vector3 placed = car.position;
+        string hit = null;
+        car.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hit = e.EventName;
+        EngineLoop.Step(150);
+        Vector3 driven = car.position;
+        // Recalled to the pool and placed again, the car is shown.
+        new uScriptAct_SendCustomEventBool().SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.All, spawnerHost);
+        EngineLoop.Step(5);
+        bool pooled = !car.gameObject.activeSelf;
+        HoverStart(spawnerHost);
+        EngineLoop.Step(20);
+        bool shown = car.Find("Visuals").gameObject.activeSelf;
+        for (int i = 0; i < 400 && hit == null; i++)
+        {
+            body.velocity = new Vector3(0f, body.velocity.y, 20f);
+            EngineLoop.Step();
+        }
 
-        Assert.Equal(0f, onFirst.x, 3);
-        Assert.InRange(onFirst.z, 40f, 50f);
-        Assert.InRange(onSecond.z, 140f, 155f);
-        Assert.InRange(onSecond.x, 5f, 12f);
+        // The craft's 5 along the first piece and the offset of 30.
+        Assert.InRange(placed.z, 35f, 38f);
+        Assert.InRange(driven.z, 55f, 70f);
+        Assert.True(pooled);
+        Assert.True(shown);
+        Assert.Equal("TrafficObjectHit", hit);
+        Assert.False(car.Find("Visuals").gameObject.activeSelf);
+        Assert.True(car.Find("RigidBody").gameObject.activeSelf);
     }
 }

@@ -120,6 +120,7 @@ public class MenuTests
         Assert.Equal(Application.version + "  -  " + QualitySettings.GetQualityLevel(), settings.VersionLabel.GetComponent<UILabel>().text);
         Assert.Equal(WELTAREXNativeUtilities.GetBuildDate() + " " + WELTAREXNativeUtilities.GetBuildTime(), settings.BuildInfoLabel.GetComponent<UILabel>().text);
         Assert.True(settings.MusicCheck.activeSelf);
+        Assert.True(settings.SFXCheck.activeSelf);
         foreach (GameObject box in new[] { settings.CheckboxMusic, settings.CheckboxSFX, settings.CheckboxTutorial, settings.CheckboxReminders, settings.CheckboxReplay }) {
             Tap(box);
             Host.Run(3);
@@ -147,6 +148,19 @@ public class MenuTests
         Host.Run(3);
         Assert.False(PersistentData.Instance.GetBool("reminders_off", "Default", PersistentData.DataType.Persistent, true));
         Assert.True(settings.RemindersCheck.activeSelf);
+    }
+
+    [Fact]
+    public void PrivacyAndAboutOpenTheShippedLinks()
+    {
+        FreshData();
+        StartMainMenu();
+        GameObject menu;
+        Settings_Component settings = OpenSettings(out menu);
+        Tap(settings.PrivacyButton);
+        Tap(settings.AboutButton);
+        Host.Run(2);
+        Assert.Equal(new[] { "https://example.com/privacy", "https://example.com/about" }, Application.OpenedURLs.ToArray());
     }
 
     [Fact]
@@ -196,35 +210,33 @@ public class MenuTests
         pause.PausePanel = Child(root, "PausePanel");
         pause.PausePanel.SetActive(false);
         pause.TimeManager = new GameObject("TimeManager");
+        pause.TimeManager.AddComponent<TimeManager>();
         pause.GameplayEventRoot = new GameObject("GameplayEventRoot");
-        System.Collections.Generic.List<string> sent = new System.Collections.Generic.List<string>();
-        pause.TimeManager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (s, e) => sent.Add(e.Signal);
         Host.Run(3);
 
-        // The pause button's signal while time runs: pause time and show the panel.
-        Time.timeScale = 1f;
+        // The pause button's signal while time runs: the time manager stops time, the panel shows.
+        Assert.Equal(1f, Time.timeScale);
         uScript_ReceiveSignal.Send(root, "Pause");
+        float stopped = Time.time;
         Host.Run(2);
-        Assert.Equal(new[] { "Pause" }, sent.ToArray());
+        Assert.Equal(stopped, Time.time);
         Assert.True(pause.PausePanel.activeSelf);
 
-        // The same signal while time stands still (as the time manager leaves it): resume and hide.
-        Time.timeScale = 0f;
+        // The same signal while time stands still: time runs again and the panel hides.
         uScript_ReceiveSignal.Send(root, "Pause");
         Host.Run(2);
-        Assert.Equal(new[] { "Pause", "UnPause" }, sent.ToArray());
+        Assert.True(Time.time > stopped);
         Assert.False(pause.PausePanel.activeSelf);
 
         // Losing focus pauses only during play: not after "GameOver", again after "HoverStart".
-        Time.timeScale = 1f;
         uScriptCustomEvent.BroadcastCustomEvent("GameOver", null, null, pause.GameplayEventRoot, uScriptCustomEvent.SendGroup.All);
         EngineLoop.SendApplicationFocus(false);
         Host.Run(2);
-        Assert.Equal(2, sent.Count);
+        Assert.Equal(1f, Time.timeScale);
         uScriptCustomEvent.BroadcastCustomEvent("HoverStart", null, null, pause.GameplayEventRoot, uScriptCustomEvent.SendGroup.All);
         EngineLoop.SendApplicationFocus(false);
         Host.Run(2);
-        Assert.Equal(new[] { "Pause", "UnPause", "Pause" }, sent.ToArray());
+        Assert.Equal(0f, Time.timeScale);
         Assert.True(pause.PausePanel.activeSelf);
     }
 
@@ -254,19 +266,22 @@ public class MenuTests
     }
 
     [Fact]
-    public void EnginePitchFollowsSpeedAndMusicSwitchStopsAndStartsMusic()
+    public void EnginePitchFollowsSpeedAndSoundSwitchesSilenceMusicCoinsAndEngine()
     {
         FreshData();
         StartMainMenu();
         GameObject root = new GameObject("SoundManager");
-        // The scene's listeners: the settings key on the sound manager, the speed key on the craft.
-        root.AddComponent<uScript_PersistentDataListenerBool>().keyName = "music_off";
+        // The graph adds its own listeners for the settings and the coins; the scene's listener on
+        // the craft watches the temporary speed.
         SoundManager_Component sound = root.AddComponent<SoundManager_Component>();
         sound.Hovercraft = Child(root, "Hovercraft");
         sound.Music = Child(root, "Music");
+        sound.Coins = Child(root, "Coins");
         AudioSource engine = sound.Hovercraft.AddComponent<AudioSource>();
         AudioSource music = sound.Music.AddComponent<AudioSource>();
+        AudioSource coins = sound.Coins.AddComponent<AudioSource>();
         sound.MusicGame = AudioClip.Create("MusicGame", 44100, 1, 44100, false);
+        sound.CoinsSFX = AudioClip.Create("CoinsSFX", 44100, 1, 44100, false);
         uScript_PersistentDataListenerFloat speed = sound.Hovercraft.AddComponent<uScript_PersistentDataListenerFloat>();
         speed.keyName = "CurrentSpeed";
         speed.type = PersistentData.DataType.Temporary;
@@ -288,12 +303,18 @@ public class MenuTests
         Assert.True(music.isPlaying);
         Assert.Equal("MusicGame", music.clip.name);
 
-        // With sound effects off the engine sound no longer follows the speed.
-        data.SetBool("sfx_off", "Default", PersistentData.DataType.Persistent, true);
-        data.SetBool("music_off", "Default", PersistentData.DataType.Persistent, true);
+        data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 10);
         Host.Run(2);
+        Assert.True(coins.isPlaying);
+
+        // With sound effects off neither the coins nor the engine sound follow their values.
+        coins.Stop();
+        data.SetBool("sfx_off", "Default", PersistentData.DataType.Persistent, true);
+        Host.Run(2);
+        data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 20);
         data.SetFloat("CurrentSpeed", "Default", PersistentData.DataType.Temporary, 200f);
         Host.Run(30);
+        Assert.False(coins.isPlaying);
         Assert.Equal(1f, engine.pitch, 3);
     }
 

@@ -49,9 +49,8 @@ public class ScoreTests
     public void ThrustersBurnTheFuelTheCountersShowItAndAnEmptyTankEndsTheRun()
     {
         PersistentData data = Fresh();
+        data.Load();
         data.SetInt("VoxelsCurrent", "VoxelCounts", Temporary, 60);
-        data.SetFloat("FuelPerVoxel", "Modelling", Temporary, 0.5f);
-        data.SetFloat("Fuel0", "Upgrades", Temporary, 10f);
         data.SetFloat("ThrusterCount", "VoxelCounts", Temporary, 3f);
 
         GameObject root = new GameObject("Gameplay");
@@ -78,20 +77,21 @@ public class ScoreTests
         counters.SetActive(true);
         EngineLoop.Step(2);
 
-        // 60 voxels at 0.5 fuel each; three thrusters burn at the craft's upgrade rate, 10 a second.
-        Assert.Equal(30f, data.GetFloat("FuelTotal", "VoxelCounts", Temporary, 0f));
-        Assert.Equal("30", Text(total.FuelLabel));
-        Assert.Equal(10f, data.GetFloat("FuelBurn", "VoxelCounts", Temporary, 0f));
-        Assert.Equal("10", Text(burn.BurnLabel));
+        // The shipped data: 60 voxels at 1 fuel each; three thrusters burn at the un-upgraded
+        // craft's rate (Fuel0), 2.5 a second.
+        Assert.Equal(60f, data.GetFloat("FuelTotal", "VoxelCounts", Temporary, 0f));
+        Assert.Equal("60", Text(total.FuelLabel));
+        Assert.Equal(2.5f, data.GetFloat("FuelBurn", "VoxelCounts", Temporary, 0f));
+        Assert.Equal("2.5", Text(burn.BurnLabel));
 
-        // The run starts: a second of thrust burns a third of the tank.
+        // The run starts: a second of thrust burns 2.5 of the tank.
         Send(root, "HoverStart");
         EngineLoop.Step(60);
         float left = float.Parse(Text(fuel.FuelLabel));
-        Assert.InRange(left, 15f, 25f);
+        Assert.InRange(left, 57f, 58f);
         Assert.DoesNotContain("OutOfFuel", events);
 
-        EngineLoop.Step(150);
+        EngineLoop.Step(1400);
         Assert.Contains("OutOfFuel", events);
         Assert.True(data.GetInt("OutOfFuel", Default, Persistent, 0) > 0);
         Assert.Equal("0", Text(fuel.FuelLabel));
@@ -247,13 +247,59 @@ public class ScoreTests
     }
 
     [Fact]
+    public void TheSummaryCountsDownToTheFreeGiftAndShowsTheCoinsAWatchedVideoEarned()
+    {
+        PersistentData data = Fresh();
+        data.SetInt("Coins", Default, Persistent, 40);
+        data.SetString("AppIdGoogle", "Unity", Temporary, "1234567");
+        data.SetString("EarnCoinsGoogle", "Unity", Temporary, "rewardedVideo");
+        data.SetString("AdVideoP1", "Ads", Temporary, "Unity");
+        data.SetInt("CoinReward", "Ads", Temporary, 50);
+        GameObject ads = new GameObject("AdsManager");
+        ads.SetActive(false);
+        AdsManagerVideo_Component video = ads.AddComponent<AdsManagerVideo_Component>();
+        video.AdEventListener = new GameObject("AdListener");
+        video.InputBlocker = new GameObject("InputBlocker");
+        video.SoundManager = new GameObject("Sound");
+        ads.SetActive(true);
+        AdsInitialization_Component init = new GameObject("AdsInit").AddComponent<AdsInitialization_Component>();
+        init.ExposedVariables.Initialize();
+        init.ExposedVariables.Initialize();
+        EngineLoop.Step(2);
+
+        // The summary's earn button asks for the video on the summary's behalf, so the paid
+        // video's answer (VidWatched with its coins) comes back to the summary.
+        GameObject summaryObject = new GameObject("Game Summary");
+        summaryObject.SetActive(false);
+        GameSummarySystem_Component summary = summaryObject.AddComponent<GameSummarySystem_Component>();
+        summary.FreeGiftInLabel = Label("Gift In");
+        summary.EarnedCoinsLabel = Label("Earned");
+        summary.CoinDisplay = Label("Coins");
+        summary.CoinsToGoLabel = Label("To Go");
+        summary.GameFileUpSellIterator = new GameObject("UpSell Iterator");
+        VidButton_Component earn = summaryObject.AddComponent<VidButton_Component>();
+        earn.Button = new GameObject("Earn");
+        earn.AdsManager = ads;
+        summaryObject.SetActive(true);
+        EngineLoop.Step(3);
+        // The first gift comes GiftTimes[0] = 3 minutes after the first summary.
+        Assert.Matches("^summary gift in 00:0[23]:[0-5][0-9]$", Text(summary.FreeGiftInLabel));
+
+        uScript_ReceiveSignal.Send(summaryObject, "WatchVid");
+        EngineLoop.Step(5);
+        Assert.Equal("summary earned 50 summary coins", Text(summary.EarnedCoinsLabel));
+        Assert.Equal("90", Text(summary.CoinDisplay));
+        Assert.Equal("10 summary coins remain", Text(summary.CoinsToGoLabel));
+    }
+
+    [Fact]
     public void FreeCoinsArePaidWhenTheirTimeHasComeAndThenWaitForTheNextInterval()
     {
         PersistentData data = Fresh();
         data.SetInt("Coins", Default, Persistent, 30);
+        data.Load();
+        // An Amazon Underground build: the gift's coins (75) and interval (60 minutes) are shipped.
         data.SetBool("AmazonUnderground", Default, Temporary, true);
-        data.SetInt("AmazonUndergroundCoins", Default, Temporary, 75);
-        data.SetInt("AmazonGiftTime", Default, Temporary, 60);
         GameObject panel = new GameObject("Free Coins");
         panel.SetActive(false);
         FreeCoins_Component free = panel.AddComponent<FreeCoins_Component>();
@@ -280,6 +326,24 @@ public class ScoreTests
         Assert.InRange(slider.value, 0f, 0.01f);
         EngineLoop.Step(10);
         Assert.Equal(105, data.GetInt("Coins", Default, Persistent, 0));
+    }
+
+    // The upsell's pick, set up as GameSummarySystem's node 154 sets it (owned models left out),
+    // finds the game model that ships with the data.
+    [Fact]
+    public void TheUpsellPickFindsTheShippedGameModel()
+    {
+        PersistentData data = Fresh();
+        data.Load();
+        GameModelSelection upsell = new GameModelSelection();
+        upsell.SetParent(new GameObject("GameSummary"));
+        upsell.Awake();
+        upsell.Start();
+        string found = null;
+        upsell.Found += (o, e) => found = e.FileName;
+        upsell.Initiate(new GameObject("UpSellIterator"), false, true, new string[0]);
+        EngineLoop.Step(5);
+        Assert.Equal("Rogue", found);
     }
 
     [Fact]
@@ -401,11 +465,17 @@ public class ScoreTests
         bannerObject.SetActive(true);
         EngineLoop.Step();
 
-        // A recorded run is chosen and handed to the ghost manager; losing moves on to another one.
+        // A recorded run is chosen and handed to the ghost manager, which hands it on to the ghost
+        // craft; losing moves on to another one.
         GameObject ghostManager = new GameObject("Ghost Manager");
         List<string> replays = new List<string>();
         ghostManager.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => replays.Add(e.Signal + " " + e.EventData);
+        GameObject ghost = new GameObject("Ghost");
+        List<string> flown = new List<string>();
+        ghost.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => flown.Add(e.Signal + " " + e.EventData);
         HovercraftGhostManager_Component manager = ghostManager.AddComponent<HovercraftGhostManager_Component>();
+        manager.HovercraftGhost = ghost;
+        manager.TrafficManager = new GameObject("Traffic Manager");
         GameObject selection = new GameObject("Replay Selection");
         selection.SetActive(false);
         selection.AddComponent<uScript_PersistentDataListenerInt>().keyName = "DailyLose";
@@ -419,8 +489,7 @@ public class ScoreTests
         // The overlay follows the ghost in play.
         data.SetFloat("GhostTimeDuration", Default, Temporary, 60f);
         data.SetFloat("GhostTimeRemaining", Default, Temporary, 15f);
-        GameObject ghost = new GameObject("Ghost");
-        ghost.transform.position = new Vector3(0, 0, 20);
+        ghost.transform.position = new Vector3(5, 0, 20);
         GameObject overlayObject = new GameObject("Daily Overlay");
         overlayObject.SetActive(false);
         DailyGameplayOverlay_Component overlay = overlayObject.AddComponent<DailyGameplayOverlay_Component>();
@@ -429,8 +498,14 @@ public class ScoreTests
         overlay.Overlay.AddComponent<UISlider>();
         overlay.CaneraWorld = CameraObject("World Camera", Vector3.zero);
         overlay.CaneraHUD = CameraObject("HUD Camera", new Vector3(100, 0, 0));
+        overlay.CaneraHUD.GetComponent<Camera>().orthographic = true;
         overlayObject.SetActive(true);
         EngineLoop.Step(3);
+        // The ghost ahead on the right puts the marker right of the HUD's middle, then on the left.
+        float rightOfGhost = overlay.Overlay.transform.position.x;
+        ghost.transform.position = new Vector3(-5, 0, 20);
+        EngineLoop.Step();
+        float leftOfGhost = overlay.Overlay.transform.position.x;
 
         // The won daily is scored by the summary.
         data.SetBool("DailyActive", Default, Persistent, true);
@@ -452,10 +527,11 @@ public class ScoreTests
         Assert.Equal(2, replays.Count);
         Assert.All(replays, r => Assert.Contains(r, new[] { "SetGhostDataCollection RaceA", "SetGhostDataCollection RaceB", "SetGhostDataCollection RaceC" }));
         Assert.NotEqual(replays[0], replays[1]);
-        // The ghost manager keeps the chosen run (handing it on to the ghost craft is in its lost nodes).
+        // The ghost manager keeps the chosen run; the first went on to the ghost craft.
         Assert.Equal(replays[1], "SetGhostDataCollection " + manager.DataCollection);
-        Vector3 onHud = overlay.CaneraHUD.GetComponent<Camera>().ScreenToWorldPoint(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f));
-        Assert.Equal(onHud, overlay.Overlay.transform.position);
+        Assert.Equal(new[] { replays[0] }, flown.ToArray());
+        Assert.True(rightOfGhost > 101f, "marker x " + rightOfGhost);
+        Assert.True(leftOfGhost < 99f, "marker x " + leftOfGhost);
         Assert.Equal(0.75f, overlay.Overlay.GetComponent<UISlider>().value, 3);
         // No elite ship is owned, so the won daily pays elite parts.
         Assert.True(data.GetInt("EliteParts", Default, Persistent, 0) > 0);

@@ -18,14 +18,14 @@ public class VoxelTests
     // A voxel pool of 20 under a voxel manager, a modelling grid around the origin, and the input
     // graph with its camera rig; the load event then fills the pool. With modelFiles the manager sits
     // under a VoxelManagementIO, whose save event reaches its children.
-    void BuildModellingScene(bool modelFiles = false)
+    void BuildModellingScene(bool modelFiles = false, int maxVoxels = 20)
     {
         EngineLoop.Reset();
         string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         Application.persistentDataPath = dir;
         dataFolder = dir;
-        PersistentData.Instance.SetInt("MaxVoxels", "VoxelCounts", PersistentData.DataType.Persistent, 20);
+        PersistentData.Instance.SetInt("MaxVoxels", "VoxelCounts", PersistentData.DataType.Persistent, maxVoxels);
 
         GameObject prefab = new GameObject("VoxelPrefab");
         prefab.AddComponent<Voxel>();
@@ -149,8 +149,8 @@ public class VoxelTests
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
 
-        // No name typed: the save takes the localized default name with the saved-file count.
-        Localization.instance.Set("English", new System.Collections.Generic.Dictionary<string, string> { { "DefaultHovercraftName", "Hovercraft{0}" } });
+        // No name typed: the save takes the localized default name (the shipped English entry) with
+        // the saved-file count.
         SaveThroughDialog("");
         EngineLoop.SendApplicationPause(true);
         string name = PersistentData.Instance.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "");
@@ -206,6 +206,7 @@ public class VoxelTests
         load.FileList = scroll;
         load.LoadFileManager = files;
         load.EditFileManager = files;
+        load.DeleteFilePromptText = new[] { "delete model message", "delete model" };
         load.LoadSignalHandler = files;
         load.TextInput = new GameObject("NameInput");
         load.TextInput.AddComponent<UILabel>();
@@ -243,6 +244,50 @@ public class VoxelTests
         Steps(30);
 
         Assert.Equal(placed, ModelPlaces());
+    }
+
+    // Two saved models listed; the delete asked for on one item is confirmed on the pop-up's
+    // positive button: the model's data and record go and the reloaded list keeps one item.
+    [Fact]
+    public void DeletingThroughTheLoadDialogRemovesTheFileAndItsItem()
+    {
+        BuildModellingScene(true);
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+        SaveThroughDialog("Racer");
+        SaveThroughDialog("Rogue");
+        GameObject popUpRoot = new GameObject("PopUps");
+        PopUpDisplayManager_Component popUps = popUpRoot.AddComponent<PopUpDisplayManager_Component>();
+        GameObject[][] parts = new GameObject[3][];
+        for (int i = 0; i < 3; i++)
+        {
+            parts[i] = new[] { new GameObject("Panel" + i), new GameObject("Message" + i), new GameObject("Title" + i) };
+            parts[i][1].AddComponent<UILabel>();
+            parts[i][2].AddComponent<UILabel>();
+            parts[i][1].transform.parent = parts[i][2].transform.parent = parts[i][0].transform;
+            parts[i][0].transform.parent = popUpRoot.transform;
+            parts[i][0].SetActive(false);
+        }
+        popUps.PopUpPanels = parts.Select(p => p[0]).ToArray();
+        popUps.PopUpMessages = parts.Select(p => p[1]).ToArray();
+        popUps.PopUpTitles = parts.Select(p => p[2]).ToArray();
+        popUps.PopUpButtonPositive = new GameObject("Yes");
+        popUps.PopUpButtonPositive.transform.parent = parts[2][0].transform;
+        GameObject content;
+        OpenLoadDialog(out content);
+        Assert.Equal(new[] { "Racer", "Rogue" }, Items(content).Select(i => i.CurrentFileName).OrderBy(n => n).ToArray());
+
+        // The item's delete button (it carries no graph of the project) asks the dialog for the delete.
+        GameObject racer = Items(content).First(i => i.CurrentFileName == "Racer").gameObject;
+        uScriptCustomEvent.BroadcastCustomEvent("UserFileDelete", "Racer", typeof(string), racer, uScriptCustomEvent.SendGroup.Parents);
+        Steps(2);
+        UICamera.SendClick(popUps.PopUpButtonPositive);
+        Steps(20);
+
+        PersistentData data = PersistentData.Instance;
+        Assert.Equal("", data.GetString("ModelData", "Racer", PersistentData.DataType.Persistent, ""));
+        Assert.NotEqual("", data.GetString("ModelData", "Rogue", PersistentData.DataType.Persistent, ""));
+        Assert.Equal(new[] { "Rogue" }, Items(content).Select(i => i.CurrentFileName).ToArray());
     }
 
     // The play scene on the same data folder: a craft whose model the file manager fills from the
@@ -306,6 +351,57 @@ public class VoxelTests
         Assert.Equal(placed, loaded);
         Assert.True(craft.transform.position.z > 5f, "flown z " + craft.transform.position.z);
         Assert.Equal(placed, ModelPlaces());
+    }
+
+    // The run summary's model prize: the WinModel offer pays once, names the won model (the shipped
+    // game model, Rogue) to the voxel IO, and the prize display builds its gift box of voxels that
+    // opens on the won model.
+    [Fact]
+    public void AWonModelIsPaidOnceNamedAndOpenedFromItsGiftBox()
+    {
+        const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
+        BuildModellingScene(true, 50);
+        PersistentData data = PersistentData.Instance;
+        data.Load();
+        data.SetInt("Coins", "Default", Persistent, 250);
+
+        GameObject summaryObject = new GameObject("Game Summary");
+        summaryObject.SetActive(false);
+        GameSummarySystem_Component summary = summaryObject.AddComponent<GameSummarySystem_Component>();
+        summary.VoxelManager = files;
+        summary.GameFileUpSellIterator = new GameObject("UpSell Iterator");
+        summary.GameFilePrizeIterator = new GameObject("Prize Iterator");
+        summary.NameLabel = new GameObject("Prize Name");
+        UILabel name = summary.NameLabel.AddComponent<UILabel>();
+        summary.ModelDisplay = new GameObject("Prize Display");
+        summary.ModelDisplay.SetActive(false);
+        GameSummaryModelPrize_Component prize = summary.ModelDisplay.AddComponent<GameSummaryModelPrize_Component>();
+        prize.VoxelManager = files;
+        prize.GameSummary = summaryObject;
+        prize.CountX = prize.CountY = prize.CountZ = 2;
+        prize.OffsetY = 5f;
+        prize.DelayOpening = prize.DelayPresentPrize = 0.5f;
+        prize.PrizeNameLabel = summary.NameLabel;
+        prize.Icon = new GameObject("Tap To Continue");
+        summaryObject.SetActive(true);
+        Steps(3);
+
+        uScript_ReceiveSignal.Send(summaryObject, "WinModel");
+        uScript_ReceiveSignal.Send(summaryObject, "WinModel");
+        Steps(2);
+        Assert.Equal(150, data.GetInt("Coins", "Default", Persistent, 0));
+        Assert.True(data.GetBool("Rogue", "PurchasedModels", Persistent, false));
+        Assert.Equal("Rogue", name.text);
+        Assert.Equal("Rogue", data.GetString("LastLoadedModel", "VoxelCounts", Persistent, ""));
+        Assert.Equal(8, world.transform.childCount);
+        Assert.False(prize.Icon.activeSelf);
+
+        Steps(90);
+        Assert.Equal(35, world.transform.childCount);
+        Assert.True(summary.NameLabel.activeSelf);
+        UICamera.SendClick(prize.Icon);
+        Steps(2);
+        Assert.False(summary.ModelDisplay.activeSelf);
     }
 
     [Fact]
