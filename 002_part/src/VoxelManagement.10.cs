@@ -6,8 +6,9 @@ using UnityEngine;
 /// are known by; values not set by a relay start at their type's default.
 /// The counts in DataCollection are Temporary, as VoxelManagementIO and FuelCounter read them:
 /// each spawn or removal adds its +1/-1 (551, 527) to "VoxelsCurrent" (548), the recalls take the
-/// recalled voxels off it (265, 467), and "VoxelsAvailable" (a guessed name) gets MaxVoxels less
-/// the placed ones (239) and the whole pool after a recall (249). "SetWorldOwner" (98) is the
+/// recalled voxels off it (265, 467), and "VoxelsAvailable" (a guessed name) gets DataCollection's
+/// MaxVoxels less the placed ones (239) and the whole pool after a recall (249). The pool's size is
+/// MaxVoxels of "Modelling" (6, 82), where FuelCounter reads it and the shipped data holds it. "SetWorldOwner" (98) is the
 /// signal VoxelManagementIO sends with the model's parent.
 /// </summary>
 public partial class VoxelManagement : uScriptLogic
@@ -94,9 +95,9 @@ public partial class VoxelManagement : uScriptLogic
    private UnityEngine.GameObject[] local_626_UnityEngine_GameObjectArray = new UnityEngine.GameObject[] {};
    private string local_629_System_String = "VoxelsCurrent";
    private string local_67_System_String = "VoxelsCurrent";
-   private string local_81_System_String = "VoxelCounts";
+   private string local_81_System_String = "Modelling";
    private string local_84_System_String = "MaxVoxels";
-   private string local_85_System_String = "VoxelCounts";
+   private string local_85_System_String = "Modelling";
    private string local_98_System_String = "SetWorldOwner";
    private int local_ActiveCount_System_Int32 = (int) 0;
    private int local_AllocateCount_System_Int32 = (int) 0;
@@ -340,9 +341,9 @@ public partial class VoxelManagement : uScriptLogic
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_238 = default(PersistentData.DataType);
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_258 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_459 = PersistentData.DataType.Temporary;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_6 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_6 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_64 = PersistentData.DataType.Temporary;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_82 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_82 = PersistentData.DataType.Temporary;
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_10 = new uScriptAct_GetPersistentDataInt( );
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_230 = new uScriptAct_GetPersistentDataInt( );
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_238 = new uScriptAct_GetPersistentDataInt( );

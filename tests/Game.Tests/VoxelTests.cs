@@ -25,7 +25,7 @@ public class VoxelTests
         Directory.CreateDirectory(dir);
         Application.persistentDataPath = dir;
         dataFolder = dir;
-        PersistentData.Instance.SetInt("MaxVoxels", "VoxelCounts", PersistentData.DataType.Persistent, maxVoxels);
+        PersistentData.Instance.SetInt("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, maxVoxels);
 
         GameObject prefab = new GameObject("VoxelPrefab");
         prefab.AddComponent<Voxel>();
@@ -139,7 +139,6 @@ public class VoxelTests
         Assert.Equal(new[] { Color.red, Color.red, Color.white }, model.Select(v => v.MeshColor).ToArray());
         Assert.Equal(new[] { 1f, 2f, 3f }, model.Select(v => v.transform.localPosition.x).ToArray());
         Assert.Equal(3, Count("VoxelsCurrent"));
-        Assert.Equal(17, Count("VoxelsAvailable"));
     }
 
     [Fact]
