@@ -250,11 +250,8 @@ public class ScoreTests
     public void TheSummaryCountsDownToTheFreeGiftAndShowsTheCoinsAWatchedVideoEarned()
     {
         PersistentData data = Fresh();
+        data.Load();                                  // the shipped ad ids, priorities and CoinReward
         data.SetInt("Coins", Default, Persistent, 40);
-        data.SetString("AppIdGoogle", "Unity", Temporary, "1234567");
-        data.SetString("EarnCoinsGoogle", "Unity", Temporary, "rewardedVideo");
-        data.SetString("AdVideoP1", "Ads", Temporary, "Unity");
-        data.SetInt("CoinReward", "Ads", Temporary, 50);
         GameObject ads = new GameObject("AdsManager");
         ads.SetActive(false);
         AdsManagerVideo_Component video = ads.AddComponent<AdsManagerVideo_Component>();

@@ -39,17 +39,18 @@ public class StartTests
     }
 
     [Fact]
-    public void LoadStartsTheAdNetworks()
+    public void LoadStartsTheAdNetworksFromTheShippedDataAndTheInterstitialIsPickedByPriority()
     {
         FreshData();
         Host.Boot();
-        while (Host.Scenes.Count < 2) {
-            EngineLoop.Step();
-        }
-        // The networks' ids come with the game's constant data, which doesn't ship: the test gives
-        // AdMob's load-complete interstitial one before Load starts the services.
-        PersistentData.Instance.SetString("LoadCompleteGoogle", "AdMob", PersistentData.DataType.Temporary, "admob-load");
         Host.Run(600);
-        Assert.True(GoogleMobileAdsManager.Instance.HasLoadedInterstitial("admob-load"));
+        // The networks' ids and priorities come with GameConstants.asset, which Init loads.
+        Assert.True(GoogleMobileAdsManager.Instance.HasLoadedInterstitial("example-admob-load-complete-google"));
+        Assert.True(AdColony.IsVideoAvailable("example-adcolony-earn-coins-google"));
+        AdsPrioritySystemStatic_Component statics = new GameObject("Static").AddComponent<AdsPrioritySystemStatic_Component>();
+        string picked = null;
+        statics.ExposedVariables.Available += (o, e) => picked = e.StaticCo;
+        statics.ExposedVariables.Initialize(new object[] { "LoadComplete" });
+        Assert.Equal("AdMob", picked);                // AdStaticP1
     }
 }

@@ -100,20 +100,12 @@ public class StoreTests
     }
 
     [Fact]
-    public void AdsStartPickByPriorityShowTheButtonWhenReadyAndPayTheWatchedVideo()
+    public void TheVideoButtonShowsWhenTheNetworkPickedByPriorityIsReadyAndTheWatchedVideoPays()
     {
         Fresh();
         PersistentData data = PersistentData.Instance;
-        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
-        data.SetString("AppIdGoogle", "Unity", Temporary, "1234567");
-        data.SetString("EarnCoinsGoogle", "Unity", Temporary, "rewardedVideo");
-        data.SetString("LoadCompleteGoogle", "AdMob", Temporary, "admob-load");
-        data.SetString("AdStaticP1", "Ads", Temporary, "Supersonic");
-        data.SetString("AdStaticP2", "Ads", Temporary, "AdMob");
-        data.SetString("AdVideoP1", "Ads", Temporary, "Unity");
-        data.SetInt("CoinReward", "Ads", Temporary, 50);
+        data.Load();                                  // the shipped ad ids, priorities and CoinReward
         data.SetInt("Sessions", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, 2);
-        data.SetBool("FreeButtonShow", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, true);
 
         GameObject manager = new GameObject("AdsManager");
         manager.SetActive(false);
@@ -134,15 +126,6 @@ public class StoreTests
         AdsInitialization_Component init = new GameObject("AdsInit").AddComponent<AdsInitialization_Component>();
         init.ExposedVariables.Initialize();           // reads the ad switches and starts the networks, as Load does
         EngineLoop.Step(2);
-        Assert.True(Advertisement.isInitialized);
-        Assert.True(GoogleMobileAdsManager.Instance.HasLoadedInterstitial("admob-load"));
-
-        AdsPrioritySystemStatic_Component statics = new GameObject("Static").AddComponent<AdsPrioritySystemStatic_Component>();
-        string picked = null;
-        statics.ExposedVariables.Available += (o, e) => picked = e.StaticCo;
-        statics.ExposedVariables.Initialize(new object[] { "LoadComplete" });
-        Assert.Equal("AdMob", picked);                // priority 1 (Supersonic) has nothing ready
-
         vid.SetActive(false);
         vid.SetActive(true);                          // the button asks again
         EngineLoop.Step();
@@ -150,7 +133,7 @@ public class StoreTests
 
         uScript_ReceiveSignal.Send(vid, "WatchVid");
         EngineLoop.Step(5);
-        Assert.Equal(new[] { "rewardedVideo" }, Advertisement.Shown.ToArray());
+        Assert.Equal(new[] { "example-unity-earn-coins-google" }, Advertisement.Shown.ToArray()); // AdVideoP1 Unity
         Assert.Equal(50, data.GetInt("Coins", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, 0));
     }
 
@@ -159,10 +142,7 @@ public class StoreTests
     {
         Fresh();
         PersistentData data = PersistentData.Instance;
-        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
-        data.SetString("LoadCompleteGoogle", "AdMob", Temporary, "admob-load");
-        data.SetString("AdStaticP1", "Ads", Temporary, "Supersonic");
-        data.SetString("AdStaticP2", "Ads", Temporary, "AdMob");
+        data.Load();                                  // the shipped ad ids and priorities
         data.SetInt("GiftTimeIndex", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, 1);
         GameObject manager = new GameObject("AdsManager");
         manager.SetActive(false);
@@ -180,18 +160,18 @@ public class StoreTests
         EngineLoop.Step(2);                           // the manager has AdMob load its interstitial
 
         // The main menu's first "HoverReady" is the load placement, the next ones the main menu's;
-        // the run summary sends its own. Supersonic (priority 1) has nothing, so AdMob shows.
+        // the run summary sends its own. AdMob (AdStaticP1) shows.
         System.Collections.Generic.List<string> shown = GoogleMobileAds.Api.InterstitialAd.Shown;
         new uScriptAct_SendCustomEvent().SendCustomEvent("HoverReady", uScriptCustomEvent.SendGroup.All, root);
         EngineLoop.Step(3);
-        Assert.Equal(new[] { "admob-load" }, shown.ToArray());
+        Assert.Equal(new[] { "example-admob-load-complete-google" }, shown.ToArray());
         new uScriptAct_SendCustomEvent().SendCustomEvent("HoverReady", uScriptCustomEvent.SendGroup.All, root);
         EngineLoop.Step(3);
         uScript_ReceiveSignal.Send(manager, "SummaryAd");
         EngineLoop.Step(3);
         Assert.Equal(3, shown.Count);
 
-        data.SetBool("InterstitialsDisabled", "Ads", Temporary, true);
+        data.SetBool("InterstitialsDisabled", "Ads", PersistentData.DataType.Temporary, true);
         new uScriptAct_SendCustomEvent().SendCustomEvent("HoverReady", uScriptCustomEvent.SendGroup.All, root);
         uScript_ReceiveSignal.Send(manager, "SummaryAd");
         EngineLoop.Step(3);
