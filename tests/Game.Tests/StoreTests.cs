@@ -167,7 +167,13 @@ public class StoreTests
         Assert.Equal(new[] { "example-admob-load-complete-google" }, shown.ToArray());
         new uScriptAct_SendCustomEvent().SendCustomEvent("HoverReady", uScriptCustomEvent.SendGroup.All, root);
         EngineLoop.Step(3);
-        uScript_ReceiveSignal.Send(manager, "SummaryAd");
+        // The run summary opens past a counted gift (GiftTimeIndex 1 over the shipped GiftIndexStill 0).
+        GameObject summaryObject = new GameObject("Game Summary");
+        summaryObject.SetActive(false);
+        GameSummarySystem_Component summary = summaryObject.AddComponent<GameSummarySystem_Component>();
+        summary.AdsManager = manager;
+        summary.GameFileUpSellIterator = new GameObject("UpSell Iterator");
+        summaryObject.SetActive(true);
         EngineLoop.Step(3);
         Assert.Equal(3, shown.Count);
 
