@@ -1,205 +1,38 @@
-using UnityEngine;
-using System;
 using System.Collections.Generic;
 
 
 /// <summary>
-/// Watches one float in PersistentData through its modify and remove hooks. Each change raises
-/// Modification, then Equal To, Less Than or Greater Than from comparing the new value with Target
-/// Value. A removed value reports a change to Default Value, and the key is hooked again on the next
-/// Update, which creates it again at Default Value. With no Key it watches every float of its
-/// collection and type (the graphs that add it themselves hang handlers for several keys on it and
-/// tell the keys apart by the event's Key); a key that appears after the listener was enabled is
-/// hooked on the next Update and reports its value, when not Default Value, as a change from
-/// Default Value.
+/// Watches one float in PersistentData (uScript_PersistentDataListener: the hooks, the events and the
+/// no-Key case).
 /// </summary>
 [NodePath("Events/Persistent Data")]
 [NodeCopyright("Copyright 2013 by Example Studio LLC")]
 [NodeToolTip("Fires an event signal when the Persistent Data float associated with the Key is modified.")]
 [FriendlyName("Persistent Float Listener", "Fires an event signal when the Persistent Data float associated with the Key is modified.")]
-public class uScript_PersistentDataListenerFloat : uScriptEvent
+public class uScript_PersistentDataListenerFloat : uScript_PersistentDataListener<float>
 {
-    public string keyName = string.Empty;
-    public string collection = PersistentData.DefaultCollection;
-    public PersistentData.DataType type = PersistentData.DataType.Persistent;
-    public float targetValue = 0.0f;
-    public float defaultValue = 0.0f;
-
-    private bool hooked = false;
-    private string hookedKey;
-    private string hookedCollection;
-    private PersistentData.DataType hookedType;
-    private readonly List<string> hookedKeys = new List<string>();
-
-    private void OnEnable ()
+    protected override bool Assign (string key, string keyCollection, PersistentData.DataType keyType)
     {
-        Hook(false);
+        return PersistentData.Instance.AssignFloatDataEventHandlers(key, keyCollection, keyType, HandleModified, HandleRemoved, defaultValue);
     }
 
-    private void Update ()
+    protected override void Remove (string key, string keyCollection, PersistentData.DataType keyType)
     {
-        // The Key may be set after the component was added, and a removed value drops the hooks.
-        if (hooked && (keyName != hookedKey || collection != hookedCollection || type != hookedType))
-        {
-            Unhook();
-        }
-        if (!hooked)
-        {
-            Hook(true);
-        }
-        else if (string.IsNullOrEmpty(hookedKey))
-        {
-            HookAll(true);
-        }
+        PersistentData.Instance.RemoveFloatDataEventHandlers(key, keyCollection, keyType, HandleModified, HandleRemoved);
     }
 
-    private void OnDisable ()
+    protected override List<string> Keys (string keyCollection, PersistentData.DataType keyType)
     {
-        Unhook();
+        return PersistentData.Instance.GetFloatKeys(keyCollection, keyType);
     }
 
-    private void Hook (bool reportNew)
+    protected override float Get (string key, string keyCollection, PersistentData.DataType keyType)
     {
-        if (!PersistentData.InstanceExists)
-        {
-            return;
-        }
-        hookedKey = keyName;
-        hookedCollection = collection;
-        hookedType = type;
-        if (string.IsNullOrEmpty(keyName))
-        {
-            hooked = true;
-            HookAll(reportNew);
-            return;
-        }
-        hooked = PersistentData.Instance.AssignFloatDataEventHandlers(keyName, collection, type, HandleModified, HandleRemoved, defaultValue);
+        return PersistentData.Instance.GetFloat(key, keyCollection, keyType, defaultValue);
     }
 
-    private void HookAll (bool reportNew)
+    protected override int Order (float value, float target)
     {
-        foreach (string key in PersistentData.Instance.GetFloatKeys(collection, type))
-        {
-            if (!hookedKeys.Contains(key) && PersistentData.Instance.AssignFloatDataEventHandlers(key, collection, type, HandleModified, HandleRemoved, defaultValue))
-            {
-                hookedKeys.Add(key);
-                float value = PersistentData.Instance.GetFloat(key, collection, type, defaultValue);
-                if (reportNew && !Equals(value, defaultValue))
-                {
-                    Raise(key, defaultValue, value);
-                }
-            }
-        }
-    }
-
-    private void Unhook ()
-    {
-        if (hooked && PersistentData.InstanceExists)
-        {
-            PersistentData.Instance.RemoveFloatDataEventHandlers(hookedKey, hookedCollection, hookedType, HandleModified, HandleRemoved);
-            foreach (string key in hookedKeys)
-            {
-                PersistentData.Instance.RemoveFloatDataEventHandlers(key, hookedCollection, hookedType, HandleModified, HandleRemoved);
-            }
-        }
-        hookedKeys.Clear();
-        hooked = false;
-    }
-
-    private void HandleModified (string stringKey, string dataCollection, PersistentData.DataType dataType, float previousValue, float currentValue)
-    {
-        Raise(stringKey, previousValue, currentValue);
-    }
-
-    private void HandleRemoved (string stringKey, string dataCollection, PersistentData.DataType dataType, float currentValue)
-    {
-        // The entry leaves its dictionary with these handlers attached, so it is hooked again later.
-        if (string.IsNullOrEmpty(hookedKey))
-        {
-            hookedKeys.Remove(stringKey);
-        }
-        else
-        {
-            hooked = false;
-        }
-        Raise(stringKey, currentValue, defaultValue);
-    }
-
-    private void Raise (string stringKey, float previousValue, float currentValue)
-    {
-        PersistentDataEventArgs args = new PersistentDataEventArgs(stringKey, previousValue, currentValue);
-
-        if (ModificationEvent != null)
-        {
-            ModificationEvent(this, args);
-        }
-
-        if (currentValue == targetValue)
-        {
-            if (EqualToTargetEvent != null)
-            {
-                EqualToTargetEvent(this, args);
-            }
-        }
-        else if (currentValue < targetValue)
-        {
-            if (LessThanTargetEvent != null)
-            {
-                LessThanTargetEvent(this, args);
-            }
-        }
-        else if (GreaterThanTargetEvent != null)
-        {
-            GreaterThanTargetEvent(this, args);
-        }
-    }
-
-    [FriendlyName("On Modification")]
-    public event uScriptEventHandler ModificationEvent;
-
-    [FriendlyName("On Equal To Target")]
-    public event uScriptEventHandler EqualToTargetEvent;
-
-    [FriendlyName("On Less Than Target")]
-    public event uScriptEventHandler LessThanTargetEvent;
-
-    [FriendlyName("On Greater Than Target")]
-    public event uScriptEventHandler GreaterThanTargetEvent;
-
-    public delegate void uScriptEventHandler (object sender, PersistentDataEventArgs args);
-
-    public class PersistentDataEventArgs : EventArgs
-    {
-        private string key = default(string);
-        private float previousValue = default(float);
-        private float currentValue = default(float);
-
-        public PersistentDataEventArgs (string inKey, float inPreviousValue, float inCurrentValue)
-        {
-            key = inKey;
-            previousValue = inPreviousValue;
-            currentValue = inCurrentValue;
-        }
-
-        [FriendlyName("Key", "The Key of the modified data.")]
-        public string Key
-        {
-            get
-            { return key; }
-        }
-
-        [FriendlyName("Previous Value", "The value before the modification.")]
-        public float PreviousValue
-        {
-            get
-            { return previousValue; }
-        }
-
-        [FriendlyName("Current Value", "The value after the modification.")]
-        public float CurrentValue
-        {
-            get
-            { return currentValue; }
-        }
+        return value == target ? 0 : value < target ? -1 : 1;
     }
 }

@@ -1,207 +1,45 @@
-using UnityEngine;
-using System;
 using System.Collections.Generic;
 
 
 /// <summary>
-/// Watches one string in PersistentData through its modify and remove hooks. Each change raises
-/// Modification, then Equal To, Less Than or Greater Than from comparing the new value with Target
-/// Value. A removed value reports a change to Default Value, and the key is hooked again on the next
-/// Update, which creates it again at Default Value. With no Key it watches every string of its
-/// collection and type (the graphs that add it themselves hang handlers for several keys on it and
-/// tell the keys apart by the event's Key); a key that appears after the listener was enabled is
-/// hooked on the next Update and reports its value, when not Default Value, as a change from
-/// Default Value.
+/// Watches one string in PersistentData (uScript_PersistentDataListener: the hooks, the events and the
+/// no-Key case).
 /// </summary>
 [NodePath("Events/Persistent Data")]
 [NodeCopyright("Copyright 2013 by Example Studio LLC")]
 [NodeToolTip("Fires an event signal when the Persistent Data string associated with the Key is modified.")]
 [FriendlyName("Persistent String Listener", "Fires an event signal when the Persistent Data string associated with the Key is modified.")]
-public class uScript_PersistentDataListenerString : uScriptEvent
+public class uScript_PersistentDataListenerString : uScript_PersistentDataListener<string>
 {
-    public string keyName = string.Empty;
-    public string collection = PersistentData.DefaultCollection;
-    public PersistentData.DataType type = PersistentData.DataType.Persistent;
-    public string targetValue = string.Empty;
-    public string defaultValue = string.Empty;
-
-    private bool hooked = false;
-    private string hookedKey;
-    private string hookedCollection;
-    private PersistentData.DataType hookedType;
-    private readonly List<string> hookedKeys = new List<string>();
-
-    private void OnEnable ()
+    public uScript_PersistentDataListenerString ()
     {
-        Hook(false);
+        targetValue = string.Empty;
+        defaultValue = string.Empty;
     }
 
-    private void Update ()
+    protected override bool Assign (string key, string keyCollection, PersistentData.DataType keyType)
     {
-        // The Key may be set after the component was added, and a removed value drops the hooks.
-        if (hooked && (keyName != hookedKey || collection != hookedCollection || type != hookedType))
-        {
-            Unhook();
-        }
-        if (!hooked)
-        {
-            Hook(true);
-        }
-        else if (string.IsNullOrEmpty(hookedKey))
-        {
-            HookAll(true);
-        }
+        return PersistentData.Instance.AssignStringDataEventHandlers(key, keyCollection, keyType, HandleModified, HandleRemoved, defaultValue);
     }
 
-    private void OnDisable ()
+    protected override void Remove (string key, string keyCollection, PersistentData.DataType keyType)
     {
-        Unhook();
+        PersistentData.Instance.RemoveStringDataEventHandlers(key, keyCollection, keyType, HandleModified, HandleRemoved);
     }
 
-    private void Hook (bool reportNew)
+    protected override List<string> Keys (string keyCollection, PersistentData.DataType keyType)
     {
-        if (!PersistentData.InstanceExists)
-        {
-            return;
-        }
-        hookedKey = keyName;
-        hookedCollection = collection;
-        hookedType = type;
-        if (string.IsNullOrEmpty(keyName))
-        {
-            hooked = true;
-            HookAll(reportNew);
-            return;
-        }
-        hooked = PersistentData.Instance.AssignStringDataEventHandlers(keyName, collection, type, HandleModified, HandleRemoved, defaultValue);
+        return PersistentData.Instance.GetStringKeys(keyCollection, keyType);
     }
 
-    private void HookAll (bool reportNew)
+    protected override string Get (string key, string keyCollection, PersistentData.DataType keyType)
     {
-        foreach (string key in PersistentData.Instance.GetStringKeys(collection, type))
-        {
-            if (!hookedKeys.Contains(key) && PersistentData.Instance.AssignStringDataEventHandlers(key, collection, type, HandleModified, HandleRemoved, defaultValue))
-            {
-                hookedKeys.Add(key);
-                string value = PersistentData.Instance.GetString(key, collection, type, defaultValue);
-                if (reportNew && !Equals(value, defaultValue))
-                {
-                    Raise(key, defaultValue, value);
-                }
-            }
-        }
+        return PersistentData.Instance.GetString(key, keyCollection, keyType, defaultValue);
     }
 
-    private void Unhook ()
+    protected override int Order (string value, string target)
     {
-        if (hooked && PersistentData.InstanceExists)
-        {
-            PersistentData.Instance.RemoveStringDataEventHandlers(hookedKey, hookedCollection, hookedType, HandleModified, HandleRemoved);
-            foreach (string key in hookedKeys)
-            {
-                PersistentData.Instance.RemoveStringDataEventHandlers(key, hookedCollection, hookedType, HandleModified, HandleRemoved);
-            }
-        }
-        hookedKeys.Clear();
-        hooked = false;
-    }
-
-    private void HandleModified (string stringKey, string dataCollection, PersistentData.DataType dataType, string previousValue, string currentValue)
-    {
-        Raise(stringKey, previousValue, currentValue);
-    }
-
-    private void HandleRemoved (string stringKey, string dataCollection, PersistentData.DataType dataType, string currentValue)
-    {
-        // The entry leaves its dictionary with these handlers attached, so it is hooked again later.
-        if (string.IsNullOrEmpty(hookedKey))
-        {
-            hookedKeys.Remove(stringKey);
-        }
-        else
-        {
-            hooked = false;
-        }
-        Raise(stringKey, currentValue, defaultValue);
-    }
-
-    private void Raise (string stringKey, string previousValue, string currentValue)
-    {
-        PersistentDataEventArgs args = new PersistentDataEventArgs(stringKey, previousValue, currentValue);
-
-        if (ModificationEvent != null)
-        {
-            ModificationEvent(this, args);
-        }
-
         // For the target events strings are ordered ordinally.
-        int order = string.CompareOrdinal(currentValue, targetValue);
-        if (order == 0)
-        {
-            if (EqualToTargetEvent != null)
-            {
-                EqualToTargetEvent(this, args);
-            }
-        }
-        else if (order < 0)
-        {
-            if (LessThanTargetEvent != null)
-            {
-                LessThanTargetEvent(this, args);
-            }
-        }
-        else if (GreaterThanTargetEvent != null)
-        {
-            GreaterThanTargetEvent(this, args);
-        }
-    }
-
-    [FriendlyName("On Modification")]
-    public event uScriptEventHandler ModificationEvent;
-
-    [FriendlyName("On Equal To Target")]
-    public event uScriptEventHandler EqualToTargetEvent;
-
-    [FriendlyName("On Less Than Target")]
-    public event uScriptEventHandler LessThanTargetEvent;
-
-    [FriendlyName("On Greater Than Target")]
-    public event uScriptEventHandler GreaterThanTargetEvent;
-
-    public delegate void uScriptEventHandler (object sender, PersistentDataEventArgs args);
-
-    public class PersistentDataEventArgs : EventArgs
-    {
-        private string key = default(string);
-        private string previousValue = default(string);
-        private string currentValue = default(string);
-
-        public PersistentDataEventArgs (string inKey, string inPreviousValue, string inCurrentValue)
-        {
-            key = inKey;
-            previousValue = inPreviousValue;
-            currentValue = inCurrentValue;
-        }
-
-        [FriendlyName("Key", "The Key of the modified data.")]
-        public string Key
-        {
-            get
-            { return key; }
-        }
-
-        [FriendlyName("Previous Value", "The value before the modification.")]
-        public string PreviousValue
-        {
-            get
-            { return previousValue; }
-        }
-
-        [FriendlyName("Current Value", "The value after the modification.")]
-        public string CurrentValue
-        {
-            get
-            { return currentValue; }
-        }
+        return string.CompareOrdinal(value, target);
     }
 }
