@@ -261,7 +261,6 @@ public class ScoreTests
         ads.SetActive(true);
         AdsInitialization_Component init = new GameObject("AdsInit").AddComponent<AdsInitialization_Component>();
         init.ExposedVariables.Initialize();
-        init.ExposedVariables.Initialize();
         EngineLoop.Step(2);
 
         // The summary's earn button asks for the video on the summary's behalf, so the paid
