@@ -172,8 +172,9 @@ public class FlightTests
         Assert.InRange(Mathf.Abs(body.velocity.y), 0f, 0.2f);
     }
 
-    [Fact]
-    public void ARecordedRunPlayedBackFliesTheSamePath()
+    // A recorded run: the steerable craft flies each steering value for its frames, and the run's end
+    // writes the recording, which comes back with the craft's position at the end.
+    static string RecordRun(out Vector3 endPosition, params (float steering, int frames)[] inputs)
     {
         Fresh();
         Debug.isDebugBuild = true;
@@ -183,17 +184,24 @@ public class FlightTests
         GameObject root = SteerableCraft(out body);
         EngineLoop.Step(300);
         HoverStart(root);
-        EngineLoop.Step(30);
-        Input.SetAxis("Steering", 1f);
-        EngineLoop.Step(40);
-        // The last input is held until the run ends.
-        Input.SetAxis("Steering", -1f);
-        EngineLoop.Step(60);
-        Vector3 recorded = body.transform.position;
+        foreach ((float steering, int frames) input in inputs)
+        {
+            Input.SetAxis("Steering", input.steering);
+            EngineLoop.Step(input.frames);
+        }
+        endPosition = body.transform.position;
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
         EngineLoop.Step();
         Input.SetAxis("Steering", 0f);
-        string recording = PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", PersistentData.DataType.Temporary, "");
+        return PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", PersistentData.DataType.Temporary, "");
+    }
+
+    [Fact]
+    public void ARecordedRunPlayedBackFliesTheSamePath()
+    {
+        // The last input is held until the run ends.
+        Vector3 recorded;
+        string recording = RecordRun(out recorded, (0f, 30), (1f, 40), (-1f, 60));
         Assert.NotEqual("", recording);
 
         Fresh();
@@ -201,7 +209,8 @@ public class FlightTests
         Handling();
         PersistentData.Instance.SetString("InputRecording", "Ghost", PersistentData.DataType.Temporary, recording);
         PersistentData.Instance.SetInt("LevelHandling", "Ghost", PersistentData.DataType.Temporary, 1);
-        root = SteerableCraft(out body);
+        Rigidbody body;
+        GameObject root = SteerableCraft(out body);
         EngineLoop.Step(300);
         new uScriptAct_SendSignalString().SendSignal(body.gameObject, "SetGhostDataCollection", "Ghost");
         HoverStart(root);
@@ -218,22 +227,9 @@ public class FlightTests
     public void TheChosenDailyRunFliesAsAGhostBesideTheCraftAndOutlastingItWins()
     {
         const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
-        Fresh();
-        Debug.isDebugBuild = true;
-        Ground();
-        Handling();
-        Rigidbody body;
-        GameObject root = SteerableCraft(out body);
-        EngineLoop.Step(300);
-        HoverStart(root);
-        Input.SetAxis("Steering", 1f);
-        EngineLoop.Step(40);
-        Input.SetAxis("Steering", 0f);
-        EngineLoop.Step(60);
-        float recordedShift = body.transform.position.x;
-        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
-        EngineLoop.Step();
-        string recording = PersistentData.Instance.GetString("InputRecording", "LastSessionRecording", Temporary, "");
+        Vector3 recorded;
+        string recording = RecordRun(out recorded, (1f, 40), (0f, 60));
+        float recordedShift = recorded.x;
 
         Fresh();
         Ground();
@@ -243,9 +239,9 @@ public class FlightTests
         data.SetString("InputRecording", "RaceA", Temporary, recording);
         data.SetInt("LevelHandling", "RaceA", Temporary, 1);
         data.SetFloat("GhostTimeDuration", "RaceA", Temporary, 1.7f);
-        Rigidbody ghost;
+        Rigidbody ghost, body;
         SteerableCraft(out ghost);
-        root = SteerableCraft(out body);
+        GameObject root = SteerableCraft(out body);
         GameObject model = new GameObject("Ghost Model");
         model.transform.SetParent(ghost.transform, false);
         MeshFilter look = model.AddComponent<MeshFilter>();
