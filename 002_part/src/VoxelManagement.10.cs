@@ -6,8 +6,8 @@ using UnityEngine;
 /// are known by; values not set by a relay start at their type's default.
 /// The counts in DataCollection are Temporary, as VoxelManagementIO and FuelCounter read them:
 /// each spawn or removal adds its +1/-1 (551, 527) to "VoxelsCurrent" (548), the recalls take the
-/// recalled voxels off it (265, 467), and "VoxelsAvailable" (a guessed name) gets DataCollection's
-/// MaxVoxels less the placed ones (239) and the whole pool after a recall (249). The pool's size is
+/// recalled voxels off it (265, 467), and "VoxelsAvailable" (a guessed name) gets "Modelling"
+/// MaxVoxels (238, Temporary as 6 reads it) less the placed ones (239) and the whole pool after a recall (249). The pool's size is
 /// MaxVoxels of "Modelling" (6, 82), where FuelCounter reads it and the shipped data holds it. "SetWorldOwner" (98) is the
 /// signal VoxelManagementIO sends with the model's parent.
 /// </summary>
@@ -338,7 +338,7 @@ public partial class VoxelManagement : uScriptLogic
    private string logic_uScriptAct_GetPersistentDataInt_keyName_82 = "";
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_10 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_230 = PersistentData.DataType.Temporary;
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_238 = default(PersistentData.DataType);
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_238 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_258 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_459 = PersistentData.DataType.Temporary;
    private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_6 = PersistentData.DataType.Temporary;
@@ -1006,6 +1006,15 @@ public partial class VoxelManagement : uScriptLogic
       if ( owner_Connection_513 != parentGameObject ) { owner_Connection_513 = parentGameObject; ownersChanged = true; }
       if ( owner_Connection_597 != parentGameObject ) { owner_Connection_597 = parentGameObject; ownersChanged = true; }
       if ( owner_Connection_608 != parentGameObject ) { owner_Connection_608 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_9 != parentGameObject ) { owner_Connection_9 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_140 != parentGameObject ) { owner_Connection_140 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_188 != parentGameObject ) { owner_Connection_188 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_213 != parentGameObject ) { owner_Connection_213 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_351 != parentGameObject ) { owner_Connection_351 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_360 != parentGameObject ) { owner_Connection_360 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_433 != parentGameObject ) { owner_Connection_433 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_601 != parentGameObject ) { owner_Connection_601 = parentGameObject; ownersChanged = true; }
+      if ( owner_Connection_622 != parentGameObject ) { owner_Connection_622 = parentGameObject; ownersChanged = true; }
       if ( false == ownersChanged )
       {
          RegisterForUnityHooks();

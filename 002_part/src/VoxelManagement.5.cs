@@ -349,7 +349,7 @@ public partial class VoxelManagement : uScriptLogic
    private void Relay_In_238()
    {
       logic_uScriptAct_GetPersistentDataInt_keyName_238 = local_237_System_String;
-      logic_uScriptAct_GetPersistentDataInt_collection_238 = DataCollection;
+      logic_uScriptAct_GetPersistentDataInt_collection_238 = local_81_System_String;
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_238.In(logic_uScriptAct_GetPersistentDataInt_keyName_238, logic_uScriptAct_GetPersistentDataInt_collection_238, logic_uScriptAct_GetPersistentDataInt_type_238, logic_uScriptAct_GetPersistentDataInt_defaultValue_238, out logic_uScriptAct_GetPersistentDataInt_valueData_238);
       local_MaxVoxels_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_238;
       if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_238.Out )

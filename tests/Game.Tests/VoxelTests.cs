@@ -115,11 +115,16 @@ public class VoxelTests
     }
 
     // Four voxels in a row, red then blue, the two blue ones removed, then one more added: the
-    // manager's counts follow each change and the voxel after remove mode takes the default white.
+    // manager's counts follow each change and the voxel added next takes the colour the manager
+    // read back from the last voxel it took away (its GetColor reply, node 600).
     [Fact]
     public void PlacingRemovingAndRecolouringKeepTheModelAndItsCounts()
     {
+        System.Collections.Generic.List<string> warnings = new System.Collections.Generic.List<string>();
+        System.Action<string, LogType> log = (text, type) => { if (type == LogType.Warning) warnings.Add(text); };
+        Debug.Logged += log;
         BuildModellingScene();
+        Debug.Logged -= log;
         GameObject manager = input.GetComponent<ModellingInput_Component>().VoxelManager;
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         for (int i = 0; i < 4; i++)
@@ -136,9 +141,13 @@ public class VoxelTests
 
         Voxel[] model = world.GetComponentsInChildren<Voxel>().OrderBy(v => v.transform.localPosition.x).ToArray();
         Assert.Equal(4, placed);
-        Assert.Equal(new[] { Color.red, Color.red, Color.white }, model.Select(v => v.MeshColor).ToArray());
+        Assert.Equal(new[] { Color.red, Color.red, Color.blue }, model.Select(v => v.MeshColor).ToArray());
         Assert.Equal(new[] { 1f, 2f, 3f }, model.Select(v => v.transform.localPosition.x).ToArray());
         Assert.Equal(3, Count("VoxelsCurrent"));
+        // The budget is "Modelling" MaxVoxels (20 here) less the placed voxels; the manager's own
+        // connections (node 1's target among them) are set from the start.
+        Assert.Equal(17, Count("VoxelsAvailable"));
+        Assert.DoesNotContain(warnings, w => w.Contains("Target is not defined"));
     }
 
     [Fact]
