@@ -123,10 +123,12 @@ public partial class FileDialogItem : uScriptLogic
 		}
 		if (LoadButton_previous != LoadButton || m_RegisteredForEvents == false)
 		{
+			HookButton(LoadButton_previous, LoadButton, Instance_ClickEvent_LoadButton);
 			LoadButton_previous = LoadButton;
 		}
 		if (DeleteButton_previous != DeleteButton || m_RegisteredForEvents == false)
 		{
+			HookButton(DeleteButton_previous, DeleteButton, Instance_ClickEvent_DeleteButton);
 			DeleteButton_previous = DeleteButton;
 		}
 		if (EditButton_previous != EditButton || m_RegisteredForEvents == false)
@@ -353,6 +355,8 @@ public partial class FileDialogItem : uScriptLogic
 				instance.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_269;
 			}
 		}
+		HookButton(LoadButton, null, Instance_ClickEvent_LoadButton);
+		HookButton(DeleteButton, null, Instance_ClickEvent_DeleteButton);
 		if (null != HelpButton)
 		{
 			uScript_NGUI_Input instance = HelpButton.GetComponent<uScript_NGUI_Input>();

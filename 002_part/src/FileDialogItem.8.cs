@@ -465,6 +465,30 @@ public partial class FileDialogItem : uScriptLogic
       Relay_SendSignal_290();
    }
 
+   // The Load and Delete buttons, hooked as HelpButton is, ask the dialog for the item's file as 315
+   // and 201 announce a selection: Load opens a user or game file, Delete deletes a user file (the
+   // dialog deletes no game file).
+   private string local_UserFileOpen_System_String = "UserFileOpen";
+   private string local_GameFileOpen_System_String = "GameFileOpen";
+   private string local_UserFileDelete_System_String = "UserFileDelete";
+   private void Instance_ClickEvent_LoadButton(object o, uScript_NGUI_Input.TriggerEventArgs e) { SendFileEvent(IsUserFile ? local_UserFileOpen_System_String : local_GameFileOpen_System_String); }
+   private void Instance_ClickEvent_DeleteButton(object o, uScript_NGUI_Input.TriggerEventArgs e) { if (IsUserFile) SendFileEvent(local_UserFileDelete_System_String); }
+
+   private void SendFileEvent(string eventName)
+   {
+      logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_315.SendCustomEvent(eventName, CurrentFileName, logic_uScriptAct_SendCustomEventString_sendGroup_315, logic_uScriptAct_SendCustomEventString_EventSender_315);
+   }
+
+   private void HookButton(GameObject previous, GameObject button, uScript_NGUI_Input.uScriptEventHandler handler)
+   {
+      uScript_NGUI_Input input = (null != previous) ? previous.GetComponent<uScript_NGUI_Input>() : null;
+      if (null != input) input.ClickEvent -= handler;
+      if (null == button) return;
+      input = button.GetComponent<uScript_NGUI_Input>();
+      if (null == input) input = button.AddComponent<uScript_NGUI_Input>();
+      input.ClickEvent += handler;
+   }
+
    private string event_UnityEngine_GameObject_EventData_18 = "";
    private bool event_UnityEngine_GameObject_EventData_37 = false;
    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_220 = default(UnityEngine.GameObject);

@@ -104,8 +104,8 @@ public partial class FileDialogItem : uScriptLogic
             }
          }
       }
-      // Focus target, buy, price, load, delete, edit and background links only record their
-      // previous value here. Changing them rebinds nothing.
+      // Focus target, buy, price, edit and background links only record their previous value
+      // here; the load and delete buttons are hooked (FileDialogItem.8.cs).
       if( FocusTarget_previous != this.FocusTarget || m_RegisteredForEvents == false )
       {
          this.FocusTarget_previous = this.FocusTarget;
@@ -120,10 +120,12 @@ public partial class FileDialogItem : uScriptLogic
       }
       if( LoadButton_previous != this.LoadButton || m_RegisteredForEvents == false )
       {
+         HookButton( this.LoadButton_previous, this.LoadButton, this.Instance_ClickEvent_LoadButton );
          this.LoadButton_previous = this.LoadButton;
       }
       if( DeleteButton_previous != this.DeleteButton || m_RegisteredForEvents == false )
       {
+         HookButton( this.DeleteButton_previous, this.DeleteButton, this.Instance_ClickEvent_DeleteButton );
          this.DeleteButton_previous = this.DeleteButton;
       }
       if( EditButton_previous != this.EditButton || m_RegisteredForEvents == false )

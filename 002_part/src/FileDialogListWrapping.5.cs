@@ -9,9 +9,10 @@ using UnityEngine;
 /// FileList, this graph's ScrollView).
 /// The list: on start, on every reload signal and whenever the ScrollView is enabled, the special
 /// items are turned off (320), the user files are the Persistent keys of ModelCollectionUser
-/// ("ModelCollections", where VoxelManagementIO records each save) and the game files the Temporary
-/// keys of ModelCollectionGame (16, 17, with their sizes 18, 19, as GameModelSelection 27 -> 24
-/// reads them), less GameFilesToExclude. Items (FileItemPrefab under ContentRoot, which carries the
+/// ("ModelCollections", where VoxelManagementIO records each save) that are not game files, and the
+/// game files the Temporary keys of ModelCollectionGame (the same collection, where the shipped models
+/// load in both stores; 16, 17, with their sizes 18, 19, as GameModelSelection 27 -> 24 reads them),
+/// less GameFilesToExclude. Items (FileItemPrefab under ContentRoot, which carries the
 /// UIWrapContent) are made up to min(MaxFileItems, files) (332 -> 274 -> 261: 46, 62, 44; 115
 /// inserts no object, it keeps the count) or destroyed down to it (28 -> 33: 30, 31, 115), the
 /// items being the wrap content's children (332, so the special items must not be), the wrap range
@@ -44,7 +45,9 @@ public partial class FileDialogListWrapping : uScriptLogic
    {
       logic_uScriptAct_GetPersistentDataTimeKeys_collection_16 = ModelCollectionUser;
       logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_16.In(logic_uScriptAct_GetPersistentDataTimeKeys_collection_16, logic_uScriptAct_GetPersistentDataTimeKeys_type_16, out logic_uScriptAct_GetPersistentDataTimeKeys_keyData_16);
-      local_UserFiles_System_StringArray = logic_uScriptAct_GetPersistentDataTimeKeys_keyData_16;
+      // A shipped game model is kept in both stores: the user's own files are the others (17's kind).
+      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_17.In(ModelCollectionGame, logic_uScriptAct_GetPersistentDataTimeKeys_type_17, out logic_uScriptAct_GetPersistentDataTimeKeys_keyData_17);
+      local_UserFiles_System_StringArray = System.Array.FindAll(logic_uScriptAct_GetPersistentDataTimeKeys_keyData_16, f => System.Array.IndexOf(logic_uScriptAct_GetPersistentDataTimeKeys_keyData_17, f) < 0);
       if (logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_16.Out == true)
       {
          Relay_In_18();
@@ -214,6 +217,8 @@ public partial class FileDialogListWrapping : uScriptLogic
 
    private void Relay_In_31()
    {
+      // The item leaves the wrap content at once: the layout that follows (256) sees only the items kept.
+      if (null != local_ItemToDestroy_UnityEngine_GameObject) local_ItemToDestroy_UnityEngine_GameObject.transform.parent = null;
       logic_uScriptAct_Destroy_Target_31 = new GameObject[] { local_ItemToDestroy_UnityEngine_GameObject };
       logic_uScriptAct_Destroy_uScriptAct_Destroy_31.In(logic_uScriptAct_Destroy_Target_31, logic_uScriptAct_Destroy_DelayTime_31);
       if (logic_uScriptAct_Destroy_uScriptAct_Destroy_31.Out == true)

@@ -14,9 +14,9 @@ public partial class FileDialogListWrapping : uScriptLogic
    private UnityEngine.GameObject ContentRoot_previous = default(UnityEngine.GameObject);
    public UnityEngine.GameObject ScrollView = default(UnityEngine.GameObject);
    private UnityEngine.GameObject ScrollView_previous = default(UnityEngine.GameObject);
-   // The collection VoxelManagementIO records user saves in; no game collection by default.
+   // The collection VoxelManagementIO records user saves in, and the game models' (GameModelSelection's).
    public string ModelCollectionUser = "ModelCollections";
-   public string ModelCollectionGame = "";
+   public string ModelCollectionGame = "ModelCollections";
    public string[] GameFilesToExclude = new string[] {};
    public UnityEngine.Vector3 ItemInitialPositionOffset = default(UnityEngine.Vector3);
    public int MaxFileItems = (int) 10;

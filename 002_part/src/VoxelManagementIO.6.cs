@@ -609,7 +609,7 @@ public partial class VoxelManagementIO : uScriptLogic
       logic_uScriptAct_GetPersistentDataBool_keyName_283 = local_LastLoadedType_System_String;
       logic_uScriptAct_GetPersistentDataBool_collection_283 = DataCollection;
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_283.In(logic_uScriptAct_GetPersistentDataBool_keyName_283, logic_uScriptAct_GetPersistentDataBool_collection_283, logic_uScriptAct_GetPersistentDataBool_type_283, logic_uScriptAct_GetPersistentDataBool_defaultValue_283, out logic_uScriptAct_GetPersistentDataBool_valueData_283);
-      local_IsUserModel_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_283;
+      local_IsUserModel_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_283 || local_NewUserModel_System_Boolean;
       bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_283.Out;
       if ( test_0 == true )
       {

@@ -330,8 +330,11 @@ public partial class VoxelManagementIO : uScriptLogic
 
    // Rebuilt join: "SetModelName", the name typed in FileDialogSave (11/31/46) or FileDialogLoad (10),
    // takes the switch's free D input. The name becomes the save name (an empty one leaves the save
-   // to the default name, 221 -> 223) and, as for SetUserModelName (198 -> 191), the last loaded
-   // user model, which a following LoadModel reads.
+   // to the default name, 221 -> 223) and, where its model is found, the last loaded model of its
+   // kind, which a following LoadModel reads: a shipped game model's data (Temporary, as 49 reads it)
+   // as SetGameModelName does (196 -> 191), a saved user model's (Persistent, as 205 reads it) as
+   // SetUserModelName does (198 -> 191). A typed name with no model is not recorded: it is a new user
+   // model only for a save (283 -> 230 -> 221 keeps the name), which records it itself (343 -> 342).
    private string local_SetModelName_System_String = "SetModelName";
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_419 = new uScriptAct_SetString( );
    private string logic_uScriptAct_SetString_Value_419 = "";
@@ -339,15 +342,19 @@ public partial class VoxelManagementIO : uScriptLogic
    private bool logic_uScriptAct_SetString_ToLowerCase_419 = (bool) false;
    private bool logic_uScriptAct_SetString_TrimWhitespace_419 = (bool) false;
    private string logic_uScriptAct_SetString_Target_419 = "";
+   private bool local_NewUserModel_System_Boolean = (bool) false;
 
    private void Relay_In_419()
    {
       logic_uScriptAct_SetString_Value_419 = local_SignalString_System_String;
       logic_uScriptAct_SetString_uScriptAct_SetString_419.In(logic_uScriptAct_SetString_Value_419, logic_uScriptAct_SetString_ToUpperCase_419, logic_uScriptAct_SetString_ToLowerCase_419, logic_uScriptAct_SetString_TrimWhitespace_419, out logic_uScriptAct_SetString_Target_419);
       local_SaveModelName_System_String = logic_uScriptAct_SetString_Target_419;
+      local_NewUserModel_System_Boolean = false;
       if ( logic_uScriptAct_SetString_uScriptAct_SetString_419.Out == true )
       {
-         Relay_In_198();
+         if ( "" != PersistentData.Instance.GetString(local_ModelKey_System_String, local_SaveModelName_System_String, logic_uScriptAct_GetPersistentDataString_type_49, "") ) Relay_In_196();
+         else if ( "" != PersistentData.Instance.GetString(local_ModelKey_System_String, local_SaveModelName_System_String, logic_uScriptAct_GetPersistentDataString_type_205, "") ) Relay_In_198();
+         else local_NewUserModel_System_Boolean = ( "" != local_SaveModelName_System_String );
       }
    }
 }

@@ -202,6 +202,10 @@ public class VoxelTests
         itemGraph.ActionCollider = item;
         itemGraph.FocusTarget = new GameObject("Focus");
         itemGraph.FocusTarget.transform.parent = item.transform;
+        itemGraph.LoadButton = new GameObject("Load");
+        itemGraph.LoadButton.transform.parent = item.transform;
+        itemGraph.DeleteButton = new GameObject("Delete");
+        itemGraph.DeleteButton.transform.parent = item.transform;
         FileDialogListWrapping_Component list = scroll.AddComponent<FileDialogListWrapping_Component>();
         list.ScrollView = scroll;
         list.ContentRoot = content;
@@ -218,6 +222,7 @@ public class VoxelTests
         load.LoadSignalHandler = files;
         load.TextInput = new GameObject("NameInput");
         load.TextInput.AddComponent<UILabel>();
+        load.TextInput.AddComponent<UIInput>();
         load.ButtonLoad = new GameObject("LoadButton");
         dialog.SetActive(true);
         Steps(5);
@@ -229,10 +234,27 @@ public class VoxelTests
         return content.GetComponentsInChildren<FileDialogItem_Component>();
     }
 
-    [Fact]
-    public void AModelSavedUnderATypedNameIsListedByTheLoadDialogAndLoadsBack()
+    static FileDialogItem_Component Item(GameObject content, string name)
     {
-        BuildModellingScene(true);
+        return Items(content).First(i => i.CurrentFileName == name);
+    }
+
+    static void Press(GameObject button)
+    {
+        UICamera.SendPress(button, true);
+        UICamera.SendPress(button, false);
+    }
+
+    // The saved model is listed once as the player's own beside the shipped game model (Rogue,
+    // loaded by PersistentData's Load as at the start) and loads back through its item's Load
+    // button. A name typed in the dialog is recorded only where its model is found, with its kind.
+    [Fact]
+    public void AModelSavedUnderATypedNameIsListedOnceBesideTheGameModelAndLoadsBack()
+    {
+        const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
+        BuildModellingScene(true, 50);
+        PersistentData data = PersistentData.Instance;
+        data.Load();
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
         Tap(new Vector3(1.5f, 0, 0), Vector3.right);
@@ -242,28 +264,42 @@ public class VoxelTests
 
         GameObject content;
         GameObject dialog = OpenLoadDialog(out content);
-        FileDialogItem_Component[] items = Items(content);
-        Assert.Equal(new[] { "Racer" }, items.Select(i => i.CurrentFileName).ToArray());
-        // A tap on the item puts its name in the dialog's text; the Load button loads that name.
-        UICamera.SendClick(items[0].gameObject);
-        GameObject loadButton = dialog.GetComponent<FileDialogLoad_Component>().ButtonLoad;
-        UICamera.SendPress(loadButton, true);
-        UICamera.SendPress(loadButton, false);
+        Assert.Equal(new[] { "Racer", "Rogue" }, Items(content).Select(i => i.CurrentFileName).OrderBy(n => n).ToArray());
+        Assert.True(Item(content, "Racer").IsUserFile);
+        Assert.False(Item(content, "Rogue").IsUserFile);
+        UICamera.SendClick(Item(content, "Racer").LoadButton);
         Steps(30);
-
         Assert.Equal(placed, ModelPlaces());
+
+        // A name typed and loaded with the dialog's Load button: the game model stays a game model
+        // (LastLoadedModel's kind flag false), a mistyped name is not recorded.
+        FileDialogLoad_Component load = dialog.GetComponent<FileDialogLoad_Component>();
+        foreach (string typed in new[] { "Rogue", "Racr" })
+        {
+            uScript_ReceiveSignal.Send(dialog, "MenuOpen");
+            Steps(5);
+            load.TextInput.GetComponent<UIInput>().value = typed;
+            Press(load.ButtonLoad);
+            Steps(30);
+        }
+        Assert.Equal(35, world.transform.childCount);
+        Assert.Equal("Rogue", data.GetString("LastLoadedModel", "VoxelCounts", Persistent, ""));
+        Assert.False(data.GetBool("LastLoadedModel", "VoxelCounts", Persistent, true));
     }
 
-    // Two saved models listed; the delete asked for on one item is confirmed on the pop-up's
-    // positive button: the model's data and record go and the reloaded list keeps one item.
+    // Two saved models listed beside the shipped one; the delete asked for with one item's Delete
+    // button is confirmed on the pop-up's positive button: the model's data and record go and the
+    // list drops its item at once. The game model's Delete button asks for nothing.
     [Fact]
     public void DeletingThroughTheLoadDialogRemovesTheFileAndItsItem()
     {
         BuildModellingScene(true);
+        PersistentData data = PersistentData.Instance;
+        data.Load();
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
         SaveThroughDialog("Racer");
-        SaveThroughDialog("Rogue");
+        SaveThroughDialog("Sprite");
         GameObject popUpRoot = new GameObject("PopUps");
         PopUpDisplayManager_Component popUps = popUpRoot.AddComponent<PopUpDisplayManager_Component>();
         GameObject[][] parts = new GameObject[3][];
@@ -283,19 +319,19 @@ public class VoxelTests
         popUps.PopUpButtonPositive.transform.parent = parts[2][0].transform;
         GameObject content;
         OpenLoadDialog(out content);
-        Assert.Equal(new[] { "Racer", "Rogue" }, Items(content).Select(i => i.CurrentFileName).OrderBy(n => n).ToArray());
+        Assert.Equal(new[] { "Racer", "Rogue", "Sprite" }, Items(content).Select(i => i.CurrentFileName).OrderBy(n => n).ToArray());
+        UICamera.SendClick(Item(content, "Rogue").DeleteButton);
+        Steps(2);
+        Assert.False(parts[2][0].activeSelf);
 
-        // The item's delete button (it carries no graph of the project) asks the dialog for the delete.
-        GameObject racer = Items(content).First(i => i.CurrentFileName == "Racer").gameObject;
-        uScriptCustomEvent.BroadcastCustomEvent("UserFileDelete", "Racer", typeof(string), racer, uScriptCustomEvent.SendGroup.Parents);
+        UICamera.SendClick(Item(content, "Racer").DeleteButton);
         Steps(2);
         UICamera.SendClick(popUps.PopUpButtonPositive);
-        Steps(20);
+        Steps(1);
 
-        PersistentData data = PersistentData.Instance;
         Assert.Equal("", data.GetString("ModelData", "Racer", PersistentData.DataType.Persistent, ""));
-        Assert.NotEqual("", data.GetString("ModelData", "Rogue", PersistentData.DataType.Persistent, ""));
-        Assert.Equal(new[] { "Rogue" }, Items(content).Select(i => i.CurrentFileName).ToArray());
+        Assert.NotEqual("", data.GetString("ModelData", "Sprite", PersistentData.DataType.Persistent, ""));
+        Assert.Equal(new[] { "Sprite:True", "Rogue:False" }, Items(content).Select(i => i.CurrentFileName + ":" + i.IsUserFile).ToArray());
     }
 
     // The play scene on the same data folder: a craft whose model the file manager fills from the
