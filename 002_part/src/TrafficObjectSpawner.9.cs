@@ -153,6 +153,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
    public void OnEnable()
    {
       RegisterForUnityHooks();
+      HookLoadTraffic(true);
       m_RegisteredForEvents = true;
       logic_uScript_GraphEvents_uScript_GraphEvents_262.OnEnable();
    }
@@ -163,6 +164,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       logic_uScriptAct_Delay_uScriptAct_Delay_172.OnDisable();
       logic_uScriptAct_Delay_uScriptAct_Delay_173.OnDisable();
       UnregisterEventListeners();
+      HookLoadTraffic(false);
       m_RegisteredForEvents = false;
    }
 
@@ -400,6 +402,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_9.True(out logic_uScriptAct_SetBool_Target_9);
       local_Initialized_System_Boolean = logic_uScriptAct_SetBool_Target_9;
+      Relay_In_1102();
    }
 
    private void Relay_In_11()

@@ -705,7 +705,7 @@ public class FlightTests
 
     // A road piece as the track's pieces are made: the piece's script on its root, and a child
     // holding the road's collider and its spline, whose first and last nodes are the piece's ends.
-    static GameObject RoadPiece(string name, float length, float bend)
+    internal static GameObject RoadPiece(string name, float length, float bend)
     {
         GameObject piece = new GameObject(name);
         piece.AddComponent<TrackSegment>();
@@ -726,11 +726,14 @@ public class FlightTests
         return piece;
     }
 
-    // The manager laying real road pieces: it sends the craft's hovering surface on as the current
-    // surface and the distance along it, and moves the pieces left behind ahead.
-    static TrackSegmentManager_Component Track(GameObject[] pieces)
+    // The manager laying real road pieces (made in the MainMenu scene): it sends the craft's
+    // hovering surface on as the current surface and the distance along it, and moves the pieces
+    // left behind ahead.
+    internal static TrackSegmentManager_Component LaidTrack(GameObject root, GameObject[] pieces, float length)
     {
+        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, length, 0f);
         GameObject host = new GameObject("TrackManager");
+        host.transform.parent = root.transform;
         host.SetActive(false);
         TrackSegmentManager_Component track = host.AddComponent<TrackSegmentManager_Component>();
         track.TrackSegments = pieces;
@@ -738,9 +741,19 @@ public class FlightTests
         track.ShuffleTracks = false;
         track.ShuffleTracksOnReset = false;
         host.SetActive(true);
-        EngineLoop.Step(2);
-        new uScriptAct_SendCustomEvent().SendCustomEvent("LoadWillComplete", uScriptCustomEvent.SendGroup.All, host);
-        EngineLoop.Step(5);
+        return track;
+    }
+
+    // The track laid by the start's own load (Load's LoadWillComplete), the scene's traffic spawner
+    // set by traffic.
+    static TrackSegmentManager_Component Track(GameObject[] pieces, float length, System.Action<TrafficObjectSpawner_Component, GameObject> traffic = null)
+    {
+        TrackSegmentManager_Component track = null;
+        StartTests.StartIntoMainMenu((root, spawner) =>
+        {
+            track = LaidTrack(root, pieces, length);
+            if (traffic != null) traffic(spawner, track.gameObject);
+        }, out _);
         return track;
     }
 
@@ -751,9 +764,8 @@ public class FlightTests
     {
         Fresh();
         GameObject[] pieces = new GameObject[6];
-        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 20f, 0f);
+        TrackSegmentManager_Component track = Track(pieces, 20f);
         pieces[5].GetComponentInChildren<Spline>().splineNodesArray[2].transform.localRotation = Quaternion.Euler(0f, 90f, 0f);
-        TrackSegmentManager_Component track = Track(pieces);
         float[] laid = new float[pieces.Length];
         for (int i = 0; i < pieces.Length; i++) laid[i] = pieces[i].transform.position.z;
         Rigidbody body;
@@ -898,29 +910,28 @@ public class FlightTests
     {
         Fresh();
         GameObject[] pieces = new GameObject[4];
-        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 50f, 0f);
-        TrackSegmentManager_Component track = Track(pieces);
+        GameObject pool = null, spawnerHost = null;
+        TrackSegmentManager_Component track = Track(pieces, 50f, (spawner, manager) =>
+        {
+            spawnerHost = spawner.gameObject;
+            pool = new GameObject("Pool");
+            spawner.ObjectPrefab = CarPrefab();
+            spawner.ObjectPoolSize = 1;
+            spawner.ObjectPoolRoot = pool;
+            spawner.TrackManager = manager;
+            spawner.LaneCount = 1;
+            spawner.LaneOffset = Vector3.zero;
+            spawner.SpawnOnRandomLane = false;
+            spawner.SpawnProbability = 1f;
+            spawner.SpawnIntervalInitial = 0.1f;
+            spawner.SpawnOffsetMin = 30f;
+            spawner.SpawnOffsetMax = 30f;
+        });
         Rigidbody body;
         MultiNodeHovering_Component hover = Craft(out body);
         hover.SignalWithPlatformInfo = track.gameObject;
         body.gameObject.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
         body.transform.position = new Vector3(0f, 1f, 5f);
-        GameObject pool = new GameObject("Pool");
-        GameObject spawnerHost = new GameObject("Spawner");
-        spawnerHost.SetActive(false);
-        TrafficObjectSpawner_Component spawner = spawnerHost.AddComponent<TrafficObjectSpawner_Component>();
-        spawner.ObjectPrefab = CarPrefab();
-        spawner.ObjectPoolSize = 1;
-        spawner.ObjectPoolRoot = pool;
-        spawner.TrackManager = track.gameObject;
-        spawner.LaneCount = 1;
-        spawner.LaneOffset = Vector3.zero;
-        spawner.SpawnOnRandomLane = false;
-        spawner.SpawnProbability = 1f;
-        spawner.SpawnIntervalInitial = 0.1f;
-        spawner.SpawnOffsetMin = 30f;
-        spawner.SpawnOffsetMax = 30f;
-        spawnerHost.SetActive(true);
         EngineLoop.Step(60);
         HoverStart(spawnerHost);
         EngineLoop.Step(20);
