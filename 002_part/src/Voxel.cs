@@ -10,7 +10,9 @@ using UnityEngine;
 /// in the model ("VoxelsCurrent").
 /// In play it answers the craft (HoverCraft, HoverCraftCollisionHandling): SetupForGameplay is
 /// answered with RegisterPowerNode by a power core (special type 2, the manager's power core
-/// colour); RigidBodyEnable, sent to the voxels near an impact, makes it a loose body that reports
+/// colour) and with RegisterHoverNode by a thruster (special type 3, the lift-thrust colour), which
+/// the craft's MultiNodeHovering, on the craft's object, takes as a hover node and counts in
+/// "ThrusterCount"; RigidBodyEnable, sent to the voxels near an impact, makes it a loose body that reports
 /// RigidBodyEnabled and then ConnectionLost; Dismiss puts a loose voxel away.
 /// </summary>
 [AddComponentMenu("Voxel/Voxel")]
@@ -85,6 +87,8 @@ public class Voxel : MeshExportBehavior
 		}
 		if (e.Signal == "SetupForGameplay" && specialType == 2)
 			uScript_ReceiveSignalGameObject.Send(e.EventData, "RegisterPowerNode", gameObject);
+		if (e.Signal == "SetupForGameplay" && specialType == 3)
+			uScript_ReceiveSignalGameObject.Send(e.EventData, "RegisterHoverNode", gameObject);
 		if (e.Signal == "RigidBodyEnable")
 			BreakLoose(e.EventData);
 	}

@@ -352,6 +352,53 @@ public class VoxelTests
         Assert.Equal(placed, ModelPlaces());
     }
 
+    // A thruster (the lift-thrust colour) in the saved model, loaded onto a craft: the voxel
+    // registers with the craft's hovering, which counts it, and the fuel burn is one thruster's.
+    [Fact]
+    public void AThrusterVoxelRegistersWithTheCraftsHoveringWhichCountsItAndFuelBurnsForIt()
+    {
+        BuildModellingScene(true);
+        Color thrust = new Color(0f, 0.5f, 1f, 0.9f);
+        GameObject manager = input.GetComponent<ModellingInput_Component>().VoxelManager;
+        manager.GetComponent<VoxelManagement_Component>().SpecialColorLiftThrust = thrust;
+        uScript_ReceiveSignalColor.Send(manager, "SetColor", thrust);
+        uScript_ReceiveSignal.Send(input, "SetModeAdd");
+        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
+        SaveThroughDialog("Lifter");
+
+        GameObject craft = new GameObject("Craft");
+        craft.SetActive(false);
+        craft.AddComponent<Rigidbody>().useGravity = false;
+        world.transform.SetParent(craft.transform, false);
+        HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
+        hover.GameplayEventRoot = new GameObject("GameplayEventRoot");
+        hover.ModelObject = world;
+        MultiNodeHovering_Component hovering = craft.AddComponent<MultiNodeHovering_Component>();
+        craft.SetActive(true);
+        GameObject counters = new GameObject("Counters");
+        counters.SetActive(false);
+        FuelBurnCounter_Component burn = counters.AddComponent<FuelBurnCounter_Component>();
+        burn.HoverCraft = craft;
+        burn.BurnLabel = new GameObject("Burn");
+        burn.BurnLabel.AddComponent<UILabel>();
+        burn.BurnCountListenerFloat = new GameObject("Thruster Listener");
+        uScript_PersistentDataListenerFloat listener = burn.BurnCountListenerFloat.AddComponent<uScript_PersistentDataListenerFloat>();
+        listener.keyName = "ThrusterCount";
+        listener.collection = "VoxelCounts";
+        listener.type = PersistentData.DataType.Temporary;
+        burn.BurnCountListenerInt = new GameObject("Thruster Count Listener");
+        counters.SetActive(true);
+        files.GetComponent<VoxelManagementIO_Component>().NotifyOnLoad = craft;
+        Steps(2);
+        uScript_ReceiveSignal.Send(files, "LoadModel");
+        Steps(40);
+
+        GameObject thruster = world.transform.GetChild(0).gameObject;
+        Assert.Contains(thruster, hovering.ForceNodes);
+        Assert.Equal(1f, PersistentData.Instance.GetFloat("ThrusterCount", "VoxelCounts", PersistentData.DataType.Temporary, 0f));
+        Assert.Equal(1f, PersistentData.Instance.GetFloat("FuelBurn", "VoxelCounts", PersistentData.DataType.Temporary, 0f));
+    }
+
     // The run summary's model prize: the WinModel offer pays once, names the won model (the shipped
     // game model, Rogue) to the voxel IO, and the prize display builds its gift box of voxels that
     // opens on the won model.
