@@ -10,7 +10,9 @@ using UnityEngine;
 /// and beside (in the owner's lane: within its half length sideways); the closest in front gives
 /// the speed scale (110 to 151), sent to the owner as SetSpeedScale (236, 240); a stop behind it
 /// tries a lane change after a random delay (171) into a free neighbouring lane (182 to 219).
+/// Serializable as the other graphs are, so a pooled copy of a car keeps its prefab's values.
 /// </summary>
+[System.Serializable]
 public partial class TrafficObjectAvoidance : uScriptLogic
 {
    uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_22 = new uScriptAct_CreateGameObject();

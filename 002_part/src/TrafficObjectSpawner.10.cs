@@ -6,7 +6,9 @@ using UnityEngine;
 /// to that loader once the pool is made, the way VoxelManagement answers "LoadVoxels" (616, 605,
 /// 614, 611). No piece held this answer; nodes 1100 to 1103 are added: the GameObject event (1100),
 /// its name (1101), the pool made (1102, the Initialized flag that 9 sets; 9 also runs 1102 for a
-/// loader that asked before) and the signal (1103).
+/// loader that asked before) and the signal (1103). Each car the spawner activates (144) is first
+/// sent "ReverseMotion" with the saved "TrafficReverse" (1104, read where TrafficToggleButton
+/// writes it; 1105), the only direction the cars turn on.
 /// </summary>
 public partial class TrafficObjectSpawner : uScriptLogic
 {
@@ -19,6 +21,11 @@ public partial class TrafficObjectSpawner : uScriptLogic
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_1101 = new uScriptCon_CompareString( );
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_1102 = new uScriptCon_CompareBool( );
    uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_1103 = new uScriptAct_SendSignal( );
+   string local_TrafficReverse_System_String = "TrafficReverse";
+   string local_ReverseMotion_System_String = "ReverseMotion";
+   bool local_Reverse_System_Boolean = false;
+   uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_1104 = new uScriptAct_GetPersistentDataBool( );
+   uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_1105 = new uScriptAct_SendSignalBool( );
 
    /// <summary>
    /// Hooks (or unhooks) the GameObject event listener on the graph's owner, on enable (and disable).
@@ -86,5 +93,19 @@ public partial class TrafficObjectSpawner : uScriptLogic
    private void Relay_SendSignal_1103()
    {
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_1103.SendSignal(local_Loader_UnityEngine_GameObject, local_TrafficLoaded_System_String);
+   }
+
+   private void Relay_In_1104()
+   {
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_1104.In(local_TrafficReverse_System_String, PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false, out local_Reverse_System_Boolean);
+      if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_1104.Out)
+      {
+         Relay_SendSignal_1105();
+      }
+   }
+
+   private void Relay_SendSignal_1105()
+   {
+      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_1105.SendSignal(local_ObjToActivate_UnityEngine_GameObject, local_ReverseMotion_System_String, local_Reverse_System_Boolean);
    }
 }

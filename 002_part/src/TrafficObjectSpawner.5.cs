@@ -704,6 +704,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
    /// </summary>
    private void Relay_SendSignal_144()
    {
+      Relay_In_1104();
       if (  ( (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject) || (m_RegisteredForEvents == false) ) )
       {
          local_ObjToActivate_UnityEngine_GameObject_previous = local_ObjToActivate_UnityEngine_GameObject;

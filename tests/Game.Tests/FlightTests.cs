@@ -898,22 +898,26 @@ public class FlightTests
         traffic.ImpactTestObjectLayers = ~(1 << GroundLayer);
         traffic.SpeedMin = 5f;
         traffic.SpeedMax = 5f;
+        TrafficObjectAvoidance_Component avoidance = car.AddComponent<TrafficObjectAvoidance_Component>();
+        avoidance.Owner = car;
+        avoidance.ProximityCheckRadius = 20f;
+        avoidance.ProximityCheckLayers = ~(1 << GroundLayer);
+        avoidance.ProximityFollowMin = 4f;
+        avoidance.ProximityFollowMax = 12f;
+        avoidance.Acceleration = 100f;
         return car;
     }
 
-    // The spawner places its pooled car from the track manager's own signals: the piece the craft
-    // hovers over (CurrentSurface) and the distance along it (SegmentDistance), plus the spawn
-    // offset. The car asks the real road pieces for their splines and next pieces, is shown, and the
-    // craft flying into it wrecks it.
-    [Fact]
-    public void APooledTrafficCarIsPlacedFromTheTracksSignalsDrivesOntoTheNextPieceAndIsHit()
+    // The start's track of four 50-long pieces, the scene's spawner pooling one car (CarPrefab) and
+    // the craft hovering 5 along the first piece; after beforeRun, HoverStart has the spawner place
+    // the car 30 ahead of the craft.
+    static Transform SpawnedCar(out Rigidbody body, out GameObject spawnerHost, System.Action beforeRun = null)
     {
-        Fresh();
         GameObject[] pieces = new GameObject[4];
-        GameObject pool = null, spawnerHost = null;
+        GameObject pool = null, host = null;
         TrackSegmentManager_Component track = Track(pieces, 50f, (spawner, manager) =>
         {
-            spawnerHost = spawner.gameObject;
+            host = spawner.gameObject;
             pool = new GameObject("Pool");
             spawner.ObjectPrefab = CarPrefab();
             spawner.ObjectPoolSize = 1;
@@ -927,15 +931,29 @@ public class FlightTests
             spawner.SpawnOffsetMin = 30f;
             spawner.SpawnOffsetMax = 30f;
         });
-        Rigidbody body;
         MultiNodeHovering_Component hover = Craft(out body);
         hover.SignalWithPlatformInfo = track.gameObject;
         body.gameObject.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
         body.transform.position = new Vector3(0f, 1f, 5f);
         EngineLoop.Step(60);
-        HoverStart(spawnerHost);
+        if (beforeRun != null) beforeRun();
+        HoverStart(host);
         EngineLoop.Step(20);
-        Transform car = pool.transform.GetChild(0);
+        spawnerHost = host;
+        return pool.transform.GetChild(0);
+    }
+
+    // The spawner places its pooled car from the track manager's own signals: the piece the craft
+    // hovers over (CurrentSurface) and the distance along it (SegmentDistance), plus the spawn
+    // offset. The car asks the real road pieces for their splines and next pieces, is shown, and the
+    // craft flying into it wrecks it.
+    [Fact]
+    public void APooledTrafficCarIsPlacedFromTheTracksSignalsDrivesOntoTheNextPieceAndIsHit()
+    {
+        Fresh();
+        Rigidbody body;
+        GameObject spawnerHost;
+        Transform car = SpawnedCar(out body, out spawnerHost);
         Vector3 placed = car.position;
         string hit = null;
         car.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hit = e.EventName;
@@ -962,5 +980,50 @@ public class FlightTests
         Assert.Equal("TrafficObjectHit", hit);
         Assert.False(car.Find("Visuals").gameObject.activeSelf);
         Assert.True(car.Find("RigidBody").gameObject.activeSelf);
+    }
+
+    // The pooled copy keeps the prefab's avoidance (its own car as the owner) and slows behind a
+    // car ahead of it.
+    [Fact]
+    public void APooledCarKeepsItsPrefabsAvoidanceAndSlowsBehindACarAhead()
+    {
+        Fresh();
+        Rigidbody body;
+        GameObject spawnerHost;
+        Transform car = SpawnedCar(out body, out spawnerHost);
+        TrafficObjectAvoidance_Component avoidance = car.GetComponent<TrafficObjectAvoidance_Component>();
+        GameObject ahead = new GameObject("CarAhead");
+        ahead.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        ahead.transform.position = car.position + car.forward * 9f;
+        float start = car.position.z;
+        EngineLoop.Step(120);
+
+        Assert.Same(car.gameObject, avoidance.Owner);
+        Assert.Equal(20f, avoidance.ProximityCheckRadius);
+        Assert.Equal(4f, avoidance.ProximityFollowMin);
+        // Free, the car covers 10 in these two seconds (speed 5); behind the car ahead it keeps
+        // its distance.
+        Assert.InRange(car.position.z - start, 0f, 5f);
+    }
+
+    // The toggle's saved TrafficReverse reaches each car the spawner sends out: it drives back.
+    [Fact]
+    public void TogglingTrafficReversesTheCarsTheSpawnerSendsOut()
+    {
+        Fresh();
+        Rigidbody body;
+        GameObject spawnerHost, toggle = null;
+        Transform car = SpawnedCar(out body, out spawnerHost, () =>
+        {
+            toggle = new GameObject("TrafficToggle");
+            toggle.AddComponent<TrafficToggleButton_Component>();
+            EngineLoop.Step(2);
+            uScript_ReceiveSignal.Send(toggle, "ToggleTraffic");
+        });
+        float start = car.position.z;
+        EngineLoop.Step(60);
+
+        Assert.True(PersistentData.Instance.GetBool("TrafficReverse", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false));
+        Assert.True(car.position.z < start, "driven z " + car.position.z + " from " + start);
     }
 }
