@@ -1751,13 +1751,14 @@ public partial class LevelMenuSystem : uScriptLogic
    /// <summary>
    /// The purchase: with coins covering the cost, the cost is taken and the next level saved for the
    /// model in both stores (the run's, where HoverCraft and ForceControlHovering read it, and the
-   /// saved one, where FuelBurnCounter reads it); then the lines are shown again. Fewer coins: refused.
+   /// saved one, where FuelBurnCounter reads it); then the lines are shown again. Fewer coins, or no
+   /// model picked: refused.
    /// </summary>
    private void Relay_In_1150()
    {
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1150.In(logic_uScriptAct_GetPersistentDataInt_keyName_1150, logic_uScriptAct_GetPersistentDataInt_collection_1150, logic_uScriptAct_GetPersistentDataInt_type_1150, logic_uScriptAct_GetPersistentDataInt_defaultValue_1150, out logic_uScriptAct_GetPersistentDataInt_valueData_1150);
       local_Coins_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_1150;
-      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1150.Out)
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1150.Out && !string.IsNullOrEmpty(local_ModelName_System_String))
       {
          Relay_In_1151();
       }

@@ -125,7 +125,7 @@ public class Voxel : MeshExportBehavior
 	{
 		if (moveElapsed < 0.0f)
 			return transform.localPosition;
-		return (transform.parent != null) ? transform.parent.InverseTransformPoint(moveTo) : moveTo;
+		return moveTo;
 	}
 
 	private void OnSignalColor(object sender, uScript_ReceiveSignalColor.ReceiveSignalEventArgs e)
@@ -138,7 +138,7 @@ public class Voxel : MeshExportBehavior
 	{
 		if (e.Signal != "Detach" && e.Signal != "DetachNoCollision")
 			return;
-		moveFrom = transform.position;
+		moveFrom = transform.localPosition;
 		moveTo = e.EventData;
 		moveElapsed = 0.0f;
 		if (attachTime <= 0.0f)
@@ -168,7 +168,7 @@ public class Voxel : MeshExportBehavior
 
 	private void Move(float fraction)
 	{
-		transform.position = Vector3.Lerp(moveFrom, moveTo, fraction);
+		transform.localPosition = Vector3.Lerp(moveFrom, moveTo, fraction);
 		if (fraction >= 1.0f)
 			moveElapsed = -1.0f;
 	}

@@ -191,8 +191,10 @@ public partial class VoxelManagementIO : uScriptLogic
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_343 = default(PersistentData.DataType);
    private bool logic_uScriptAct_SetPersistentDataBool_valueData_196 = (bool) false;
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_121 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_191 = default(PersistentData.DataType);
-   private PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_342 = default(PersistentData.DataType);
+   // The last loaded model goes to both stores: HoverCraft, ForceControlHovering, the collision graph and
+   // LevelMenuSystem read the run's, FuelBurnCounter and GameSummarySystem the saved one.
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_191 = PersistentData.DataType.All;
+   private PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_342 = PersistentData.DataType.All;
    private PersistentData.DataType logic_uScriptAct_SetPersistentDataString_type_46 = default(PersistentData.DataType);
    private int logic_uScriptAct_SetPersistentDataTime_hours_85 = (int) 0;
    private int logic_uScriptAct_SetPersistentDataTime_minutes_85 = (int) 0;

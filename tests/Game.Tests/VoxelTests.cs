@@ -334,11 +334,16 @@ public class VoxelTests
         Assert.Equal(new[] { "Sprite:True", "Rogue:False" }, Items(content).Select(i => i.CurrentFileName + ":" + i.IsUserFile).ToArray());
     }
 
-    // The play scene on the same data folder: a craft whose model the file manager fills from the
-    // pool of a voxel manager that does no modelling, launched along z with the speed upgrade 4.
+    // The play scene on the same data folder, as the game joins it: a craft away from the origin
+    // whose model the scene's file manager (its DataCollection "GameplayCounts", a scene value) fills
+    // from the pool of a voxel manager that does no modelling, that manager's load dialog and the
+    // upgrade menu listening to it. A buy before a model is picked is refused; the saved model
+    // picked in the list gets its speed level bought and, loaded by the dialog's Load button, sits
+    // on the craft, which flies on that level's thrust (level 0's is none here).
     [Fact]
-    public void ASavedModelLoadsOntoTheCraftAndFlies()
+    public void ALevelBoughtForAPickedModelFliesTheCraftTheModelLoadsOnto()
     {
+        const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
         BuildModellingScene(true);
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
@@ -352,11 +357,11 @@ public class VoxelTests
         Application.persistentDataPath = dataFolder;
         PersistentData data = PersistentData.Instance;
         data.Load();
-        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
-        data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
-        data.SetFloat("Speed1", "Upgrades", PersistentData.DataType.Temporary, 4f);
+        data.SetInt("Coins", "Default", Persistent, 150);
+        data.SetFloat("Speed0", "Upgrades", PersistentData.DataType.Temporary, 0f);
         GameObject craft = new GameObject("Craft");
         craft.SetActive(false);
+        craft.transform.position = new Vector3(30f, 0f, 40f);
         craft.AddComponent<Rigidbody>().useGravity = false;
         world = new GameObject("Model");
         world.transform.SetParent(craft.transform, false);
@@ -378,6 +383,7 @@ public class VoxelTests
         voxels.VoxelPrefab = prefab;
         voxels.ModelingIsEnabled = false;
         VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
+        io.DataCollection = "GameplayCounts";
         io.VoxelManager = manager;
         io.ModelParent = world;
         io.RecallListener = manager;
@@ -385,15 +391,40 @@ public class VoxelTests
         Steps(5);
         uScriptCustomEvent.BroadcastCustomEvent("LoadVoxels", files, typeof(GameObject), files, uScriptCustomEvent.SendGroup.All);
         Steps(60);
-        uScript_ReceiveSignal.Send(files, "LoadModel");
+
+        GameObject content;
+        GameObject dialog = OpenLoadDialog(out content);
+        GameObject menuObject = new GameObject("LevelMenu");
+        menuObject.SetActive(false);
+        LevelMenuSystem_Component menu = menuObject.AddComponent<LevelMenuSystem_Component>();
+        menu.EventListener = dialog;
+        menu.Speed1Cost = 100;
+        menu.SpeedButton = new GameObject("BuySpeed");
+        ButtonSignal_Component signal = menu.SpeedButton.AddComponent<ButtonSignal_Component>();
+        signal.Button = menu.SpeedButton;
+        signal.SignalName = "UpgradeSpeed";
+        signal.SignalTarget = menuObject;
+        menuObject.SetActive(true);
+        Steps(2);
+        UICamera.SendClick(menu.SpeedButton);
+        Steps(2);
+        Assert.Equal(150, data.GetInt("Coins", "Default", Persistent, 0));
+
+        UICamera.SendClick(Item(content, "Racer").gameObject);
+        Steps(2);
+        UICamera.SendClick(menu.SpeedButton);
+        Steps(2);
+        Press(dialog.GetComponent<FileDialogLoad_Component>().ButtonLoad);
         Steps(30);
         string loaded = ModelPlaces();
         new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, root);
         uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
         Steps(200);
 
+        Assert.Equal(50, data.GetInt("Coins", "Default", Persistent, 0));
+        Assert.Equal("Racer", data.GetString("LastLoadedModel", "GameplayCounts", Persistent, ""));
         Assert.Equal(placed, loaded);
-        Assert.True(craft.transform.position.z > 5f, "flown z " + craft.transform.position.z);
+        Assert.True(craft.transform.position.z > 45f, "flown z " + craft.transform.position.z);
         Assert.Equal(placed, ModelPlaces());
     }
 
