@@ -336,7 +336,8 @@ public class VoxelTests
 
     // The play scene on the same data folder, as the game joins it: a craft away from the origin
     // whose model the scene's file manager (its DataCollection "GameplayCounts", a scene value) fills
-    // from the pool of a voxel manager that does no modelling, that manager's load dialog and the
+    // from the pool of a voxel manager that does no modelling (its world owner the craft's model),
+    // that manager's load dialog and the
     // upgrade menu listening to it. A buy before a model is picked is refused; the saved model
     // picked in the list gets its speed level bought and, loaded by the dialog's Load button, sits
     // on the craft, which flies on that level's thrust (level 0's is none here).
@@ -382,6 +383,7 @@ public class VoxelTests
         VoxelManagement_Component voxels = manager.AddComponent<VoxelManagement_Component>();
         voxels.VoxelPrefab = prefab;
         voxels.ModelingIsEnabled = false;
+        voxels.VoxelWorldOwner = world;
         VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
         io.DataCollection = "GameplayCounts";
         io.VoxelManager = manager;
