@@ -582,10 +582,40 @@ public partial class HoverCraft : uScriptLogic
       local_IsModelLoading_System_Boolean = logic_uScriptAct_SetBool_Target_24;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_24.Out)
       {
+         Relay_In_769();
          Relay_In_9();
          Relay_False_547();
          Relay_In_489();
       }
+   }
+
+   /// <summary>
+   /// Added: as the model starts loading, the daily's reset time "DailyTime" (which DailySummary
+   /// stamps after a won daily; a missing key counts as passed) is checked as GameSummarySystem
+   /// checks its free gift (20 -> 100): once it has passed, the daily is active (770) and available
+   /// (771) again, before the loaded model's speed reads "DailyActive" (757).
+   /// </summary>
+   private void Relay_In_769()
+   {
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_769.In(local_DailyTime_System_String, "Default", PersistentData.DataType.Persistent, string.Empty, out string time, "hh:mm", out string delta, out int hours, out int minutes, out int seconds);
+      if (logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_769.InPast)
+      {
+         Relay_In_770();
+      }
+   }
+
+   private void Relay_In_770()
+   {
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_770.In(local_758_System_String, "Default", PersistentData.DataType.Persistent, true);
+      if (logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_770.Out)
+      {
+         Relay_In_771();
+      }
+   }
+
+   private void Relay_In_771()
+   {
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_771.In(local_DailyAvailable_System_String, "Default", PersistentData.DataType.Persistent, true);
    }
 
    private void Relay_False_30()

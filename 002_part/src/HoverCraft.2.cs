@@ -1128,6 +1128,12 @@ public partial class HoverCraft : uScriptLogic
     private System.String logic_uScriptAct_GetPersistentDataBool_keyName_757 = "";
     private System.String logic_uScriptAct_GetPersistentDataBool_collection_757 = "Default";
     private System.Boolean logic_uScriptAct_GetPersistentDataBool_Out_757 = true;
+    // Added: the daily's reset time check as the model starts loading (769 -> 770, 771).
+    private System.String local_DailyTime_System_String = "DailyTime";
+    private System.String local_DailyAvailable_System_String = "DailyAvailable";
+    private uScriptAct_GetPersistentDataTime logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_769 = new uScriptAct_GetPersistentDataTime();
+    private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_770 = new uScriptAct_SetPersistentDataBool();
+    private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_771 = new uScriptAct_SetPersistentDataBool();
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_760 = new uScriptCon_CompareBool();
     private System.Boolean logic_uScriptCon_CompareBool_True_760 = true;
     private System.Boolean logic_uScriptCon_CompareBool_False_760 = true;

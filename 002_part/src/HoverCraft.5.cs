@@ -283,6 +283,9 @@ public partial class HoverCraft : uScriptLogic
       logic_uScriptAct_SetInt_uScriptAct_SetInt_762.SetParent(g);
       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_764.SetParent(g);
       logic_uScriptAct_Delay_uScriptAct_Delay_767.SetParent(g);
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_769.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_770.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_771.SetParent(g);
       // The graph events node is passed the parent last, but that is only where it falls in the
       // list. Nothing here waits on it, and the graph does not run until SetParent has returned.
       logic_uScript_GraphEvents_uScript_GraphEvents_768.SetParent(g);

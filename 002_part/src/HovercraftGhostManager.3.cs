@@ -16,7 +16,8 @@ using UnityEngine;
 // of the nodes no surviving piece names (1, 3, 4, 8, 9, 60, 61, 64, 65, 66, 67, 68, 69, 113); the
 // run's length kept in its own collection under "GhostTimeDuration"; which start position each
 // craft takes (ghost left, craft right; a recording run in the centre when
-// HovercraftRecordingPosition); the two 0.1 s delays; GhostActiveKey cleared once the ghost is beaten.
+// HovercraftRecordingPosition); the two 0.1 s delays; 253 reading GhostActiveKey ("DailyActive", the
+// daily that DailySummary ends after its screen) so that the ghost races only in an active daily.
 public partial class HovercraftGhostManager
 {
    System.String local_GhostMeshName_System_String = "";
@@ -55,7 +56,8 @@ public partial class HovercraftGhostManager
    float logic_uScriptAct_Delay_TimeRemaining = 0f;
    uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245 = new uScriptAct_SetGameObjectActive();
    uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_251 = new uScriptAct_SetGameObjectActive();
-   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_253 = new uScriptAct_SetPersistentDataBool();
+   uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_253 = new uScriptAct_GetPersistentDataBool();
+   bool logic_uScriptAct_GetPersistentDataBool_valueData_253;
    uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254 = new uScriptAct_Passthrough();
    uScriptAct_LoadParticlePooled logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_255 = new uScriptAct_LoadParticlePooled();
    uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_60 = new uScriptAct_GetPositionAndRotation();
@@ -69,7 +71,7 @@ public partial class HovercraftGhostManager
 
    void SetParentRebuilt(GameObject g)
    {
-      foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptCon_CompareString_uScriptCon_CompareString_3, logic_uScriptCon_CompareString_uScriptCon_CompareString_4, logic_uScriptCon_CompareString_uScriptCon_CompareString_8, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9, logic_uScriptAct_SetBool_uScriptAct_SetBool_62, logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_92, logic_uScriptAct_AccessListString_uScriptAct_AccessListString_93, logic_uScriptAct_LoadMesh_uScriptAct_LoadMesh_112, logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_113, logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_151, logic_uScriptAct_Delay_uScriptAct_Delay_154, logic_uScriptAct_Delay_uScriptAct_Delay_162, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170, logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_188, logic_uScriptAct_Delay_uScriptAct_Delay_242, logic_uScriptAct_Delay_uScriptAct_Delay_252, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_251, logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_253, logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254, logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_255, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65, logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_66, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_67, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69 })
+      foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptCon_CompareString_uScriptCon_CompareString_3, logic_uScriptCon_CompareString_uScriptCon_CompareString_4, logic_uScriptCon_CompareString_uScriptCon_CompareString_8, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9, logic_uScriptAct_SetBool_uScriptAct_SetBool_62, logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_92, logic_uScriptAct_AccessListString_uScriptAct_AccessListString_93, logic_uScriptAct_LoadMesh_uScriptAct_LoadMesh_112, logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_113, logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_151, logic_uScriptAct_Delay_uScriptAct_Delay_154, logic_uScriptAct_Delay_uScriptAct_Delay_162, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170, logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_188, logic_uScriptAct_Delay_uScriptAct_Delay_242, logic_uScriptAct_Delay_uScriptAct_Delay_252, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_251, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_253, logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254, logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_255, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65, logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_66, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_67, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69 })
          node.SetParent(g);
    }
 
@@ -206,11 +208,13 @@ public partial class HovercraftGhostManager
       if (logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_113.Out) Relay_True_309();
    }
 
-   // The session opens: with a ghost, its look, its run for the traffic and its time; without one
-   // (a recording run) the seed is read and the craft may take the recording position.
+   // The session opens: with a ghost (handed a run, in an active daily: 253), its look, its run for
+   // the traffic and its time; without one (a recording run) the seed is read and the craft may
+   // take the recording position.
    void Relay_In_170()
    {
-      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.In(local_GhostActiveState_System_Boolean);
+      Relay_In_253();
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.In(local_GhostActiveState_System_Boolean && logic_uScriptAct_GetPersistentDataBool_valueData_253);
       if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.True)
       {
          Relay_In_307();
@@ -342,15 +346,17 @@ public partial class HovercraftGhostManager
       logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245.SetInActive(HovercraftGhost);
    }
 
-   // The ghost beaten (272 DailyWon): the session is over (353) and the ghost no longer active.
+   // The ghost beaten (272 DailyWon): the session is over (353) and the daily is read again (253),
+   // still active: DailySummary ends a won daily once it has shown it.
    void Relay_In_254()
    {
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254.In();
       if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254.Out) Relay_False_353();
    }
 
+   // GhostActiveKey ("DailyActive"): a ghost handed a run races only in an active daily (170).
    void Relay_In_253()
    {
-      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_253.In(GhostActiveKey, "Default", PersistentData.DataType.Persistent, false);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_253.In(GhostActiveKey, "Default", PersistentData.DataType.Persistent, false, out logic_uScriptAct_GetPersistentDataBool_valueData_253);
    }
 }

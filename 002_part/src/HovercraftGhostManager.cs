@@ -684,7 +684,7 @@ public partial class HovercraftGhostManager : uScriptLogic
     public UnityEngine.GameObject ExWhite;
     UnityEngine.GameObject ExWhite_previous = null;
     public UnityEngine.GameObject GameplayEventRoot;
-    public string GhostActiveKey = "";
+    public string GhostActiveKey = "DailyActive";
     public System.String[] GhostMeshNames;
     public string GhostMeshResPath = "";
     public UnityEngine.GameObject Hovercraft;

@@ -80,6 +80,39 @@ public class FlightTests
         return root;
     }
 
+    // The craft graph on the steerable craft, with a small voxel model that it sets up once loaded.
+    static GameObject ModelledCraft(Rigidbody body, GameObject root)
+    {
+        GameObject craft = body.gameObject;
+        craft.SetActive(false);
+        GameObject model = new GameObject("Model");
+        model.transform.SetParent(craft.transform, false);
+        for (int i = 0; i < 4; i++)
+        {
+            GameObject voxel = new GameObject("Voxel" + i);
+            voxel.layer = 9;
+            voxel.transform.SetParent(model.transform, false);
+            voxel.transform.localPosition = new Vector3(i % 2 == 0 ? -0.5f : 0.5f, 0f, i < 2 ? -0.5f : 0.5f);
+            voxel.AddComponent<BoxCollider>().size = new Vector3(1f, 1f, 1f);
+            voxel.AddComponent<Voxel>();
+        }
+        HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
+        hover.GameplayEventRoot = root;
+        hover.ModelObject = model;
+        hover.ConstantForceObj = craft;
+        hover.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 1f));
+        hover.RestoreYawTorqueCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
+        craft.SetActive(true);
+        return craft;
+    }
+
+    // The model's load, as VoxelManagementIO tells the craft it notifies.
+    static void LoadModel(GameObject craft)
+    {
+        uScript_ReceiveSignalBool.Send(craft, "ModelLoading", true);
+        uScript_ReceiveSignalBool.Send(craft, "ModelLoading", false);
+    }
+
     [Fact]
     public void SteeringPushesTheHoveringCraftSidewaysAndItSettlesAtItsHeight()
     {
@@ -113,31 +146,11 @@ public class FlightTests
         data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
-        GameObject craft = body.gameObject;
-        craft.SetActive(false);
-        GameObject model = new GameObject("Model");
-        model.transform.SetParent(craft.transform, false);
-        for (int i = 0; i < 4; i++)
-        {
-            GameObject voxel = new GameObject("Voxel" + i);
-            voxel.layer = 9;
-            voxel.transform.SetParent(model.transform, false);
-            voxel.transform.localPosition = new Vector3(i % 2 == 0 ? -0.5f : 0.5f, 0f, i < 2 ? -0.5f : 0.5f);
-            voxel.AddComponent<BoxCollider>().size = new Vector3(1f, 1f, 1f);
-            voxel.AddComponent<Voxel>();
-        }
-        HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
-        hover.GameplayEventRoot = root;
-        hover.ModelObject = model;
-        hover.ConstantForceObj = craft;
-        hover.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 1f));
-        hover.RestoreYawTorqueCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
-        craft.SetActive(true);
+        GameObject craft = ModelledCraft(body, root);
 
         EngineLoop.Step(3);
         // The model's load ends: the graph sets up its voxels and physics, then the run starts and launches.
-        uScript_ReceiveSignalBool.Send(craft, "ModelLoading", true);
-        uScript_ReceiveSignalBool.Send(craft, "ModelLoading", false);
+        LoadModel(craft);
         EngineLoop.Step(300);
         HoverStart(root);
         uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
@@ -162,7 +175,7 @@ public class FlightTests
         EngineLoop.Step(600);
         Vector3 along = new Vector3(body.velocity.x, 0f, body.velocity.z);
 
-        // The thrust is the shipped speed upgrade's force (Speed1, 4) along the track (z).
+        // The thrust is the daily's speed upgrade (Speed6, 9; a fresh start's daily is active) along the track (z).
         Assert.True(launched.z > 5f, "launched z " + launched.z);
         Assert.True(afterKnock.z > launched.z + 20f, "flown z " + afterKnock.z);
         Assert.True(afterKnock.x > 1f, "steered x " + afterKnock.x);
@@ -220,33 +233,27 @@ public class FlightTests
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
-    // The daily challenge: the run DailyReplaySelection picks flies as a ghost beside the craft; the
-    // ghost manager places both, launches the ghost after its delay and saves its time for the
-    // overlay; a craft still flying when the ghost's run is over has won (its crash sounds).
-    [Fact]
-    public void TheChosenDailyRunFliesAsAGhostBesideTheCraftAndOutlastingItWins()
+    // The start as the player does it: Init loads the shipped data, Load opens the menu's scene.
+    static void StartGame()
     {
-        const PersistentData.DataType Temporary = PersistentData.DataType.Temporary;
-        Vector3 recorded;
-        string recording = RecordRun(out recorded, (1f, 40), (0f, 60));
-        float recordedShift = recorded.x;
-
         Fresh();
+        Host.Boot();
+        for (int i = 0; i < 600 && !Host.Scenes.Contains("MainMenu"); i++) EngineLoop.Step();
+    }
+
+    // The daily's scene: a ghost craft beside the craft (which carries the craft graph), the ghost
+    // manager that places, dresses and times them, with the ghost's crash sound, and
+    // DailyReplaySelection, which hands it the shipped race.
+    static HovercraftGhostManager_Component DailyScene(out Rigidbody ghost, out Rigidbody body, out GameObject root)
+    {
         Ground();
-        Handling();
-        PersistentData data = PersistentData.Instance;
-        data.SetBool("RaceA", "DailyRaces", Temporary, true);
-        data.SetString("InputRecording", "RaceA", Temporary, recording);
-        data.SetInt("LevelHandling", "RaceA", Temporary, 1);
-        data.SetFloat("GhostTimeDuration", "RaceA", Temporary, 1.7f);
-        Rigidbody ghost, body;
         SteerableCraft(out ghost);
-        GameObject root = SteerableCraft(out body);
+        root = SteerableCraft(out body);
+        ModelledCraft(body, root);
         GameObject model = new GameObject("Ghost Model");
         model.transform.SetParent(ghost.transform, false);
-        MeshFilter look = model.AddComponent<MeshFilter>();
-        Mesh ghostMesh = new Mesh();
-        Resources.Add("Ghosts/Phantom", ghostMesh);
+        model.AddComponent<MeshFilter>();
+        Resources.Add("Ghosts/Phantom", new Mesh());
         GameObject managerObject = new GameObject("Ghost Manager");
         managerObject.SetActive(false);
         HovercraftGhostManager_Component manager = managerObject.AddComponent<HovercraftGhostManager_Component>();
@@ -263,27 +270,128 @@ public class FlightTests
         manager.GameplayEventRoot = root;
         manager.TrafficManager = new GameObject("Traffic Manager");
         managerObject.AddComponent<uScript_PersistentDataListenerInt>().keyName = "GhostCrash";
-        AudioSource crashSound = managerObject.AddComponent<AudioSource>();
+        managerObject.AddComponent<AudioSource>();
         managerObject.AddComponent<GhostSFX_Component>().GhostCrashSFX = AudioClip.Create("GhostCrash", 44100, 1, 44100, false);
         managerObject.SetActive(true);
         new GameObject("Replay Selection").AddComponent<DailyReplaySelection_Component>().HovercraftGhostManager = managerObject;
+        return manager;
+    }
+
+    static bool Daily(string key)
+    {
+        return PersistentData.Instance.GetBool(key, "Default", PersistentData.DataType.Persistent, false);
+    }
+
+    // A fresh start has no daily reset time yet: as the craft starts loading its model the daily
+    // becomes active and available, before the model's speed reads it.
+    [Fact]
+    public void AFreshStartMakesTheDailyActiveAsTheCraftLoadsItsModel()
+    {
+        StartGame();
+        Rigidbody body;
+        GameObject root = SteerableCraft(out body);
+        GameObject craft = ModelledCraft(body, root);
+        EngineLoop.Step(3);
+        Assert.False(Daily("DailyActive"));
+
+        LoadModel(craft);
+
+        Assert.True(Daily("DailyActive"));
+        Assert.True(Daily("DailyAvailable"));
+    }
+
+    // The daily: the shipped race flies as the ghost beside the craft, placed and timed by the ghost
+    // manager; a craft still flying when the race's shipped time is over has won, and the daily
+    // screen pays the elite reward and ends the daily until its reset time, a day on.
+    [Fact]
+    public void TheShippedRaceFliesAsTheDailyGhostAndOutlastingItWinsTheDaily()
+    {
+        StartGame();
+        Rigidbody ghost, body;
+        GameObject root;
+        HovercraftGhostManager_Component manager = DailyScene(out ghost, out body, out root);
+        EngineLoop.Step(3);
+        LoadModel(body.gameObject);
         EngineLoop.Step(300);
-        Assert.Same(ghostMesh, look.sharedMesh);
+        Assert.Equal("DailyRace1", manager.DataCollection);
+        Assert.Same(Resources.Load<Mesh>("Ghosts/Phantom"), manager.HovercraftGhostModel.GetComponent<MeshFilter>().sharedMesh);
         Assert.InRange(ghost.position.x, -4.2f, -3.8f);
         Assert.InRange(body.position.x, 3.8f, 4.2f);
 
         HoverStart(root);
-        EngineLoop.Step(60);
-        Assert.Equal(1.7f, data.GetFloat("GhostTimeDuration", "Default", Temporary, 0f));
-        Assert.InRange(data.GetFloat("GhostTimeRemaining", "Default", Temporary, 0f), 1.1f, 1.3f);
-        Assert.False(data.GetBool("DailyWon", "Default", PersistentData.DataType.Persistent, false));
-        EngineLoop.Step(70);
-        Assert.InRange(ghost.position.x + 4f, recordedShift - 0.6f, recordedShift + 0.6f);
-        Assert.InRange(body.position.x, 3.8f, 4.2f);
-        EngineLoop.Step(20);
-        Assert.True(data.GetBool("DailyWon", "Default", PersistentData.DataType.Persistent, false));
+        EngineLoop.Step(210);
+        PersistentData data = PersistentData.Instance;
+        Assert.Equal(14.15f, data.GetFloat("GhostTimeDuration", "Default", PersistentData.DataType.Temporary, 0f));
+        // The race's first input steers the ghost right, its second left.
+        float steeredRight = ghost.position.x;
+        EngineLoop.Step(180);
+        float steeredLeft = ghost.position.x;
+        EngineLoop.Step(470);
+        Assert.False(Daily("DailyWon"));
+        EngineLoop.Step(30);
+        Assert.True(Daily("DailyWon"));
         Assert.Equal(1, data.GetInt("GhostCrash", "Default", PersistentData.DataType.Persistent, 0));
-        Assert.True(crashSound.isPlaying);
+        Assert.True(manager.GetComponent<AudioSource>().isPlaying);
+
+        GameObject summaryObject = new GameObject("Daily Summary");
+        summaryObject.SetActive(false);
+        DailySummary_Component summary = summaryObject.AddComponent<DailySummary_Component>();
+        summary.CoinsDisplayLabel = new GameObject("Daily Coins").AddComponent<UILabel>().gameObject;
+        summary.EliteDisplayLabel = new GameObject("Daily Elite").AddComponent<UILabel>().gameObject;
+        summary.CoinsDisplay = new GameObject("Coins Display");
+        summary.EliteDisplay = new GameObject("Elite Display");
+        summary.Win = new GameObject("Win");
+        summary.Lose = new GameObject("Lose");
+        summary.GhostManager = manager.gameObject;
+        summaryObject.SetActive(true);
+        EngineLoop.Step(30);
+        LoadModel(body.gameObject);
+        HoverStart(root);
+        EngineLoop.Step(60);
+
+        Assert.True(steeredRight > -2.5f, "ghost x " + steeredRight);
+        Assert.True(steeredLeft < -4.5f, "ghost x " + steeredLeft);
+        Assert.True(summary.Win.activeSelf);
+        Assert.True(data.GetInt("EliteParts", "Default", PersistentData.DataType.Persistent, 0) > 0);
+        // The won daily waits a day (the shipped DailyResetHours): the next run has no ghost race.
+        Assert.False(Daily("DailyActive"));
+        Assert.False(Daily("DailyAvailable"));
+        System.TimeSpan wait = System.DateTime.FromBinary(data.GetLong("DailyTime", "Default", PersistentData.DataType.Persistent, 0)) - System.DateTime.UtcNow;
+        Assert.InRange(wait.TotalHours, 23.9, 24.0);
+        Assert.Equal(0f, data.GetFloat("GhostTimeRemaining", "Default", PersistentData.DataType.Temporary, -1f));
+    }
+
+    // A craft that crashes before the ghost's race is over has lost: the daily stays active.
+    [Fact]
+    public void LosingTheDailyRaceLeavesTheDailyActive()
+    {
+        StartGame();
+        Rigidbody ghost, body;
+        GameObject root;
+        DailyScene(out ghost, out body, out root);
+        GameObject craft = body.gameObject;
+        craft.SetActive(false);
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        collisions.GameplayEventRoot = root;
+        collisions.VoxelDebrisRoot = new GameObject("VoxelDebris");
+        craft.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(4f, 3f, 30f);
+        EngineLoop.Step(3);
+        LoadModel(craft);
+        EngineLoop.Step(300);
+        System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
+        root.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+
+        HoverStart(root);
+        uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
+        EngineLoop.Step(900);
+
+        Assert.Contains("GameOver", events);
+        Assert.False(Daily("DailyWon"));
+        Assert.True(Daily("DailyActive"));
     }
 
     // The craft's two voxels, freed by the impact within the model's durability reach, become loose

@@ -290,7 +290,8 @@ public class VoxelTests
     }
 
     // The play scene on the same data folder: a craft whose model the file manager fills from the
-    // pool of a voxel manager that does no modelling, launched along z with the speed upgrade 4.
+    // pool of a voxel manager that does no modelling, launched along z (at the daily's speed, as a
+    // fresh start's daily is active).
     [Fact]
     public void ASavedModelLoadsOntoTheCraftAndFlies()
     {
