@@ -411,6 +411,13 @@ public class BankItem : uScriptLogic
    private bool logic_uScriptAct_Toggle_IgnoreChildren_73 = (bool)(false);
    //On Out.
    private bool logic_uScriptAct_Toggle_Out_73 = true;
+   //Added: the store's answer to a purchase (node 74, Google billing transaction events on the
+   //owner: succeeded, or failed when refused or cancelled) sends "Dismiss Blocker" (node 75), which
+   //closes the "iap in progress" blocker that node 7 opened.
+   private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_75 = new uScriptAct_SendCustomEvent();
+   private string logic_uScriptAct_SendCustomEvent_EventName_75 = "Dismiss Blocker";
+   private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_75 = uScriptCustomEvent.SendGroup.All;
+   private GameObject logic_uScriptAct_SendCustomEvent_EventSender_75 = null;
    //Functions.
    public override void SetParent(GameObject g)
    {
@@ -449,6 +456,7 @@ public class BankItem : uScriptLogic
       logic_uScriptCon_AB_IsProductAvailable_uScriptCon_AB_IsProductAvailable_68.SetParent(g);
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_70.SetParent(g);
       logic_uScriptAct_Toggle_uScriptAct_Toggle_73.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_75.SetParent(g);
    }
     /// <summary>
     /// Hooks the graph-event node and the toggle node to their relay methods once per instance.
@@ -544,6 +552,7 @@ public class BankItem : uScriptLogic
             {
                rss.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_51);
             }
+            HookTransaction_74(true);
          }
       }
    }
@@ -580,6 +589,7 @@ public class BankItem : uScriptLogic
             {
                rss.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_51);
             }
+            HookTransaction_74(true);
          }
       }
    }
@@ -600,6 +610,7 @@ public class BankItem : uScriptLogic
          {
             rss.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_51);
          }
+         HookTransaction_74(false);
       }
    }
    /// <summary>
@@ -625,6 +636,30 @@ public class BankItem : uScriptLogic
    {
       event_UnityEngine_GameObject_Signal_51 = e.Signal;
       Relay_OnReceiveSignal_51();
+   }
+
+   void HookTransaction_74(bool add)
+   {
+      uScript_GoogleBillingTransaction component = owner_Connection_29.GetComponent<uScript_GoogleBillingTransaction>();
+      if (null == component && add)
+      {
+         component = owner_Connection_29.AddComponent<uScript_GoogleBillingTransaction>();
+      }
+      if (null != component && add)
+      {
+         component.TransactionSucceededEvent += Instance_Transaction_74;
+         component.TransactionFailedEvent += Instance_Transaction_74;
+      }
+      else if (null != component)
+      {
+         component.TransactionSucceededEvent -= Instance_Transaction_74;
+         component.TransactionFailedEvent -= Instance_Transaction_74;
+      }
+   }
+
+   void Instance_Transaction_74(object o, uScript_GoogleBillingTransaction.TriggerEventArgs e)
+   {
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_75.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_75, logic_uScriptAct_SendCustomEvent_sendGroup_75, logic_uScriptAct_SendCustomEvent_EventSender_75);
    }
 
    void uScript_GraphEvents_uScriptEnable_15(object o, System.EventArgs e)

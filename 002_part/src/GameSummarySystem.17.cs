@@ -257,4 +257,36 @@ public partial class GameSummarySystem
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_311 = local_ToGoTxt_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_311.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_311, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_311, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_311, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_311);
    }
+
+   // Added: the store's answer to a purchase (node 1790, Google billing transaction events on the
+   // owner: succeeded, or failed when refused or cancelled) sends "Dismiss Blocker" (node 1791),
+   // which closes the "iap in progress" blocker that node 375 opened.
+   private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_1791 = new uScriptAct_SendCustomEvent();
+   private string logic_uScriptAct_SendCustomEvent_EventName_1791 = "Dismiss Blocker";
+   private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_1791 = uScriptCustomEvent.SendGroup.All;
+   private GameObject logic_uScriptAct_SendCustomEvent_EventSender_1791 = null;
+
+   void HookTransaction_1790(bool add)
+   {
+      uScript_GoogleBillingTransaction component = owner_Connection_413.GetComponent<uScript_GoogleBillingTransaction>();
+      if (null == component && add)
+      {
+         component = owner_Connection_413.AddComponent<uScript_GoogleBillingTransaction>();
+      }
+      if (null != component && add)
+      {
+         component.TransactionSucceededEvent += Instance_Transaction_1790;
+         component.TransactionFailedEvent += Instance_Transaction_1790;
+      }
+      else if (null != component)
+      {
+         component.TransactionSucceededEvent -= Instance_Transaction_1790;
+         component.TransactionFailedEvent -= Instance_Transaction_1790;
+      }
+   }
+
+   void Instance_Transaction_1790(object o, uScript_GoogleBillingTransaction.TriggerEventArgs e)
+   {
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_1791.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_1791, logic_uScriptAct_SendCustomEvent_sendGroup_1791, logic_uScriptAct_SendCustomEvent_EventSender_1791);
+   }
 }

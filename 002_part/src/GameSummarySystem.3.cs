@@ -513,6 +513,7 @@ public partial class GameSummarySystem : uScriptLogic
                 {
                     eventClass.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_419);
                 }
+                HookTransaction_1790(true);
             }
         }
 

@@ -395,6 +395,7 @@ public partial class GameSummarySystem : uScriptLogic
 			{
 				instance.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_419);
 			}
+			HookTransaction_1790(true);
 		}
 		if (false == m_RegisteredForEvents && null != owner_Connection_503)
 		{
@@ -611,6 +612,7 @@ public partial class GameSummarySystem : uScriptLogic
 			{
 				instance.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_419);
 			}
+			HookTransaction_1790(false);
 		}
 		if (null != owner_Connection_503)
 		{

@@ -167,6 +167,7 @@ public partial class GameSummarySystem : uScriptLogic
         logic_uScriptCon_ComparePlatformEquality_uScriptCon_ComparePlatformEquality_370.SetParent(g);
         logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_371.SetParent(g);
         logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_375.SetParent(g);
+        logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_1791.SetParent(g);
         logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_376.SetParent(g);
         logic_uScriptAct_SK_PurchaseProduct_uScriptAct_SK_PurchaseProduct_379.SetParent(g);
         logic_uScriptCon_SK_IsProductAvailable_uScriptCon_SK_IsProductAvailable_380.SetParent(g);

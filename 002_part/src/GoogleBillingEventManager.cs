@@ -260,6 +260,9 @@ public class GoogleBillingEventManager : SingletonMonoBehavior<GoogleBillingEven
 	{
 		bool cancelled = errorCode == -1005 || !string.IsNullOrEmpty(error) && error.Contains("-1005") == true;
 		
+		// the transaction ends unpaid (refused or cancelled)
+		data.TriggerTransactionCompletedEvent(string.Empty, 0, false, string.Empty);
+		
 		// trigger the purchase product event callback
 		data.TriggerProductPurchaseEvent(string.Empty, 0, false, cancelled);
 		
@@ -287,6 +290,8 @@ public class GoogleBillingEventManager : SingletonMonoBehavior<GoogleBillingEven
 	
 	private void HandleConsumePurchaseFailedEvent(string error)
 	{
+		data.TriggerTransactionCompletedEvent(string.Empty, 0, false, string.Empty);
+		
 		// trigger the purchase product event callback
 		data.TriggerProductPurchaseEvent(string.Empty, 0, false, false);
 		

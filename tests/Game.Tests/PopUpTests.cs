@@ -31,6 +31,12 @@ public class PopUpTests
         Application.persistentDataPath = dir;
         Localization.instance.Set("English", new Dictionary<string, string> {
             { "iap unavailable", "Store" }, { "iap unavailable message", "This item can't be bought now." } });
+        PopUps();
+        EngineLoop.Step(2);
+    }
+
+    void PopUps()
+    {
         GameObject root = new GameObject("PopUps");
         popUps = root.AddComponent<PopUpDisplayManager_Component>();
         GameObject[] panels = new GameObject[3], messages = new GameObject[3], titles = new GameObject[3];
@@ -49,7 +55,21 @@ public class PopUpTests
         popUps.PopUpButtonDismiss = Child(panels[0], "Dismiss");
         popUps.PopUpButtonPositive = Child(panels[2], "Yes");
         popUps.PopUpButtonNegative = Child(panels[2], "No");
+    }
+
+    // An Android bank item whose product the store knows.
+    static GameObject StoreItem()
+    {
+        Application.platform = RuntimePlatform.Android;
+        GoogleIAB.TestRegisterProduct("coins_1000", "1000 Coins", "A bag of coins", "$0.99", 990000, "USD");
+        new uScriptAct_GB_Init().In();
+        new uScriptAct_GB_RequestProductData().In(new[] { "coins_1000" });
+        GameObject item = new GameObject("Item");
+        BankItem_Component bankItem = item.AddComponent<BankItem_Component>();
+        bankItem.ProductId = "coins_1000";
+        bankItem.BankItemObj = new GameObject("Shown");
         EngineLoop.Step(2);
+        return item;
     }
 
     [Fact]
@@ -114,5 +134,25 @@ public class PopUpTests
         EngineLoop.Step(20);
         Assert.False(popUps.PopUpPanels[2].activeSelf);
         Assert.Equal(0, data.GetInt("Voxel0", "MyCraft", PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
+    public void TheStoresRefusalClosesThePurchaseBlockerAndALaterPromptShows()
+    {
+        Fresh();
+        GameObject item = StoreItem();
+
+        // A buy shows the blocker; the store answers unpaid on the next frame and it closes.
+        uScript_ReceiveSignal.Send(item, "PurchaseCoins");
+        Assert.True(popUps.PopUpPanels[1].activeSelf);
+        EngineLoop.Step(20);
+        Assert.False(popUps.PopUpPanels[1].activeSelf);
+
+        // Offline, the next buy's prompt is not held behind it.
+        Application.internetReachability = NetworkReachability.NotReachable;
+        uScript_ReceiveSignal.Send(item, "PurchaseCoins");
+        EngineLoop.Step();
+        Assert.True(popUps.PopUpPanels[0].activeSelf);
+        Assert.Equal("iap no connectivity message", Text(popUps.PopUpMessages[0]));
     }
 }
