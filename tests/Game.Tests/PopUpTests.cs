@@ -155,4 +155,19 @@ public class PopUpTests
         Assert.True(popUps.PopUpPanels[0].activeSelf);
         Assert.Equal("iap no connectivity message", Text(popUps.PopUpMessages[0]));
     }
+
+    [Fact]
+    public void ADeviceLanguageWithNoEntryShowsTheShippedEnglishTexts()
+    {
+        Fresh();
+        // German has no entry in the selector's (empty) table: it keeps "en", the shipped file.
+        Application.systemLanguage = SystemLanguage.German;
+        new GameObject("Language").AddComponent<LocalizationLanguageSelector>();
+        GameObject item = StoreItem();
+        Application.internetReachability = NetworkReachability.NotReachable;
+        uScript_ReceiveSignal.Send(item, "PurchaseCoins");
+        EngineLoop.Step();
+        Assert.Equal("No Connection", Text(popUps.PopUpTitles[0]));
+        Assert.Equal("The store can't be reached. Please check your internet connection and try again.", Text(popUps.PopUpMessages[0]));
+    }
 }

@@ -145,6 +145,7 @@ public class VoxelTests
     public void ASaveWithAnEmptyNameIsWrittenUnderTheDefaultName()
     {
         BuildModellingScene(true);
+        new GameObject("Language").AddComponent<LocalizationLanguageSelector>();
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
 
