@@ -6,7 +6,8 @@ using System.Collections.Generic;
 /// <summary>
 /// Graph-driven component. On pause it stores the session time and reschedules four local
 /// notifications. On resume it clears the app badge once loading has finished. A "LoadComplete"
-/// custom event marks loading as finished.
+/// custom event marks loading as finished. Both then check the days since the last session and
+/// pay the returning-player reward with a prompt.
 /// </summary>
 [FriendlyNameAttribute("Notification Handler", "")]
 [NodePath("Graphs")]
@@ -2409,6 +2410,13 @@ local_LoadingComplete_System_Boolean = logic_uScriptAct_SetBool_Target_17;
     {
         logic_uScriptAct_ClearAppNotificationBadge_uScriptAct_ClearAppNotificationBadge_209.In();
         logic_uScriptAct_ClearAppNotificationBadge_Out_209 = logic_uScriptAct_ClearAppNotificationBadge_uScriptAct_ClearAppNotificationBadge_209.Out;
+        // Rebuilt link: with loading complete (and on each later resume) the returning-player
+        // check runs from the last session time the previous pause stored.
+        if (logic_uScriptAct_ClearAppNotificationBadge_Out_209 == true)
+        {
+            Relay_In_123();
+            return;
+        }
     }
 
 
