@@ -705,7 +705,7 @@ public class FlightTests
 
     // A road piece as the track's pieces are made: the piece's script on its root, and a child
     // holding the road's collider and its spline, whose first and last nodes are the piece's ends.
-    static GameObject RoadPiece(string name, float length, float bend)
+    internal static GameObject RoadPiece(string name, float length, float bend)
     {
         GameObject piece = new GameObject(name);
         piece.AddComponent<TrackSegment>();
@@ -726,11 +726,14 @@ public class FlightTests
         return piece;
     }
 
-    // The manager laying real road pieces: it sends the craft's hovering surface on as the current
-    // surface and the distance along it, and moves the pieces left behind ahead.
-    static TrackSegmentManager_Component Track(GameObject[] pieces)
+    // The manager laying real road pieces (made in the MainMenu scene): it sends the craft's
+    // hovering surface on as the current surface and the distance along it, and moves the pieces
+    // left behind ahead.
+    internal static TrackSegmentManager_Component LaidTrack(GameObject root, GameObject[] pieces, float length)
     {
+        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, length, 0f);
         GameObject host = new GameObject("TrackManager");
+        host.transform.parent = root.transform;
         host.SetActive(false);
         TrackSegmentManager_Component track = host.AddComponent<TrackSegmentManager_Component>();
         track.TrackSegments = pieces;
@@ -738,9 +741,19 @@ public class FlightTests
         track.ShuffleTracks = false;
         track.ShuffleTracksOnReset = false;
         host.SetActive(true);
-        EngineLoop.Step(2);
-        new uScriptAct_SendCustomEvent().SendCustomEvent("LoadWillComplete", uScriptCustomEvent.SendGroup.All, host);
-        EngineLoop.Step(5);
+        return track;
+    }
+
+    // The track laid by the start's own load (Load's LoadWillComplete), the scene's traffic spawner
+    // set by traffic.
+    static TrackSegmentManager_Component Track(GameObject[] pieces, float length, System.Action<TrafficObjectSpawner_Component, GameObject> traffic = null)
+    {
+        TrackSegmentManager_Component track = null;
+        StartTests.StartIntoMainMenu((root, spawner) =>
+        {
+            track = LaidTrack(root, pieces, length);
+            if (traffic != null) traffic(spawner, track.gameObject);
+        }, out _);
         return track;
     }
 
@@ -751,9 +764,8 @@ public class FlightTests
     {
         Fresh();
         GameObject[] pieces = new GameObject[6];
-        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 20f, 0f);
+        TrackSegmentManager_Component track = Track(pieces, 20f);
         pieces[5].GetComponentInChildren<Spline>().splineNodesArray[2].transform.localRotation = Quaternion.Euler(0f, 90f, 0f);
-        TrackSegmentManager_Component track = Track(pieces);
         float[] laid = new float[pieces.Length];
         for (int i = 0; i < pieces.Length; i++) laid[i] = pieces[i].transform.position.z;
         Rigidbody body;
@@ -886,7 +898,49 @@ public class FlightTests
         traffic.ImpactTestObjectLayers = ~(1 << GroundLayer);
         traffic.SpeedMin = 5f;
         traffic.SpeedMax = 5f;
+        TrafficObjectAvoidance_Component avoidance = car.AddComponent<TrafficObjectAvoidance_Component>();
+        avoidance.Owner = car;
+        avoidance.ProximityCheckRadius = 20f;
+        avoidance.ProximityCheckLayers = ~(1 << GroundLayer);
+        avoidance.ProximityFollowMin = 4f;
+        avoidance.ProximityFollowMax = 12f;
+        avoidance.Acceleration = 100f;
         return car;
+    }
+
+    // The start's track of four 50-long pieces, the scene's spawner pooling one car (CarPrefab) and
+    // the craft hovering 5 along the first piece; after beforeRun, HoverStart has the spawner place
+    // the car 30 ahead of the craft.
+    static Transform SpawnedCar(out Rigidbody body, out GameObject spawnerHost, System.Action beforeRun = null)
+    {
+        GameObject[] pieces = new GameObject[4];
+        GameObject pool = null, host = null;
+        TrackSegmentManager_Component track = Track(pieces, 50f, (spawner, manager) =>
+        {
+            host = spawner.gameObject;
+            pool = new GameObject("Pool");
+            spawner.ObjectPrefab = CarPrefab();
+            spawner.ObjectPoolSize = 1;
+            spawner.ObjectPoolRoot = pool;
+            spawner.TrackManager = manager;
+            spawner.LaneCount = 1;
+            spawner.LaneOffset = Vector3.zero;
+            spawner.SpawnOnRandomLane = false;
+            spawner.SpawnProbability = 1f;
+            spawner.SpawnIntervalInitial = 0.1f;
+            spawner.SpawnOffsetMin = 30f;
+            spawner.SpawnOffsetMax = 30f;
+        });
+        MultiNodeHovering_Component hover = Craft(out body);
+        hover.SignalWithPlatformInfo = track.gameObject;
+        body.gameObject.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        body.transform.position = new Vector3(0f, 1f, 5f);
+        EngineLoop.Step(60);
+        if (beforeRun != null) beforeRun();
+        HoverStart(host);
+        EngineLoop.Step(20);
+        spawnerHost = host;
+        return pool.transform.GetChild(0);
     }
 
     // The spawner places its pooled car from the track manager's own signals: the piece the craft
@@ -897,34 +951,9 @@ public class FlightTests
     public void APooledTrafficCarIsPlacedFromTheTracksSignalsDrivesOntoTheNextPieceAndIsHit()
     {
         Fresh();
-        GameObject[] pieces = new GameObject[4];
-        for (int i = 0; i < pieces.Length; i++) pieces[i] = RoadPiece("Piece" + i, 50f, 0f);
-        TrackSegmentManager_Component track = Track(pieces);
         Rigidbody body;
-        MultiNodeHovering_Component hover = Craft(out body);
-        hover.SignalWithPlatformInfo = track.gameObject;
-        body.gameObject.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
-        body.transform.position = new Vector3(0f, 1f, 5f);
-        GameObject pool = new GameObject("Pool");
-        GameObject spawnerHost = new GameObject("Spawner");
-        spawnerHost.SetActive(false);
-        TrafficObjectSpawner_Component spawner = spawnerHost.AddComponent<TrafficObjectSpawner_Component>();
-        spawner.ObjectPrefab = CarPrefab();
-        spawner.ObjectPoolSize = 1;
-        spawner.ObjectPoolRoot = pool;
-        spawner.TrackManager = track.gameObject;
-        spawner.LaneCount = 1;
-        spawner.LaneOffset = Vector3.zero;
-        spawner.SpawnOnRandomLane = false;
-        spawner.SpawnProbability = 1f;
-        spawner.SpawnIntervalInitial = 0.1f;
-        spawner.SpawnOffsetMin = 30f;
-        spawner.SpawnOffsetMax = 30f;
-        spawnerHost.SetActive(true);
-        EngineLoop.Step(60);
-        HoverStart(spawnerHost);
-        EngineLoop.Step(20);
-        Transform car = pool.transform.GetChild(0);
+        GameObject spawnerHost;
+        Transform car = SpawnedCar(out body, out spawnerHost);
         Vector3 placed = car.position;
         string hit = null;
         car.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => hit = e.EventName;
@@ -951,5 +980,50 @@ public class FlightTests
         Assert.Equal("TrafficObjectHit", hit);
         Assert.False(car.Find("Visuals").gameObject.activeSelf);
         Assert.True(car.Find("RigidBody").gameObject.activeSelf);
+    }
+
+    // The pooled copy keeps the prefab's avoidance (its own car as the owner) and slows behind a
+    // car ahead of it.
+    [Fact]
+    public void APooledCarKeepsItsPrefabsAvoidanceAndSlowsBehindACarAhead()
+    {
+        Fresh();
+        Rigidbody body;
+        GameObject spawnerHost;
+        Transform car = SpawnedCar(out body, out spawnerHost);
+        TrafficObjectAvoidance_Component avoidance = car.GetComponent<TrafficObjectAvoidance_Component>();
+        GameObject ahead = new GameObject("CarAhead");
+        ahead.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 4f);
+        ahead.transform.position = car.position + car.forward * 9f;
+        float start = car.position.z;
+        EngineLoop.Step(120);
+
+        Assert.Same(car.gameObject, avoidance.Owner);
+        Assert.Equal(20f, avoidance.ProximityCheckRadius);
+        Assert.Equal(4f, avoidance.ProximityFollowMin);
+        // Free, the car covers 10 in these two seconds (speed 5); behind the car ahead it keeps
+        // its distance.
+        Assert.InRange(car.position.z - start, 0f, 5f);
+    }
+
+    // The toggle's saved TrafficReverse reaches each car the spawner sends out: it drives back.
+    [Fact]
+    public void TogglingTrafficReversesTheCarsTheSpawnerSendsOut()
+    {
+        Fresh();
+        Rigidbody body;
+        GameObject spawnerHost, toggle = null;
+        Transform car = SpawnedCar(out body, out spawnerHost, () =>
+        {
+            toggle = new GameObject("TrafficToggle");
+            toggle.AddComponent<TrafficToggleButton_Component>();
+            EngineLoop.Step(2);
+            uScript_ReceiveSignal.Send(toggle, "ToggleTraffic");
+        });
+        float start = car.position.z;
+        EngineLoop.Step(60);
+
+        Assert.True(PersistentData.Instance.GetBool("TrafficReverse", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false));
+        Assert.True(car.position.z < start, "driven z " + car.position.z + " from " + start);
     }
 }
