@@ -170,4 +170,31 @@ public class PopUpTests
         Assert.Equal("No Connection", Text(popUps.PopUpTitles[0]));
         Assert.Equal("The store can't be reached. Please check your internet connection and try again.", Text(popUps.PopUpMessages[0]));
     }
+
+    [Fact]
+    public void AStartTenDaysAfterTheLastSessionShowsTheRewardPromptAndPaysItOnce()
+    {
+        Fresh();
+        // The previous session's pause stored its time ten days ago.
+        PersistentData.Instance.SetLong("last_session", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddDays(-10).ToBinary());
+        PersistentData.Instance.Save();
+        // The menu scene holds the pop-ups and the handler; its title key is the scene's setting
+        // (no entry: the key shows).
+        List<string> heard;
+        StartTests.StartIntoMainMenu((root, spawner) => {
+            PopUps();
+            new GameObject("NotificationHandler").AddComponent<NotificationHandler_Component>().ReActivation2PopUpTitle = "welcome back";
+        }, out heard);
+        EngineLoop.Step();
+
+        // 7 to 29 days away: the shipped reactivation2_reward, 250 Coins.
+        Assert.True(popUps.PopUpPanels[0].activeSelf);
+        Assert.Equal("welcome back", Text(popUps.PopUpTitles[0]));
+        Assert.Equal(250, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+        // A pause and a resume check again from the time stamped after the payment: nothing more.
+        EngineLoop.SendApplicationPause(true);
+        EngineLoop.SendApplicationPause(false);
+        EngineLoop.Step(2);
+        Assert.Equal(250, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+    }
 }
