@@ -31,6 +31,12 @@ public class PopUpTests
         Application.persistentDataPath = dir;
         Localization.instance.Set("English", new Dictionary<string, string> {
             { "iap unavailable", "Store" }, { "iap unavailable message", "This item can't be bought now." } });
+        PopUps();
+        EngineLoop.Step(2);
+    }
+
+    void PopUps()
+    {
         GameObject root = new GameObject("PopUps");
         popUps = root.AddComponent<PopUpDisplayManager_Component>();
         GameObject[] panels = new GameObject[3], messages = new GameObject[3], titles = new GameObject[3];
@@ -49,7 +55,21 @@ public class PopUpTests
         popUps.PopUpButtonDismiss = Child(panels[0], "Dismiss");
         popUps.PopUpButtonPositive = Child(panels[2], "Yes");
         popUps.PopUpButtonNegative = Child(panels[2], "No");
+    }
+
+    // An Android bank item whose product the store knows.
+    static GameObject StoreItem()
+    {
+        Application.platform = RuntimePlatform.Android;
+        GoogleIAB.TestRegisterProduct("coins_1000", "1000 Coins", "A bag of coins", "$0.99", 990000, "USD");
+        new uScriptAct_GB_Init().In();
+        new uScriptAct_GB_RequestProductData().In(new[] { "coins_1000" });
+        GameObject item = new GameObject("Item");
+        BankItem_Component bankItem = item.AddComponent<BankItem_Component>();
+        bankItem.ProductId = "coins_1000";
+        bankItem.BankItemObj = new GameObject("Shown");
         EngineLoop.Step(2);
+        return item;
     }
 
     [Fact]
@@ -114,5 +134,67 @@ public class PopUpTests
         EngineLoop.Step(20);
         Assert.False(popUps.PopUpPanels[2].activeSelf);
         Assert.Equal(0, data.GetInt("Voxel0", "MyCraft", PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
+    public void TheStoresRefusalClosesThePurchaseBlockerAndALaterPromptShows()
+    {
+        Fresh();
+        GameObject item = StoreItem();
+
+        // A buy shows the blocker; the store answers unpaid on the next frame and it closes.
+        uScript_ReceiveSignal.Send(item, "PurchaseCoins");
+        Assert.True(popUps.PopUpPanels[1].activeSelf);
+        EngineLoop.Step(20);
+        Assert.False(popUps.PopUpPanels[1].activeSelf);
+
+        // Offline, the next buy's prompt is not held behind it.
+        Application.internetReachability = NetworkReachability.NotReachable;
+        uScript_ReceiveSignal.Send(item, "PurchaseCoins");
+        EngineLoop.Step();
+        Assert.True(popUps.PopUpPanels[0].activeSelf);
+        Assert.Equal("iap no connectivity message", Text(popUps.PopUpMessages[0]));
+    }
+
+    [Fact]
+    public void ADeviceLanguageWithNoEntryShowsTheShippedEnglishTexts()
+    {
+        Fresh();
+        // German has no entry in the selector's (empty) table: it keeps "en", the shipped file.
+        Application.systemLanguage = SystemLanguage.German;
+        new GameObject("Language").AddComponent<LocalizationLanguageSelector>();
+        GameObject item = StoreItem();
+        Application.internetReachability = NetworkReachability.NotReachable;
+        uScript_ReceiveSignal.Send(item, "PurchaseCoins");
+        EngineLoop.Step();
+        Assert.Equal("No Connection", Text(popUps.PopUpTitles[0]));
+        Assert.Equal("The store can't be reached. Please check your internet connection and try again.", Text(popUps.PopUpMessages[0]));
+    }
+
+    [Fact]
+    public void AStartTenDaysAfterTheLastSessionShowsTheRewardPromptAndPaysItOnce()
+    {
+        Fresh();
+        // The previous session's pause stored its time ten days ago.
+        PersistentData.Instance.SetLong("last_session", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddDays(-10).ToBinary());
+        PersistentData.Instance.Save();
+        // The menu scene holds the pop-ups and the handler; its title key is the scene's setting
+        // (no entry: the key shows).
+        List<string> heard;
+        StartTests.StartIntoMainMenu((root, spawner) => {
+            PopUps();
+            new GameObject("NotificationHandler").AddComponent<NotificationHandler_Component>().ReActivation2PopUpTitle = "welcome back";
+        }, out heard);
+        EngineLoop.Step();
+
+        // 7 to 29 days away: the shipped reactivation2_reward, 250 Coins.
+        Assert.True(popUps.PopUpPanels[0].activeSelf);
+        Assert.Equal("welcome back", Text(popUps.PopUpTitles[0]));
+        Assert.Equal(250, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+        // A pause and a resume check again from the time stamped after the payment: nothing more.
+        EngineLoop.SendApplicationPause(true);
+        EngineLoop.SendApplicationPause(false);
+        EngineLoop.Step(2);
+        Assert.Equal(250, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
     }
 }
