@@ -154,6 +154,7 @@ public class VoxelTests
     public void ASaveWithAnEmptyNameIsWrittenUnderTheDefaultName()
     {
         BuildModellingScene(true);
+        new GameObject("Language").AddComponent<LocalizationLanguageSelector>();
         uScript_ReceiveSignal.Send(input, "SetModeAdd");
         Tap(new Vector3(0.5f, 0, 0), Vector3.right);
 
@@ -337,8 +338,7 @@ public class VoxelTests
     // The play scene on the same data folder, as the game joins it: a craft away from the origin
     // whose model the scene's file manager (its DataCollection "GameplayCounts", a scene value) fills
     // from the pool of a voxel manager that does no modelling (its world owner the craft's model),
-    // that manager's load dialog and the
-    // upgrade menu listening to it. A buy before a model is picked is refused; the saved model
+    // that manager's load dialog and the upgrade menu listening to it. A buy before a model is picked is refused; the saved model
     // picked in the list gets its speed level bought and, loaded by the dialog's Load button, sits
     // on the craft, which flies on that level's thrust (level 0's is none here).
     [Fact]
@@ -360,6 +360,8 @@ public class VoxelTests
         data.Load();
         data.SetInt("Coins", "Default", Persistent, 150);
         data.SetFloat("Speed0", "Upgrades", PersistentData.DataType.Temporary, 0f);
+        // Today's daily is done (its reset time ahead), so the run flies on the model's own levels.
+        data.SetLong("DailyTime", "Default", Persistent, System.DateTime.UtcNow.AddDays(1).ToBinary());
         GameObject craft = new GameObject("Craft");
         craft.SetActive(false);
         craft.transform.position = new Vector3(30f, 0f, 40f);
