@@ -417,11 +417,12 @@ namespace UnityEngine
         {
             List<Collider> all = new List<Collider>(Candidates(AllLayers));
             Dictionary<long, KeyValuePair<Collider, Collider>> now = new Dictionary<long, KeyValuePair<Collider, Collider>>();
+            Rigidbody[] bodies = all.ConvertAll(c => c.attachedRigidbody).ToArray();
             for (int i = 0; i < all.Count; i++)
                 for (int j = i + 1; j < all.Count; j++)
                 {
                     Collider a = all[i], b = all[j];
-                    Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
+                    Rigidbody ra = bodies[i], rb = bodies[j];
                     if (ra == null && rb == null || ra != null && ra == rb) continue;
                     if (!a.bounds.Intersects(b.bounds) || GetIgnoreCollision(a, b) || ignoredLayers[a.gameObject.layer, b.gameObject.layer]) continue;
                     Vector3 p = b.ClosestPoint(a.bounds.center);
