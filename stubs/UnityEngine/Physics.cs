@@ -417,14 +417,15 @@ namespace UnityEngine
         {
             List<Collider> all = new List<Collider>(Candidates(AllLayers));
             Dictionary<long, KeyValuePair<Collider, Collider>> now = new Dictionary<long, KeyValuePair<Collider, Collider>>();
-            Rigidbody[] bodies = all.ConvertAll(c => c.attachedRigidbody).ToArray();
+            // Each collider's body (0 for none) and bounds, found once a step.
+            int[] bodies = all.ConvertAll(c => c.attachedRigidbody == null ? 0 : c.attachedRigidbody.GetInstanceID()).ToArray();
+            Bounds[] boxes = all.ConvertAll(c => c.bounds).ToArray();
             for (int i = 0; i < all.Count; i++)
                 for (int j = i + 1; j < all.Count; j++)
                 {
                     Collider a = all[i], b = all[j];
-                    Rigidbody ra = bodies[i], rb = bodies[j];
-                    if (ra == null && rb == null || ra != null && ra == rb) continue;
-                    if (!a.bounds.Intersects(b.bounds) || GetIgnoreCollision(a, b) || ignoredLayers[a.gameObject.layer, b.gameObject.layer]) continue;
+                    if (bodies[i] == bodies[j]) continue;
+                    if (!boxes[i].Intersects(boxes[j]) || GetIgnoreCollision(a, b) || ignoredLayers[a.gameObject.layer, b.gameObject.layer]) continue;
                     Vector3 p = b.ClosestPoint(a.bounds.center);
                     if ((a.ClosestPoint(p) - p).sqrMagnitude > 1e-6f) { p = a.ClosestPoint(b.bounds.center); if ((b.ClosestPoint(p) - p).sqrMagnitude > 1e-6f) continue; }
                     long key = PairKey(a, b);
