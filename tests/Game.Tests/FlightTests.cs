@@ -80,14 +80,15 @@ public class FlightTests
         return root;
     }
 
-    // The craft graph on the steerable craft, with a small voxel model that it sets up once loaded.
-    static GameObject ModelledCraft(Rigidbody body, GameObject root)
+    // The craft graph on the steerable craft, with a small voxel model (voxels of them in a square)
+    // that it sets up once loaded.
+    static GameObject ModelledCraft(Rigidbody body, GameObject root, int voxels = 4)
     {
         GameObject craft = body.gameObject;
         craft.SetActive(false);
         GameObject model = new GameObject("Model");
         model.transform.SetParent(craft.transform, false);
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < voxels; i++)
         {
             GameObject voxel = new GameObject("Voxel" + i);
             voxel.layer = 9;
@@ -233,23 +234,22 @@ public class FlightTests
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
-    // The start as the player does it: Init loads the shipped data, Load opens the menu's scene.
-    static void StartGame()
-    {
-        Fresh();
-        Host.Boot();
-        for (int i = 0; i < 600 && !Host.Scenes.Contains("MainMenu"); i++) EngineLoop.Step();
-    }
-
-    // The daily's scene: a ghost craft beside the craft (which carries the craft graph), the ghost
-    // manager that places, dresses and times them, with the ghost's crash sound, and
-    // DailyReplaySelection, which hands it the shipped race.
+    // The daily's scene: a ghost craft beside the craft (which carries the craft graph and its
+    // collision handling, its model empty until a load fills it), the ghost manager that places,
+    // dresses and times them, with the ghost's crash sound, and DailyReplaySelection, which hands it
+    // the shipped race.
     static HovercraftGhostManager_Component DailyScene(out Rigidbody ghost, out Rigidbody body, out GameObject root)
     {
         Ground();
         SteerableCraft(out ghost);
         root = SteerableCraft(out body);
-        ModelledCraft(body, root);
+        GameObject craft = ModelledCraft(body, root, 0);
+        craft.SetActive(false);
+        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
+        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+        collisions.GameplayEventRoot = root;
+        collisions.VoxelDebrisRoot = new GameObject("VoxelDebris");
+        craft.SetActive(true);
         GameObject model = new GameObject("Ghost Model");
         model.transform.SetParent(ghost.transform, false);
         model.AddComponent<MeshFilter>();
@@ -277,24 +277,81 @@ public class FlightTests
         return manager;
     }
 
+    HovercraftGhostManager_Component manager;
+    Rigidbody ghost, body;
+    GameObject root, files, tapToStart;
+
+    // The start as the player does it, into the menu's scene holding the daily's scene as the
+    // scene would: the gameplay voxel manager (its world owner the craft's empty model) with its
+    // file manager (DataCollection "GameplayCounts"), which tells the craft of its loads; MainMenu's
+    // Hovercraft the craft; and the "TapToStart" button, which has MainMenu launch it.
+    void StartDaily()
+    {
+        Fresh();
+        System.Collections.Generic.List<string> heard;
+        StartTests.StartIntoMainMenu((scene, spawner) =>
+        {
+            manager = DailyScene(out ghost, out body, out root);
+            GameObject model = body.GetComponent<HoverCraft_Component>().ModelObject;
+            GameObject voxels = GameObject.Find("Gameplay Voxel Manager");
+            voxels.GetComponent<VoxelManagement_Component>().ModelingIsEnabled = false;
+            voxels.GetComponent<VoxelManagement_Component>().VoxelWorldOwner = model;
+            voxels.GetComponent<VoxelManagement_Component>().VoxelLayerWorld = 1 << 9;
+            files = new GameObject("Gameplay Voxel IO");
+            files.transform.parent = voxels.transform.parent;
+            VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
+            io.DataCollection = "GameplayCounts";
+            io.VoxelManager = voxels;
+            io.ModelParent = model;
+            io.RecallListener = voxels;
+            io.NotifyOnLoad = body.gameObject;
+            scene.GetComponent<MainMenu_Component>().Hovercraft = body.gameObject;
+            tapToStart = new GameObject("TapToStart");
+            tapToStart.transform.parent = scene.transform;
+            ButtonSignal_Component button = tapToStart.AddComponent<ButtonSignal_Component>();
+            button.Button = tapToStart;
+            button.SignalName = "TapToStart";
+            button.SignalTarget = scene;
+        }, out heard);
+    }
+
+    // The player types a model's name in the load dialog and presses its Load button.
+    void LoadThroughDialog(string typed)
+    {
+        GameObject dialog = new GameObject("LoadDialog");
+        dialog.SetActive(false);
+        GameObject panel = new GameObject("Panel");
+        panel.transform.parent = dialog.transform;
+        MenuHandler_Component menu = dialog.AddComponent<MenuHandler_Component>();
+        menu.MenuPanel = panel;
+        menu.SignalOnClose = dialog;
+        FileDialogLoad_Component load = dialog.AddComponent<FileDialogLoad_Component>();
+        load.DialogPanel = panel;
+        load.LoadFileManager = files;
+        load.LoadSignalHandler = files;
+        load.TextInput = new GameObject("NameInput");
+        load.TextInput.AddComponent<UILabel>().text = typed;
+        load.ButtonLoad = new GameObject("LoadButton");
+        dialog.SetActive(true);
+        EngineLoop.Step(5);
+        UICamera.SendClick(load.ButtonLoad);
+        EngineLoop.Step(30);
+    }
+
     static bool Daily(string key)
     {
         return PersistentData.Instance.GetBool(key, "Default", PersistentData.DataType.Persistent, false);
     }
 
-    // A fresh start has no daily reset time yet: as the craft starts loading its model the daily
-    // becomes active and available, before the model's speed reads it.
+    // A fresh start has no daily reset time yet: as the craft starts loading the picked model (the
+    // shipped game model) the daily becomes active and available, before the model's speed reads it.
     [Fact]
     public void AFreshStartMakesTheDailyActiveAsTheCraftLoadsItsModel()
     {
-        StartGame();
-        Rigidbody body;
-        GameObject root = SteerableCraft(out body);
-        GameObject craft = ModelledCraft(body, root);
-        EngineLoop.Step(3);
+        StartDaily();
         Assert.False(Daily("DailyActive"));
 
-        LoadModel(craft);
+        LoadThroughDialog("Rogue");
 
         Assert.True(Daily("DailyActive"));
         Assert.True(Daily("DailyAvailable"));
@@ -306,19 +363,15 @@ public class FlightTests
     [Fact]
     public void TheShippedRaceFliesAsTheDailyGhostAndOutlastingItWinsTheDaily()
     {
-        StartGame();
-        Rigidbody ghost, body;
-        GameObject root;
-        HovercraftGhostManager_Component manager = DailyScene(out ghost, out body, out root);
-        EngineLoop.Step(3);
-        LoadModel(body.gameObject);
+        StartDaily();
+        LoadThroughDialog("Rogue");
         EngineLoop.Step(300);
         Assert.Equal("DailyRace1", manager.DataCollection);
         Assert.Same(Resources.Load<Mesh>("Ghosts/Phantom"), manager.HovercraftGhostModel.GetComponent<MeshFilter>().sharedMesh);
         Assert.InRange(ghost.position.x, -4.2f, -3.8f);
         Assert.InRange(body.position.x, 3.8f, 4.2f);
 
-        HoverStart(root);
+        UICamera.SendClick(tapToStart);
         EngineLoop.Step(210);
         PersistentData data = PersistentData.Instance;
         Assert.Equal(14.15f, data.GetFloat("GhostTimeDuration", "Default", PersistentData.DataType.Temporary, 0f));
@@ -345,8 +398,8 @@ public class FlightTests
         summary.GhostManager = manager.gameObject;
         summaryObject.SetActive(true);
         EngineLoop.Step(30);
-        LoadModel(body.gameObject);
-        HoverStart(root);
+        LoadThroughDialog("Rogue");
+        UICamera.SendClick(tapToStart);
         EngineLoop.Step(60);
 
         Assert.True(steeredRight > -2.5f, "ghost x " + steeredRight);
@@ -361,32 +414,27 @@ public class FlightTests
         Assert.Equal(0f, data.GetFloat("GhostTimeRemaining", "Default", PersistentData.DataType.Temporary, -1f));
     }
 
-    // A craft that crashes before the ghost's race is over has lost: the daily stays active.
+    // A craft that crashes before the ghost's race is over has lost: the daily stays active. The
+    // craft flies a one-voxel model the player saved before ("ModelData" as VoxelManagementIO saves
+    // it: a voxel's colour, then its place), which one hit empties; the shipped model, five voxels by
+    // seven, keeps its rear past the hit's reach (3), and the stand-in's craft is not stopped by the
+    // wall to be hit again.
     [Fact]
     public void LosingTheDailyRaceLeavesTheDailyActive()
     {
-        StartGame();
-        Rigidbody ghost, body;
-        GameObject root;
-        DailyScene(out ghost, out body, out root);
-        GameObject craft = body.gameObject;
-        craft.SetActive(false);
-        craft.AddComponent<BoxCollider>().size = new Vector3(2f, 1f, 2f);
-        HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
-        collisions.GameplayEventRoot = root;
-        collisions.VoxelDebrisRoot = new GameObject("VoxelDebris");
-        craft.SetActive(true);
+        StartDaily();
+        byte[] voxel = new byte[28];
+        System.Buffer.BlockCopy(new[] { 1f, 1f, 1f, 1f, 0f, 0f, 0f }, 0, voxel, 0, 28);
+        PersistentData.Instance.SetString("ModelData", "Tiny", PersistentData.DataType.Persistent, System.Convert.ToBase64String(voxel));
         GameObject wall = new GameObject("Wall");
         wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
         wall.transform.position = new Vector3(4f, 3f, 30f);
-        EngineLoop.Step(3);
-        LoadModel(craft);
+        LoadThroughDialog("Tiny");
         EngineLoop.Step(300);
         System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
         root.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
 
-        HoverStart(root);
-        uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
+        UICamera.SendClick(tapToStart);
         EngineLoop.Step(900);
 
         Assert.Contains("GameOver", events);
