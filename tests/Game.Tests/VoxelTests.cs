@@ -421,7 +421,6 @@ public class VoxelTests
         Press(dialog.GetComponent<FileDialogLoad_Component>().ButtonLoad);
         Steps(30);
         string loaded = ModelPlaces();
-        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, root);
         uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
         Steps(200);
 
