@@ -5,9 +5,10 @@ using UnityEngine;
 /// recolours the mesh; SpriteName is shown by the UISprite the voxel carries, where it has one.
 /// The voxel answers the signals that VoxelManagement and VoxelManagementIO send it: SetColor,
 /// SetSprite, SetSpecialType, SetAttachTime, Detach/DetachNoCollision (move to a place in the model),
-/// Recall (back under the pool's owner), and GetColor/SaveModel (reply with VoxelColor, and for
-/// SaveModel VoxelPosition, to the object that asked). The manager itself counts the voxels placed
-/// in the model ("VoxelsCurrent").
+/// Recall (back under the pool's owner), Attach/AttachNoInterp (rejoin the pool at its owner's
+/// origin, over the attach time or at once; a loose voxel gives up its body), and GetColor/SaveModel
+/// (reply with VoxelColor, and for SaveModel VoxelPosition, to the object that asked). The manager
+/// itself counts the voxels placed in the model ("VoxelsCurrent").
 /// In play it answers the craft (HoverCraft, HoverCraftCollisionHandling): SetupForGameplay is
 /// answered with RegisterPowerNode by a power core (special type 2, the manager's power core
 /// colour) and with RegisterHoverNode by a thruster (special type 3, the lift-thrust colour), which
@@ -107,11 +108,32 @@ public class Voxel : MeshExportBehavior
 		uScript_ReceiveSignalGameObject.Send(craft, "ConnectionLost", gameObject);
 	}
 
-	// Debris beyond the craft's limit is put away.
+	// Debris beyond the craft's limit is put away. Attach and AttachNoInterp follow a Recall or a
+	// removal: the voxel rejoins its owner's pool from where it is.
 	private void OnSignal(object sender, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
 	{
 		if (e.Signal == "Dismiss")
 			gameObject.SetActive(false);
+		if (e.Signal == "Attach" || e.Signal == "AttachNoInterp")
+			Attach(transform.position, e.Signal == "AttachNoInterp");
+	}
+
+	// Back in the pool: a voxel knocked loose gives up its body, comes back on and square, and
+	// moves from its start place (world) to the pool's place, its owner's origin, where the pool's
+	// voxels are made, over the attach time (AttachNoInterp: at once).
+	private void Attach(Vector3 start, bool now)
+	{
+		Rigidbody body = GetComponent<Rigidbody>();
+		if (body != null)
+			Destroy(body);
+		gameObject.SetActive(true);
+		transform.position = start;
+		transform.localRotation = Quaternion.identity;
+		moveFrom = transform.localPosition;
+		moveTo = Vector3.zero;
+		moveElapsed = 0.0f;
+		if (now || attachTime <= 0.0f)
+			Move(1.0f);
 	}
 
 	private void OnSignalInt(object sender, uScript_ReceiveSignalInt.ReceiveSignalEventArgs e)
@@ -136,6 +158,8 @@ public class Voxel : MeshExportBehavior
 
 	private void OnSignalVector3(object sender, uScript_ReceiveSignalVector3.ReceiveSignalEventArgs e)
 	{
+		if (e.Signal == "Attach")
+			Attach(e.EventData, false);
 		if (e.Signal != "Detach" && e.Signal != "DetachNoCollision")
 			return;
 		moveFrom = transform.localPosition;

@@ -9,7 +9,8 @@ using UnityEngine;
 /// recalled voxels off it (265, 467), and "VoxelsAvailable" (a guessed name) gets "Modelling"
 /// MaxVoxels (238, Temporary as 6 reads it) less the placed ones (239) and the whole pool after a recall (249). The pool's size is
 /// MaxVoxels of "Modelling" (6, 82), where FuelCounter reads it and the shipped data holds it. "SetWorldOwner" (98) is the
-/// signal VoxelManagementIO sends with the model's parent.
+/// signal VoxelManagementIO sends with the model's parent. Added node 1100 puts each voxel the
+/// recall loop takes back on VoxelLayerPool, as the removal (222) does.
 /// </summary>
 public partial class VoxelManagement : uScriptLogic
 {
@@ -1025,5 +1026,18 @@ public partial class VoxelManagement : uScriptLogic
       m_RegisteredForEvents = false;
       RegisterForUnityHooks();
       m_RegisteredForEvents = registered;
+   }
+
+   // added node 1100: a voxel the recall loop (199) takes back goes on VoxelLayerPool, as a removed
+   // one does (222), then the recall goes on (430).
+   private uScriptAct_SetGameObjectLayer logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_1100 = new uScriptAct_SetGameObjectLayer( );
+
+   private void Relay_In_1100()
+   {
+      logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_1100.In(local_Voxel_UnityEngine_GameObject, VoxelLayerPool, false);
+      if ( logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_1100.Out )
+      {
+         Relay_In_430();
+      }
    }
 }

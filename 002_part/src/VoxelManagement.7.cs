@@ -5,7 +5,7 @@ using UnityEngine;
 public partial class VoxelManagement : uScriptLogic
 {
     /// <summary>
-    /// Moves the target object to the start position, then hands off to the attach-time signal. The
+    /// Moves the recalled voxel to the start position, then hands off to the attach-time signal. The
     /// object is wrapped in a one-element array because the position action takes a list of
     /// targets.
     /// </summary>
@@ -14,11 +14,12 @@ public partial class VoxelManagement : uScriptLogic
       List<GameObject> targetList = new List<GameObject>();
         // This only refreshes the remembered previous object. Unlike the iterator in Relay_In_518,
         // no event handlers are bound to this object, so nothing needs unhooking here.
-        if (! ( local_TargetObject_UnityEngine_GameObject_previous == local_TargetObject_UnityEngine_GameObject ) || !m_RegisteredForEvents )
+        // The loop's voxel, as on the rest of this chain (it read local_TargetObject, the last spawned voxel).
+        if (! ( local_Voxel_UnityEngine_GameObject_previous == local_Voxel_UnityEngine_GameObject ) || !m_RegisteredForEvents )
         {
-            local_TargetObject_UnityEngine_GameObject_previous = local_TargetObject_UnityEngine_GameObject;
+            local_Voxel_UnityEngine_GameObject_previous = local_Voxel_UnityEngine_GameObject;
         }
-        targetList.Add(local_TargetObject_UnityEngine_GameObject);
+        targetList.Add(local_Voxel_UnityEngine_GameObject);
       logic_uScriptAct_SetGameObjectPosition_Target_403 = targetList.ToArray();
       logic_uScriptAct_SetGameObjectPosition_Position_403 = local_StartPos_UnityEngine_Vector3;
       logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_403.In(logic_uScriptAct_SetGameObjectPosition_Target_403, logic_uScriptAct_SetGameObjectPosition_Position_403, logic_uScriptAct_SetGameObjectPosition_AsOffset_403, logic_uScriptAct_SetGameObjectPosition_AsLocal_403);

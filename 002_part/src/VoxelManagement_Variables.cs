@@ -738,7 +738,7 @@ public partial class VoxelManagement : uScriptLogic
    }
 
    /// <summary>
-   /// The current voxel is stored before Relay_In_430 runs, because that step reads local_Voxel.
+   /// The current voxel is stored before Relay_In_1100 and Relay_In_430 run, because they read local_Voxel.
    /// </summary>
    private void Relay_Iterate_199()
    {
@@ -753,7 +753,8 @@ public partial class VoxelManagement : uScriptLogic
                }
             }
          }
-         Relay_In_430();
+         // added: the recalled voxel goes back on the pool layer (1100), then on to 430
+         Relay_In_1100();
       }
    }
 

@@ -637,4 +637,52 @@ public class VoxelTests
         // ZoomMinDistance holds the camera at 5.
         Assert.Equal(5f, cameraObject.transform.localPosition.magnitude, 2);
     }
+
+    // From the start, the play scene's voxel manager (its pool the shipped MaxVoxels, 150) and its
+    // file manager load the shipped Rogue (35 voxels), then a saved model of six typed in the load
+    // dialog: the six stand in the model, and every other voxel is back in the pool (under the
+    // manager, on its pool layer, at the pool's place), as the counts say.
+    [Fact]
+    public void ASecondModelLoadedPutsTheFirstOnesOtherVoxelsBackInThePool()
+    {
+        GameObject manager = null;
+        System.Collections.Generic.List<string> heard;
+        StartTests.StartIntoMainMenu((scene, spawner) =>
+        {
+            world = new GameObject("Model");
+            manager = GameObject.Find("Gameplay Voxel Manager");
+            VoxelManagement_Component voxels = manager.GetComponent<VoxelManagement_Component>();
+            voxels.ModelingIsEnabled = false;
+            voxels.VoxelWorldOwner = world;
+            voxels.VoxelLayerWorld = 1 << 9;
+            voxels.VoxelLayerPool = 1 << 10;
+            files = new GameObject("Gameplay Voxel IO");
+            files.transform.parent = manager.transform.parent;
+            VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
+            io.VoxelManager = manager;
+            io.ModelParent = world;
+            io.RecallListener = manager;
+        }, out heard);
+        // The saved model: each voxel's colour, then its place, as VoxelManagementIO saves it.
+        byte[] six = new byte[6 * 28];
+        for (int i = 0; i < 6; i++)
+            System.Buffer.BlockCopy(new[] { 1f, 0f, 0f, 1f, i % 3 - 1f, 0f, i / 3 - 4f }, 0, six, i * 28, 28);
+        PersistentData.Instance.SetString("ModelData", "Six", PersistentData.DataType.Persistent, System.Convert.ToBase64String(six));
+        foreach (string typed in new[] { "Rogue", "Six" })
+        {
+            GameObject content;
+            FileDialogLoad_Component load = OpenLoadDialog(out content).GetComponent<FileDialogLoad_Component>();
+            load.TextInput.GetComponent<UIInput>().value = typed;
+            Press(load.ButtonLoad);
+            Steps(30);
+        }
+
+        Voxel[] pool = manager.GetComponentsInChildren<Voxel>(true);
+        Assert.Equal(6, world.GetComponentsInChildren<Voxel>(true).Length);
+        Assert.Equal(144, pool.Length);
+        Assert.All(pool, v => Assert.Equal(10, v.gameObject.layer));
+        Assert.All(pool, v => Assert.Equal(Vector3.zero, v.transform.localPosition));
+        Assert.Equal(6, Count("VoxelsCurrent"));
+        Assert.Equal(144, Count("VoxelsAvailable"));
+    }
 }
