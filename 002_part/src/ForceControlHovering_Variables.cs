@@ -4,8 +4,9 @@ using UnityEngine;
 /// The graph's variables and node sockets that its other pieces use but no piece declares,
 /// written from their use: each type follows the node's socket or the name's type suffix. A
 /// socket or variable whose start value the other pieces do not show starts at its type's default,
-/// except where the node's own default is known: the force's Scale is 1, and the model reads (153,
-/// 156) use the runtime (Temporary) store, as the model loader and the handling upgrade read (356).
+/// except where the node's own default is known: the force's Scale is 1, the model name (153) is read
+/// from the runtime (Temporary) store, as the model loader and the handling upgrade read (356), and
+/// the bought handling level (156) from the saved (Persistent) one, where the upgrade menu saves it.
 /// </summary>
 public partial class ForceControlHovering : uScriptLogic
 {
@@ -116,7 +117,7 @@ public partial class ForceControlHovering : uScriptLogic
    float logic_uScriptAct_GetPersistentDataFloat_valueData_356 = default(float);
    int logic_uScriptAct_GetPersistentDataInt_defaultValue_156 = (int) 0;
    int logic_uScriptAct_GetPersistentDataInt_defaultValue_392 = (int) 0;
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_156 = PersistentData.DataType.Temporary;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_156 = PersistentData.DataType.Persistent;
    int logic_uScriptAct_GetPersistentDataInt_valueData_156 = (int) 0;
    int logic_uScriptAct_GetPersistentDataInt_valueData_392 = (int) 0;
    PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_153 = PersistentData.DataType.Temporary;

@@ -689,7 +689,8 @@ public partial class HoverCraft : uScriptLogic
 	private GameObject logic_uScriptAct_SetGameObjectActive_gameObj_589 = default(GameObject);
 	private GameObject logic_uScriptAct_SendCustomEvent_EventSender_592 = default(GameObject);
 	/// <summary>
-	/// The model reads (597, 599) use the runtime (Temporary) store the model loader reads; 757 the persistent one.
+	/// The model name (597) is read from the runtime (Temporary) store the model loader writes; the speed level
+	/// the upgrade menu saves (599) and the daily flag (757) from the persistent one.
 	/// </summary>
 	private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_597 = PersistentData.DataType.Temporary;
 	/// <summary>
@@ -697,7 +698,7 @@ public partial class HoverCraft : uScriptLogic
 	/// allow for an empty value.
 	/// </summary>
 	private string logic_uScriptAct_GetPersistentDataString_valueData_597 = "";
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_599 = PersistentData.DataType.Temporary;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_599 = PersistentData.DataType.Persistent;
 	private int logic_uScriptAct_GetPersistentDataInt_defaultValue_599 = default(int);
 	private int logic_uScriptAct_GetPersistentDataInt_valueData_599 = default(int);
 	private string logic_uScriptAct_Base64StringEncode_encodedString_608 = default(string);

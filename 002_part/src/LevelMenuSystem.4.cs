@@ -1750,9 +1750,8 @@ public partial class LevelMenuSystem : uScriptLogic
 
    /// <summary>
    /// The purchase: with coins covering the cost, the cost is taken and the next level saved for the
-   /// model in both stores (the run's, where HoverCraft and ForceControlHovering read it, and the
-   /// saved one, where FuelBurnCounter reads it); then the lines are shown again. Fewer coins, or no
-   /// model picked: refused.
+   /// model in both stores (the saved one is where the menu and the craft's graphs read it, so it
+   /// lasts to the next start); then the lines are shown again. Fewer coins, or no model picked: refused.
    /// </summary>
    private void Relay_In_1150()
    {

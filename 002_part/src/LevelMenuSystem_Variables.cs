@@ -5,9 +5,9 @@ using UnityEngine;
 /// do not declare (the component exposes the slots, costs, buttons and labels), and the nodes of
 /// the relays rebuilt in LevelMenuSystem.4.cs, written from their use. Guessed values: the signal
 /// names (Upgrade{Line}, ShowLevelMenu, HideLevelMenu), the file events that name the model
-/// (UserFileSelected, GameFileSelected), the top level (6), the stores (the model's levels read
-/// from the run's Temporary store and saved to both, the coins in the default collection, the
-/// purchased flag in PurchasedModels); the rest keep their types' defaults.
+/// (UserFileSelected, GameFileSelected), the top level (6), the stores (the model's levels saved
+/// to both and read from the saved one, the coins in the default collection, the purchased flag in
+/// PurchasedModels); the rest keep their types' defaults.
 /// </summary>
 public partial class LevelMenuSystem : uScriptLogic
 {
@@ -333,7 +333,7 @@ public partial class LevelMenuSystem : uScriptLogic
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1110 = new uScriptAct_GetPersistentDataInt();
    private string logic_uScriptAct_GetPersistentDataInt_keyName_1110 = "";
    private string logic_uScriptAct_GetPersistentDataInt_collection_1110 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1110 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1110 = PersistentData.DataType.Persistent;
    private int logic_uScriptAct_GetPersistentDataInt_defaultValue_1110 = 0;
    private int logic_uScriptAct_GetPersistentDataInt_valueData_1110 = 0;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_1111 = new uScriptCon_CompareInt();
@@ -363,7 +363,7 @@ public partial class LevelMenuSystem : uScriptLogic
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_266 = new uScriptAct_GetPersistentDataInt();
    private string logic_uScriptAct_GetPersistentDataInt_keyName_266 = "";
    private string logic_uScriptAct_GetPersistentDataInt_collection_266 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_266 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_266 = PersistentData.DataType.Persistent;
    private int logic_uScriptAct_GetPersistentDataInt_defaultValue_266 = 0;
    private int logic_uScriptAct_GetPersistentDataInt_valueData_266 = 0;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_1120 = new uScriptCon_CompareInt();
@@ -393,7 +393,7 @@ public partial class LevelMenuSystem : uScriptLogic
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_280 = new uScriptAct_GetPersistentDataInt();
    private string logic_uScriptAct_GetPersistentDataInt_keyName_280 = "";
    private string logic_uScriptAct_GetPersistentDataInt_collection_280 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_280 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_280 = PersistentData.DataType.Persistent;
    private int logic_uScriptAct_GetPersistentDataInt_defaultValue_280 = 0;
    private int logic_uScriptAct_GetPersistentDataInt_valueData_280 = 0;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_1130 = new uScriptCon_CompareInt();
@@ -423,7 +423,7 @@ public partial class LevelMenuSystem : uScriptLogic
    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_310 = new uScriptAct_GetPersistentDataInt();
    private string logic_uScriptAct_GetPersistentDataInt_keyName_310 = "";
    private string logic_uScriptAct_GetPersistentDataInt_collection_310 = "";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_310 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_310 = PersistentData.DataType.Persistent;
    private int logic_uScriptAct_GetPersistentDataInt_defaultValue_310 = 0;
    private int logic_uScriptAct_GetPersistentDataInt_valueData_310 = 0;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_1140 = new uScriptCon_CompareInt();

@@ -59,7 +59,7 @@ public class FlightTests
         PersistentData data = PersistentData.Instance;
         data.Load();
         data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
-        data.SetInt("LevelHandling", "Racer", PersistentData.DataType.Temporary, 1);
+        data.SetInt("LevelHandling", "Racer", PersistentData.DataType.Persistent, 1);
     }
 
     static void HoverStart(GameObject root)
@@ -144,7 +144,7 @@ public class FlightTests
         GameObject ground = Ground();
         Handling();
         PersistentData data = PersistentData.Instance;
-        data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 1);
+        data.SetInt("LevelSpeed", "Racer", PersistentData.DataType.Persistent, 1);
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
         GameObject craft = ModelledCraft(body, root);
@@ -222,7 +222,7 @@ public class FlightTests
         Ground();
         Handling();
         PersistentData.Instance.SetString("InputRecording", "Ghost", PersistentData.DataType.Temporary, recording);
-        PersistentData.Instance.SetInt("LevelHandling", "Ghost", PersistentData.DataType.Temporary, 1);
+        PersistentData.Instance.SetInt("LevelHandling", "Ghost", PersistentData.DataType.Persistent, 1);
         Rigidbody body;
         GameObject root = SteerableCraft(out body);
         EngineLoop.Step(300);
@@ -285,9 +285,9 @@ public class FlightTests
     // scene would: the gameplay voxel manager (its world owner the craft's empty model) with its
     // file manager (DataCollection "GameplayCounts"), which tells the craft of its loads; MainMenu's
     // Hovercraft the craft; and the "TapToStart" button, which has MainMenu launch it.
-    void StartDaily()
+    void StartDaily(bool fresh = true, System.Action<GameObject> more = null)
     {
-        Fresh();
+        if (fresh) Fresh();
         System.Collections.Generic.List<string> heard;
         StartTests.StartIntoMainMenu((scene, spawner) =>
         {
@@ -312,6 +312,7 @@ public class FlightTests
             button.Button = tapToStart;
             button.SignalName = "TapToStart";
             button.SignalTarget = scene;
+            if (more != null) more(scene);
         }, out heard);
     }
 
@@ -1181,5 +1182,119 @@ public class FlightTests
 
         Assert.True(PersistentData.Instance.GetBool("TrafficReverse", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false));
         Assert.True(car.position.z < start, "driven z " + car.position.z + " from " + start);
+    }
+
+    // The upgrade menu, opened on the model just loaded: a buy button per line, the n-th level of
+    // each costing 10n, and the speed line's six slots.
+    static LevelMenuSystem_Component OpenUpgradeMenu()
+    {
+        GameObject menuObject = new GameObject("LevelMenu");
+        menuObject.SetActive(false);
+        LevelMenuSystem_Component menu = menuObject.AddComponent<LevelMenuSystem_Component>();
+        foreach (string line in new[] { "Speed", "Handling", "Durability", "Fuel" })
+        {
+            GameObject buy = new GameObject("Buy" + line);
+            ButtonSignal_Component signal = buy.AddComponent<ButtonSignal_Component>();
+            signal.Button = buy;
+            signal.SignalName = "Upgrade" + line;
+            signal.SignalTarget = menuObject;
+            typeof(LevelMenuSystem_Component).GetProperty(line + "Button").SetValue(menu, buy);
+            for (int i = 1; i <= 6; i++)
+            {
+                typeof(LevelMenuSystem_Component).GetProperty(line + i + "Cost").SetValue(menu, 10 * i);
+                if (line == "Speed") typeof(LevelMenuSystem_Component).GetProperty(line + i).SetValue(menu, new GameObject(line + i));
+            }
+        }
+        menuObject.SetActive(true);
+        EngineLoop.Step(2);
+        return menu;
+    }
+
+    static void Tap(GameObject button, int times)
+    {
+        for (int i = 0; i < times; i++)
+        {
+            UICamera.SendClick(button);
+            EngineLoop.Step(2);
+        }
+    }
+
+    // Levels bought in one start, which then quits, last to the next start, read from the saved
+    // data: the craft flies them (speed 5, handling, durability and fuel 6) and the menu shows them
+    // and charges the next level only. The player's own model (five voxels by three, two thrusters
+    // at the rear; bought before) loads in the daily's scene with its fuel counter; today's daily
+    // is done, so the run flies the model's own levels. At level 0 the craft reaches z 9 and x 5.4
+    // here, the hit keeps 4 voxels and the two thrusters burn 2.5.
+    [Fact]
+    public void LevelsBoughtInOneStartAreShownNotChargedAgainAndFlownAtTheNextStart()
+    {
+        const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
+        Color thrust = new Color(0f, 0.5f, 1f, 1f);
+        System.Action<GameObject> scene = root =>
+        {
+            GameObject.Find("Gameplay Voxel Manager").GetComponent<VoxelManagement_Component>().SpecialColorLiftThrust = thrust;
+            GameObject counters = new GameObject("Fuel Counter");
+            counters.transform.parent = root.transform;
+            FuelBurnCounter_Component burn = counters.AddComponent<FuelBurnCounter_Component>();
+            burn.HoverCraft = body.gameObject;
+            burn.BurnLabel = new GameObject("Burn");
+            burn.BurnLabel.AddComponent<UILabel>();
+            burn.BurnCountListenerFloat = new GameObject("Thruster Listener");
+            uScript_PersistentDataListenerFloat listener = burn.BurnCountListenerFloat.AddComponent<uScript_PersistentDataListenerFloat>();
+            listener.keyName = "ThrusterCount";
+            listener.collection = "VoxelCounts";
+            listener.type = PersistentData.DataType.Temporary;
+        };
+        StartDaily(true, scene);
+        PersistentData data = PersistentData.Instance;
+        float[] voxels = new float[15 * 7];
+        for (int i = 0; i < 15; i++)
+        {
+            Color colour = i == 12 || i == 14 ? thrust : Color.white;
+            new[] { colour.r, colour.g, colour.b, 1f, i % 3 - 1f, 0f, 2f - i / 3 }.CopyTo(voxels, i * 7);
+        }
+        byte[] bytes = new byte[voxels.Length * 4];
+        System.Buffer.BlockCopy(voxels, 0, bytes, 0, bytes.Length);
+        data.SetString("ModelData", "Racer", Persistent, System.Convert.ToBase64String(bytes));
+        data.SetBool("Racer", "PurchasedModels", Persistent, true);
+        data.SetInt("Coins", "Default", Persistent, 1000);
+        data.SetLong("DailyTime", "Default", Persistent, System.DateTime.UtcNow.AddDays(1).ToBinary());
+        LoadThroughDialog("Racer");
+        LevelMenuSystem_Component menu = OpenUpgradeMenu();
+        Tap(menu.SpeedButton, 5);
+        Tap(menu.HandlingButton, 6);
+        Tap(menu.DurabilityButton, 6);
+        Tap(menu.FuelButton, 6);
+        Application.Quit();
+
+        StartDaily(false, scene);
+        data = PersistentData.Instance;
+        LoadThroughDialog("Racer");
+        EngineLoop.Step(300);
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(240);
+        float flown = body.position.z;
+        Input.SetAxis("Steering", 1f);
+        EngineLoop.Step(30);
+        Input.SetAxis("Steering", 0f);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(30f, 10f, 1f);
+        wall.transform.position = new Vector3(4f, 3f, body.position.z + 6f);
+        Transform model = body.GetComponent<HoverCraft_Component>().ModelObject.transform;
+        for (int i = 0; i < 200 && model.childCount == 15; i++) EngineLoop.Step();
+        int kept = model.childCount;
+        float steered = body.position.x;
+        menu = OpenUpgradeMenu();
+        bool[] shown = new[] { menu.Speed1, menu.Speed2, menu.Speed3, menu.Speed4, menu.Speed5, menu.Speed6 }.Select(slot => slot.activeSelf).ToArray();
+        Tap(menu.SpeedButton, 1);
+
+        Assert.Equal(new[] { true, true, true, true, true, false }, shown);
+        // 1000 less 150, 3 x 210 and, at this start, Speed6's 60 alone.
+        Assert.Equal(160, data.GetInt("Coins", "Default", Persistent, 0));
+        Assert.Equal(6, data.GetInt("LevelSpeed", "Racer", Persistent, 0));
+        Assert.True(flown > 20f, "flown z " + flown);
+        Assert.True(steered > 6.1f, "steered x " + steered);
+        Assert.Equal(9, kept);
+        Assert.Equal(1f, data.GetFloat("FuelBurn", "VoxelCounts", PersistentData.DataType.Temporary, 0f));
     }
 }

@@ -43,7 +43,7 @@ public class UpgradeMenuTests
         EngineLoop.Step(2);
         Assert.False(menu.SpeedButtonMax.activeSelf);
 
-        // Two buys cost 100 and 200; the craft's graph reads the level from the run's store.
+        // Two buys cost 100 and 200; the craft's graphs read the level from the saved store.
         for (int i = 0; i < 3; i++)
         {
             UICamera.SendClick(buy);
@@ -52,7 +52,7 @@ public class UpgradeMenuTests
         // The third (300) is refused: no coins left.
         Assert.Equal(0, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, -1));
         Assert.Equal("0", menu.CoinDisplay.GetComponent<UILabel>().text);
-        Assert.Equal(2, data.GetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 0));
+        Assert.Equal(2, data.GetInt("LevelSpeed", "Racer", PersistentData.DataType.Persistent, 0));
         Assert.True(slots[1].activeSelf);
         Assert.False(slots[2].activeSelf);
 
@@ -62,7 +62,7 @@ public class UpgradeMenuTests
             UICamera.SendClick(buy);
             EngineLoop.Step(2);
         }
-        Assert.Equal(6, data.GetInt("LevelSpeed", "Racer", PersistentData.DataType.Temporary, 0));
+        Assert.Equal(6, data.GetInt("LevelSpeed", "Racer", PersistentData.DataType.Persistent, 0));
         Assert.Equal(0, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, -1));
         Assert.True(slots[5].activeSelf);
         Assert.True(menu.SpeedButtonMax.activeSelf);
