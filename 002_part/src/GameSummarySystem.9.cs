@@ -642,6 +642,7 @@ public partial class GameSummarySystem : uScriptLogic
    
    private void Relay_OffOut_191()
    {
+      Relay_SendSignal_540(); // rebuilt: the closed summary (536 -> 534 -> 360 -> 191) resets the scene for the next run
    }
    
    private void Relay_ToggleOut_191()

@@ -666,7 +666,7 @@ public partial class VoxelManagementIO : uScriptLogic
    private void Relay_In_187()
       {
          this.logic_uScriptAct_GetPersistentDataString_keyName_187 = this.local_LastLoaded_System_String;
-         this.logic_uScriptAct_GetPersistentDataString_collection_187 = this.DataCollection;
+         this.logic_uScriptAct_GetPersistentDataString_collection_187 = this.local_LastLoadedCollection_System_String;
          this.logic_uScriptAct_GetPersistentDataString_defaultValue_187 = this.local_DefaultLastLoadedModel_System_String;
          this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_187.In(logic_uScriptAct_GetPersistentDataString_keyName_187, logic_uScriptAct_GetPersistentDataString_collection_187, logic_uScriptAct_GetPersistentDataString_type_187, logic_uScriptAct_GetPersistentDataString_defaultValue_187, out this.logic_uScriptAct_GetPersistentDataString_valueData_187);
          this.local_ModelName_System_String = logic_uScriptAct_GetPersistentDataString_valueData_187;
@@ -683,7 +683,7 @@ public partial class VoxelManagementIO : uScriptLogic
    private void Relay_In_191()
       {
          this.logic_uScriptAct_SetPersistentDataString_keyName_191 = this.local_LastLoaded_System_String;
-         this.logic_uScriptAct_SetPersistentDataString_collection_191 = this.DataCollection;
+         this.logic_uScriptAct_SetPersistentDataString_collection_191 = this.local_LastLoadedCollection_System_String;
          this.logic_uScriptAct_SetPersistentDataString_valueData_191 = this.local_SignalString_System_String;
          this.logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_191.In(logic_uScriptAct_SetPersistentDataString_keyName_191, logic_uScriptAct_SetPersistentDataString_collection_191, logic_uScriptAct_SetPersistentDataString_type_191, logic_uScriptAct_SetPersistentDataString_valueData_191);
       }
@@ -729,7 +729,7 @@ public partial class VoxelManagementIO : uScriptLogic
    private void Relay_In_196()
       {
          this.logic_uScriptAct_SetPersistentDataBool_keyName_196 = this.local_LastLoadedType_System_String;
-         this.logic_uScriptAct_SetPersistentDataBool_collection_196 = this.DataCollection;
+         this.logic_uScriptAct_SetPersistentDataBool_collection_196 = this.local_LastLoadedCollection_System_String;
          this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_196.In(logic_uScriptAct_SetPersistentDataBool_keyName_196, logic_uScriptAct_SetPersistentDataBool_collection_196, logic_uScriptAct_SetPersistentDataBool_type_196, logic_uScriptAct_SetPersistentDataBool_valueData_196);
          if ( this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_196.Out == true )
          {

@@ -10,14 +10,14 @@ using Uniblocks;
 public partial class VoxelManagementIO : uScriptLogic
 {
    /// <summary>
-   /// Stores the user-model flag under the LastLoadedType key in DataCollection. The stored value
+   /// Stores the user-model flag under the LastLoadedType key in LastLoadedCollection. The stored value
    /// comes from a field set outside this method, so callers must set it before relaying here. The
    /// chain continues to 191 only when the node reports Out.
    /// </summary>
    void Relay_In_198()
    {
       logic_uScriptAct_SetPersistentDataBool_keyName_198 = local_LastLoadedType_System_String;
-      logic_uScriptAct_SetPersistentDataBool_collection_198 = DataCollection;
+      logic_uScriptAct_SetPersistentDataBool_collection_198 = local_LastLoadedCollection_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_198.In(logic_uScriptAct_SetPersistentDataBool_keyName_198, logic_uScriptAct_SetPersistentDataBool_collection_198, logic_uScriptAct_SetPersistentDataBool_type_198, logic_uScriptAct_SetPersistentDataBool_valueData_198);
       bool test_0 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_198.Out;
       if ( test_0 == true )
@@ -607,7 +607,7 @@ public partial class VoxelManagementIO : uScriptLogic
    void Relay_In_283()
    {
       logic_uScriptAct_GetPersistentDataBool_keyName_283 = local_LastLoadedType_System_String;
-      logic_uScriptAct_GetPersistentDataBool_collection_283 = DataCollection;
+      logic_uScriptAct_GetPersistentDataBool_collection_283 = local_LastLoadedCollection_System_String;
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_283.In(logic_uScriptAct_GetPersistentDataBool_keyName_283, logic_uScriptAct_GetPersistentDataBool_collection_283, logic_uScriptAct_GetPersistentDataBool_type_283, logic_uScriptAct_GetPersistentDataBool_defaultValue_283, out logic_uScriptAct_GetPersistentDataBool_valueData_283);
       local_IsUserModel_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_283 || local_NewUserModel_System_Boolean;
       bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_283.Out;
@@ -624,7 +624,7 @@ public partial class VoxelManagementIO : uScriptLogic
    void Relay_In_286()
    {
       logic_uScriptAct_GetPersistentDataBool_keyName_286 = local_LastLoadedType_System_String;
-      logic_uScriptAct_GetPersistentDataBool_collection_286 = DataCollection;
+      logic_uScriptAct_GetPersistentDataBool_collection_286 = local_LastLoadedCollection_System_String;
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_286.In(logic_uScriptAct_GetPersistentDataBool_keyName_286, logic_uScriptAct_GetPersistentDataBool_collection_286, logic_uScriptAct_GetPersistentDataBool_type_286, logic_uScriptAct_GetPersistentDataBool_defaultValue_286, out logic_uScriptAct_GetPersistentDataBool_valueData_286);
       local_IsUserModel_System_Boolean = logic_uScriptAct_GetPersistentDataBool_valueData_286;
       bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_286.Out;

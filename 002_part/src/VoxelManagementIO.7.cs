@@ -311,8 +311,8 @@ logic_uScriptAct_SendCustomEventBool_EventName_336 = (System.String) local_Recal
         //uScript_SetPersistentData.cs
         //keyName [local.LastLoaded( System.String)] will be assigned to keyName 
         logic_uScriptAct_SetPersistentDataString_keyName_342 = local_LastLoaded_System_String;
-        //property collection [DataCollection] will be assigned to collection 
-        logic_uScriptAct_SetPersistentDataString_collection_342 = DataCollection;
+        //collection [local.LastLoadedCollection( System.String)] will be assigned to collection 
+        logic_uScriptAct_SetPersistentDataString_collection_342 = local_LastLoadedCollection_System_String;
         //property valueData [local.SaveModelName( System.String)] will be assigned to valueData 
         logic_uScriptAct_SetPersistentDataString_valueData_342 = local_SaveModelName_System_String;
         //uScript_SetPersistentData.cs
@@ -331,8 +331,8 @@ logic_uScriptAct_SendCustomEventBool_EventName_336 = (System.String) local_Recal
         //uScript_SetPersistentData.cs
         //keyName [local.LastLoadedType( System.String)] will be assigned to keyName 
         logic_uScriptAct_SetPersistentDataBool_keyName_343 = local_LastLoadedType_System_String;
-        //property collection [DataCollection] will be assigned to collection 
-        logic_uScriptAct_SetPersistentDataBool_collection_343 = DataCollection;
+        //collection [local.LastLoadedCollection( System.String)] will be assigned to collection 
+        logic_uScriptAct_SetPersistentDataBool_collection_343 = local_LastLoadedCollection_System_String;
         //uScript_SetPersistentData.cs
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_343.In(logic_uScriptAct_SetPersistentDataBool_keyName_343, logic_uScriptAct_SetPersistentDataBool_collection_343, logic_uScriptAct_SetPersistentDataBool_type_343, logic_uScriptAct_SetPersistentDataBool_valueData_343);
         //uScriptAct_SetPersistentDataBool.cs
@@ -567,8 +567,8 @@ logic_uScriptAct_SetString_Value_368 = (System.String) local_SaveModelName_Syste
         //uScript_GetPersistentData.cs
         //keyName [local.LastLoaded( System.String)] will be assigned to keyName 
         logic_uScriptAct_GetPersistentDataString_keyName_378 = local_LastLoaded_System_String;
-        //property collection [DataCollection] will be assigned to collection 
-        logic_uScriptAct_GetPersistentDataString_collection_378 = DataCollection;
+        //collection [local.LastLoadedCollection( System.String)] will be assigned to collection 
+        logic_uScriptAct_GetPersistentDataString_collection_378 = local_LastLoadedCollection_System_String;
         //property defaultValue [local.DefaultLastLoadedModel( System.String)] will be assigned to defaultValue 
         logic_uScriptAct_GetPersistentDataString_defaultValue_378 = local_DefaultLastLoadedModel_System_String;
         //uScript_GetPersistentData.cs
@@ -657,8 +657,8 @@ logic_uScriptCon_StringNullOrEmpty_Target_385 = (System.String) local_LastDateTi
         //uScript_GetPersistentData.cs
         //keyName [local.LastLoadedType( System.String)] will be assigned to keyName 
         logic_uScriptAct_GetPersistentDataBool_keyName_387 = local_LastLoadedType_System_String;
-        //property collection [DataCollection] will be assigned to collection 
-        logic_uScriptAct_GetPersistentDataBool_collection_387 = DataCollection;
+        //collection [local.LastLoadedCollection( System.String)] will be assigned to collection 
+        logic_uScriptAct_GetPersistentDataBool_collection_387 = local_LastLoadedCollection_System_String;
         //uScript_GetPersistentData.cs
         //uScriptAct_GetPersistentDataBool result = 
         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_387.In(logic_uScriptAct_GetPersistentDataBool_keyName_387, logic_uScriptAct_GetPersistentDataBool_collection_387, logic_uScriptAct_GetPersistentDataBool_type_387, logic_uScriptAct_GetPersistentDataBool_defaultValue_387, out logic_uScriptAct_GetPersistentDataBool_valueData_387);

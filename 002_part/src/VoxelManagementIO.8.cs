@@ -338,6 +338,12 @@ public partial class VoxelManagementIO : uScriptLogic
    // SetUserModelName does (198 -> 191). A typed name with no model is not recorded: it is a new user
    // model only for a save (283 -> 230 -> 221 keeps the name), which records it itself (343 -> 342).
    private string local_SetModelName_System_String = "SetModelName";
+   // Rebuilt join: the last loaded model's name and kind (187, 191, 196, 198, 283, 286, 342, 343,
+   // 378, 387) are kept under "GameplayCounts", where the graphs that fly it read the name (HoverCraft
+   // 593, ForceControlHovering 148, FuelBurnCounter 55, the collision graph 418, GameSummarySystem,
+   // LevelMenuSystem 1100); so the modelling IO's save or load and the gameplay IO's reload (378, 187)
+   // share it. DataCollection keeps the voxel count its manager writes and the save reads (36).
+   private string local_LastLoadedCollection_System_String = "GameplayCounts";
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_419 = new uScriptAct_SetString( );
    private string logic_uScriptAct_SetString_Value_419 = "";
    private bool logic_uScriptAct_SetString_ToUpperCase_419 = (bool) false;

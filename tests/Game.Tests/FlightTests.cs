@@ -284,8 +284,9 @@ public class FlightTests
     // The start as the player does it, into the menu's scene holding the daily's scene as the
     // scene would: the gameplay voxel manager (its world owner the craft's empty model) with its
     // file manager (DataCollection "GameplayCounts"), which tells the craft of its loads; MainMenu's
-    // Hovercraft the craft; and the "TapToStart" button, which has MainMenu launch it.
-    void StartDaily()
+    // Hovercraft the craft; and the "TapToStart" button, which has MainMenu launch it. more adds to
+    // the scene.
+    void StartDaily(System.Action<GameObject> more = null)
     {
         Fresh();
         System.Collections.Generic.List<string> heard;
@@ -312,6 +313,7 @@ public class FlightTests
             button.Button = tapToStart;
             button.SignalName = "TapToStart";
             button.SignalTarget = scene;
+            if (more != null) more(scene);
         }, out heard);
     }
 
@@ -1181,5 +1183,194 @@ public class FlightTests
 
         Assert.True(PersistentData.Instance.GetBool("TrafficReverse", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false));
         Assert.True(car.position.z < start, "driven z " + car.position.z + " from " + start);
+    }
+
+    GameObject modelIO, modelInput, modelWorld, addButton, buildButton, playButton, summaryPanel, summaryClose;
+
+    static GameObject Button(string signal, GameObject target, GameObject param = null, GameObject parent = null)
+    {
+        GameObject button = new GameObject(signal + "Button");
+        button.transform.parent = parent == null ? null : parent.transform;
+        ButtonSignal_Component signalling = button.AddComponent<ButtonSignal_Component>();
+        signalling.Button = button;
+        signalling.SignalName = signal;
+        signalling.SignalTarget = target;
+        signalling.SignalParam = param;
+        return button;
+    }
+
+    // The rest of the menu's scene for the daily's start: the modelling voxel manager under its own
+    // file manager, which saves (its world and grid at the origin; the test builds above the craft's
+    // path), with ModellingInput and its add button; CoreUI with its camera transition and its gameplay recall
+    // listener (the craft's event root), the build and play buttons, each naming the menu as
+    // CoreUI's callback; MainMenu's voxel manager (the play part's file manager) and menu root; the
+    // score system, which opens the run summary at a run's end; the summary, with a button that
+    // closes it (its play button stays hidden through the first summary's gift tutorial); and a wall
+    // across the track.
+    void MenuScene(GameObject scene)
+    {
+        GameObject manager = GameObject.Find("Modeling Voxel Manager");
+        VoxelManagement_Component voxels = manager.GetComponent<VoxelManagement_Component>();
+        modelWorld = new GameObject("Modeling World");
+        voxels.VoxelWorldOwner = modelWorld;
+        voxels.ModellingGrid = voxels.ModellingGridOrigin = new GameObject("Grid");
+        voxels.ModellingGrid.AddComponent<BoxCollider>().size = new Vector3(20, 20, 20);
+        modelIO = new GameObject("Modeling Voxel IO");
+        modelIO.transform.parent = scene.transform;
+        manager.transform.parent = modelIO.transform;
+        VoxelManagementIO_Component io = modelIO.AddComponent<VoxelManagementIO_Component>();
+        io.VoxelManager = io.RecallListener = manager;
+        io.ModelParent = modelWorld;
+        modelInput = new GameObject("ModellingInput");
+        ModellingInput_Component input = modelInput.AddComponent<ModellingInput_Component>();
+        input.VoxelManager = manager;
+        input.CameraRoot = new GameObject("CameraRoot");
+        input.CameraPanObject = new GameObject("CameraPan");
+        input.CameraPanObject.transform.parent = input.CameraRoot.transform;
+        input.CameraObject = new GameObject("Camera");
+        input.CameraObject.AddComponent<Camera>();
+        input.CameraObject.transform.parent = input.CameraPanObject.transform;
+        addButton = Button("SetModeAdd", modelInput);
+        GameObject coreUI = new GameObject("CoreUI");
+        coreUI.transform.parent = scene.transform;
+        CoreUI_Component core = coreUI.AddComponent<CoreUI_Component>();
+        core.InitialTransitionCallback = scene;
+        core.GameplayRecallListener = root;
+        core.GameplayCamera = new GameObject("GameplayCamera");
+        core.ModelingCamera = new GameObject("ModelingCamera");
+        core.TimeManager = new GameObject("TimeManager");
+        core.CameraTransition = new GameObject("CameraTransition");
+        CameraTransition_Component transition = core.CameraTransition.AddComponent<CameraTransition_Component>();
+        transition.Camera = new GameObject("TransitionCamera");
+        transition.Camera.AddComponent<Camera>();
+        transition.RenderObject = new GameObject("RenderCube");
+        transition.FadePlane = new GameObject("FadePlane");
+        transition.FadePlane.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Unlit"));
+        transition.TransitionRollover = core.CameraRollover = new GameObject("CameraRollover");
+        transition.Duration = 0.5f;
+        transition.FadeTransitionAlpha = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(0.5f, 255f), new Keyframe(1f, 0f));
+        buildButton = Button("ModelingMode", coreUI, scene);
+        playButton = Button("GameplayMode", coreUI, scene);
+        MainMenu_Component mainMenu = scene.GetComponent<MainMenu_Component>();
+        mainMenu.VoxelManager = files;
+        mainMenu.MainMenuRoot = new GameObject("MainMenuRoot");
+        mainMenu.MainMenuRoot.transform.parent = scene.transform;
+        GameObject summary = new GameObject("Game Summary");
+        summary.SetActive(false);
+        summaryPanel = new GameObject("Summary Panel");
+        summaryPanel.transform.parent = summary.transform;
+        MenuHandler_Component menu = summary.AddComponent<MenuHandler_Component>();
+        menu.MenuPanel = summaryPanel;
+        menu.SignalOnClose = summary;
+        GameSummarySystem_Component summarySystem = summary.AddComponent<GameSummarySystem_Component>();
+        summarySystem.ResetSceneListener = coreUI;
+        summarySystem.MainMenuRoot = scene;
+        summarySystem.GameFileUpSellIterator = new GameObject("UpSell Iterator");
+        summaryClose = Button("MenuClose", summary, null, summaryPanel);
+        summary.SetActive(true);
+        GameObject score = new GameObject("ScoreSystem");
+        score.SetActive(false);
+        ScoreSystem_Component scoring = score.AddComponent<ScoreSystem_Component>();
+        scoring.GameplayEventRoot = root;
+        scoring.WrapUp = summary;
+        score.SetActive(true);
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(4f, 3f, 60f);
+    }
+
+    // A tap in the modelling view on a point of the grid, through ModellingInput.
+    void TapModel(Vector3 point)
+    {
+        RaycastHit hit = new RaycastHit();
+        hit.point = point;
+        hit.normal = Vector3.right;
+        UICamera.lastHit = hit;
+        UICamera.SendPress(modelInput, true);
+        EngineLoop.Step(1);
+        UICamera.SendPress(modelInput, false);
+        EngineLoop.Step(20);
+    }
+
+    static string Places(GameObject model)
+    {
+        return string.Join(";", model.GetComponentsInChildren<Voxel>().Select(v => v.transform.localPosition.ToString()).OrderBy(p => p));
+    }
+
+    // Build mode, two voxels placed and saved under a typed name in the save dialog, then Play: the
+    // save records the model as the last loaded one where the craft's graphs and the play part's
+    // file manager read it ("GameplayCounts"), so MainMenu's reload on CoreUI's transition (the
+    // file manager's WouldReloadModel check, 378) loads it onto the craft, which TapToStart flies,
+    // with no load dialog opened.
+    [Fact]
+    public void AModelSavedInTheModellingPartIsTheOnePlayFlies()
+    {
+        StartDaily(MenuScene);
+        UICamera.SendClick(buildButton);
+        EngineLoop.Step(120);
+        UICamera.SendClick(addButton);
+        TapModel(new Vector3(0.5f, 8f, 0f));
+        TapModel(new Vector3(1.5f, 8f, 0f));
+        GameObject dialog = new GameObject("SaveDialog");
+        dialog.SetActive(false);
+        FileDialogSave_Component save = dialog.AddComponent<FileDialogSave_Component>();
+        save.FileManager = modelIO;
+        save.TextInput = new GameObject("NameInput");
+        save.TextInput.AddComponent<UILabel>().text = "Racer";
+        save.ButtonSave = new GameObject("SaveButton");
+        dialog.SetActive(true);
+        EngineLoop.Step(2);
+        UICamera.SendPress(save.ButtonSave, true);
+        UICamera.SendPress(save.ButtonSave, false);
+        EngineLoop.Step(5);
+
+        UICamera.SendClick(playButton);
+        EngineLoop.Step(120);
+        GameObject model = body.GetComponent<HoverCraft_Component>().ModelObject;
+        string loaded = Places(model);
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(200);
+
+        Assert.Equal(2, model.transform.childCount);
+        Assert.Equal(Places(modelWorld), loaded);
+        Assert.True(body.position.z > 10f, "flown z " + body.position.z);
+    }
+
+    // A run of a saved two-voxel model ends at the wall; the score system opens the run summary, the
+    // player closes it, and the closed summary resets the scene (GameSummarySystem 191 -> 540,
+    // "ResetScene" to CoreUI): MainMenu reloads the last model, whose voxels the voxel manager
+    // recalls from the debris and attaches to the craft, which is back at its start place; the next
+    // run flies and crashes again.
+    [Fact]
+    public void AfterACrashClosingTheSummaryBringsTheModelBackForTheNextRun()
+    {
+        StartDaily(MenuScene);
+        byte[] voxels = new byte[56];
+        System.Buffer.BlockCopy(new[] { 1f, 1f, 1f, 1f, 0f, 0f, 0f, 1f, 1f, 1f, 1f, 1f, 0f, 0f }, 0, voxels, 0, 56);
+        PersistentData.Instance.SetString("ModelData", "Duo", PersistentData.DataType.Persistent, System.Convert.ToBase64String(voxels));
+        LoadThroughDialog("Duo");
+        EngineLoop.Step(300);
+        GameObject model = body.GetComponent<HoverCraft_Component>().ModelObject;
+        string places = Places(model);
+        System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
+        root.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(900);
+        Assert.Contains("GameOver", events);
+        Assert.Equal(0, model.transform.childCount);
+        Assert.True(summaryPanel.activeSelf);
+
+        UICamera.SendClick(summaryClose);
+        EngineLoop.Step(300);
+        Assert.False(summaryPanel.activeSelf);
+        Assert.Equal(2, model.transform.childCount);
+        Assert.Equal(places, Places(model));
+        Assert.InRange(body.position.z, -1f, 1f);
+        events.Clear();
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(900);
+
+        Assert.Contains("HoverStart", events);
+        Assert.Contains("GameOver", events);
     }
 }

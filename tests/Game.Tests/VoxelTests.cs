@@ -162,7 +162,7 @@ public class VoxelTests
         // the saved-file count.
         SaveThroughDialog("");
         EngineLoop.SendApplicationPause(true);
-        string name = PersistentData.Instance.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "");
+        string name = PersistentData.Instance.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, "");
         Assert.Equal("Hovercraft1", name);
         Assert.NotEmpty(Directory.GetFiles(dataFolder, name + "_*", SearchOption.AllDirectories));
     }
@@ -284,8 +284,8 @@ public class VoxelTests
             Steps(30);
         }
         Assert.Equal(35, world.transform.childCount);
-        Assert.Equal("Rogue", data.GetString("LastLoadedModel", "VoxelCounts", Persistent, ""));
-        Assert.False(data.GetBool("LastLoadedModel", "VoxelCounts", Persistent, true));
+        Assert.Equal("Rogue", data.GetString("LastLoadedModel", "GameplayCounts", Persistent, ""));
+        Assert.False(data.GetBool("LastLoadedModel", "GameplayCounts", Persistent, true));
     }
 
     // Two saved models listed beside the shipped one; the delete asked for with one item's Delete
@@ -517,7 +517,7 @@ public class VoxelTests
         Assert.Equal(150, data.GetInt("Coins", "Default", Persistent, 0));
         Assert.True(data.GetBool("Rogue", "PurchasedModels", Persistent, false));
         Assert.Equal("Rogue", name.text);
-        Assert.Equal("Rogue", data.GetString("LastLoadedModel", "VoxelCounts", Persistent, ""));
+        Assert.Equal("Rogue", data.GetString("LastLoadedModel", "GameplayCounts", Persistent, ""));
         Assert.Equal(8, world.transform.childCount);
         Assert.False(prize.Icon.activeSelf);
 
