@@ -12,8 +12,10 @@ using UnityEngine;
 // (session on, 341) the run's length is read and saved for the overlay, and after
 // HovercraftLaunchDelay the ghost's time (162) runs down; when it is over (or the ghost leaves the
 // track, 177) the ghost crashes ("GhostCrash" + 1, its effects) and a player still flying has won
-// (343 -> DailyWon). Guesses: the node types behind the lost relays and their order; the numbers
-// of the nodes no surviving piece names (1, 3, 4, 8, 9, 60, 61, 64, 65, 66, 67, 68, 69, 113); the
+// (343 -> DailyWon). The session's opening with a ghost launches the ghost craft (70), and
+// DailySummary's "GhostActiveRestart" after a lost daily hands the kept run on again (71 -> 335).
+// Guesses: the node types behind the lost relays and their order; the numbers
+// of the nodes no surviving piece names (1, 3, 4, 8, 9, 60, 61, 64-73, 113); the
 // run's length kept in its own collection under "GhostTimeDuration"; which start position each
 // craft takes (ghost left, craft right; a recording run in the centre when
 // HovercraftRecordingPosition); the two 0.1 s delays; 253 reading GhostActiveKey ("DailyActive", the
@@ -25,6 +27,9 @@ public partial class HovercraftGhostManager
    System.String local_GameOver_System_String = "GameOver";
    System.String local_SurfaceDetected_System_String = "SurfaceDetected";
    System.String local_SetLaunchDelay_System_String = "SetLaunchDelay";
+   System.String local_Launch_System_String = "LaunchHovercraft"; // added: the ghost craft's launch (HoverCraft 481)
+   System.String local_GhostActiveRestart_System_String = "GhostActiveRestart"; // added: DailySummary 191/195
+   bool event_UnityEngine_GameObject_EventData_71;
    Vector3 local_Position_UnityEngine_Vector3;
    Quaternion local_Rotation_UnityEngine_Quaternion;
    UnityEngine.GameObject Hovercraft_previous = null;
@@ -67,11 +72,14 @@ public partial class HovercraftGhostManager
    uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_66 = new uScriptAct_SendSignalFloat();
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_67 = new uScriptCon_CompareBool();
    uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_68 = new uScriptAct_GetPositionAndRotation();
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_70 = new uScriptAct_SendSignal(); // added
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_72 = new uScriptCon_CompareString(); // added
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73 = new uScriptCon_CompareBool(); // added
    uScriptAct_SetGameObjectPositionRotation logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69 = new uScriptAct_SetGameObjectPositionRotation();
 
    void SetParentRebuilt(GameObject g)
    {
-      foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptCon_CompareString_uScriptCon_CompareString_3, logic_uScriptCon_CompareString_uScriptCon_CompareString_4, logic_uScriptCon_CompareString_uScriptCon_CompareString_8, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9, logic_uScriptAct_SetBool_uScriptAct_SetBool_62, logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_92, logic_uScriptAct_AccessListString_uScriptAct_AccessListString_93, logic_uScriptAct_LoadMesh_uScriptAct_LoadMesh_112, logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_113, logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_151, logic_uScriptAct_Delay_uScriptAct_Delay_154, logic_uScriptAct_Delay_uScriptAct_Delay_162, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170, logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_188, logic_uScriptAct_Delay_uScriptAct_Delay_242, logic_uScriptAct_Delay_uScriptAct_Delay_252, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_251, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_253, logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254, logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_255, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65, logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_66, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_67, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69 })
+      foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptCon_CompareString_uScriptCon_CompareString_3, logic_uScriptCon_CompareString_uScriptCon_CompareString_4, logic_uScriptCon_CompareString_uScriptCon_CompareString_8, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9, logic_uScriptAct_SetBool_uScriptAct_SetBool_62, logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_92, logic_uScriptAct_AccessListString_uScriptAct_AccessListString_93, logic_uScriptAct_LoadMesh_uScriptAct_LoadMesh_112, logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_113, logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_151, logic_uScriptAct_Delay_uScriptAct_Delay_154, logic_uScriptAct_Delay_uScriptAct_Delay_162, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170, logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_188, logic_uScriptAct_Delay_uScriptAct_Delay_242, logic_uScriptAct_Delay_uScriptAct_Delay_252, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_251, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_253, logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254, logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_255, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65, logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_66, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_67, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69, logic_uScriptAct_SendSignal_uScriptAct_SendSignal_70, logic_uScriptCon_CompareString_uScriptCon_CompareString_72, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73 })
          node.SetParent(g);
    }
 
@@ -122,6 +130,38 @@ public partial class HovercraftGhostManager
          Relay_In_264();
          Relay_In_343();
       }
+   }
+
+   // added: DailySummary's "GhostActiveRestart" (true after a lost daily, 195) hands the kept run on
+   // again (the deferred reset, 335 False -> 62): the ghost and the craft go back to their start
+   // places and the ghost craft gets its run and launch delay anew. A won daily's (false, 191) is
+   // over until its reset time and changes nothing.
+   void HookRestart(GameObject owner, bool hook)
+   {
+      if (null == owner) return;
+      uScript_ReceiveSignalBool component = owner.GetComponent<uScript_ReceiveSignalBool>();
+      if (null == component) component = owner.AddComponent<uScript_ReceiveSignalBool>();
+      component.OnReceiveSignal -= Instance_OnReceiveSignal_71;
+      if (hook) component.OnReceiveSignal += Instance_OnReceiveSignal_71;
+   }
+
+   void Instance_OnReceiveSignal_71(object o, uScript_ReceiveSignalBool.ReceiveSignalEventArgs e)
+   {
+      local_Signal_System_String = e.Signal;
+      event_UnityEngine_GameObject_EventData_71 = e.EventData;
+      Relay_In_72();
+   }
+
+   void Relay_In_72()
+   {
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_72.In(local_Signal_System_String, local_GhostActiveRestart_System_String);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_72.Same) Relay_In_73();
+   }
+
+   void Relay_In_73()
+   {
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73.In(event_UnityEngine_GameObject_EventData_71);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73.True) Relay_False_335();
    }
 
    // A run handed over: the ghost is active; the run goes to the ghost craft and the traffic.
@@ -217,6 +257,7 @@ public partial class HovercraftGhostManager
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.In(local_GhostActiveState_System_Boolean && logic_uScriptAct_GetPersistentDataBool_valueData_253);
       if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.True)
       {
+         Relay_SendSignal_70();
          Relay_In_307();
          Relay_SendSignal_279();
       }
@@ -226,6 +267,13 @@ public partial class HovercraftGhostManager
          Relay_SendSignal_284();
          Relay_In_67();
       }
+   }
+
+   // added: the ghost craft is launched with the craft; it waits the launch delay it was given (66),
+   // as the manager does before the ghost's time runs (154).
+   void Relay_SendSignal_70()
+   {
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_70.SendSignal(HovercraftGhost, local_Launch_System_String);
    }
 
    void Relay_In_67()

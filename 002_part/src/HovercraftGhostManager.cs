@@ -714,7 +714,7 @@ public partial class HovercraftGhostManager : uScriptLogic
     System.Boolean local_GhostMeshLoaded_System_Boolean;
     System.String local_GhostTimeDuration_System_String = "GhostTimeDuration";
     System.String local_GhostTime_System_String = "GhostTimeRemaining";
-    System.String local_LaneChangesAllowed_System_String = "";
+    System.String local_LaneChangesAllowed_System_String = "LaneChangesAllowed";
     System.String local_LaneChanging_System_String = "";
     System.String local_LastSeedKey_System_String = "";
     System.String local_LastSessionRecording_System_String = "LastSessionRecording";
@@ -945,6 +945,7 @@ public partial class HovercraftGhostManager : uScriptLogic
              {
                 component.OnReceiveSignal += Instance_OnReceiveSignal_313;
              }
+             HookRestart(owner_Connection_314, true); // added: the restart receiver (71, rebuilt part)
           }
        }
     }
@@ -1009,6 +1010,7 @@ public partial class HovercraftGhostManager : uScriptLogic
              {
                 component.OnReceiveSignal += Instance_OnReceiveSignal_313;
              }
+             HookRestart(owner_Connection_314, true); // added: the restart receiver (71, rebuilt part)
           }
        }
     }
@@ -1044,6 +1046,7 @@ public partial class HovercraftGhostManager : uScriptLogic
           {
              component.OnReceiveSignal -= Instance_OnReceiveSignal_313;
           }
+          HookRestart(owner_Connection_314, false); // added
        }
     }
 

@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// The graph's parent hand-over and lifecycle, its event handlers, and the relays the other pieces
 /// link to but do not hold, written from those links and the owner's signals (the traffic object's
-/// SetActive, SetLaneIndex, SetLaneCount, ChangeLaneIndex and SetSpeedScale): at start the follow
+/// SetLaneIndex, SetLaneCount, ChangeLaneIndex and SetSpeedScale, the ghost manager's lane-change
+/// switch LaneChangesAllowed, a name of this build): at start the follow
 /// band, the check radius and the avoidance iterator are set up; every late update the objects
 /// within ProximityCheckRadius on ProximityCheckLayers are sorted into the closest in front, behind
 /// and beside (in the owner's lane: within its half length sideways); the closest in front gives
@@ -24,7 +25,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    bool logic_uScriptCon_ForLoopGameObject_reverseIteration_24 = false;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_3 = new uScriptCon_CompareString();
    string logic_uScriptCon_CompareString_A_3 = "";
-   string logic_uScriptCon_CompareString_B_3 = "SetActive";
+   string logic_uScriptCon_CompareString_B_3 = "LaneChangesAllowed";
    uScriptAct_OverlapSphere logic_uScriptAct_OverlapSphere_uScriptAct_OverlapSphere_5 = new uScriptAct_OverlapSphere();
    GameObject[] logic_uScriptAct_OverlapSphere_objects_5 = new GameObject[0];
    int logic_uScriptAct_OverlapSphere_objectCount_5 = 0;
@@ -264,7 +265,8 @@ public partial class TrafficObjectAvoidance : uScriptLogic
    }
 
    /// <summary>
-   /// "SetActive" from the owner also allows or stops lane changes (400).
+   /// The ghost manager's lane-change switch (its 188/288, to the traffic and its cars) allows or
+   /// stops lane changes (400).
    /// </summary>
    private void Relay_In_3()
    {

@@ -234,14 +234,15 @@ public class FlightTests
         Assert.InRange(body.transform.position.x, recorded.x - 0.2f, recorded.x + 0.2f);
     }
 
-    // The daily's scene: a ghost craft beside the craft (which carries the craft graph and its
-    // collision handling, its model empty until a load fills it), the ghost manager that places,
-    // dresses and times them, with the ghost's crash sound, and DailyReplaySelection, which hands it
-    // the shipped race.
+    // The daily's scene: a ghost craft (the craft graph too, its model the ghost's mesh) beside the
+    // craft (which carries the craft graph and its collision handling, its model empty until a load
+    // fills it), the ghost manager that places, dresses and times them, with the ghost's crash sound,
+    // and DailyReplaySelection, which hands it the shipped race.
     static HovercraftGhostManager_Component DailyScene(out Rigidbody ghost, out Rigidbody body, out GameObject root)
     {
         Ground();
-        SteerableCraft(out ghost);
+        GameObject ghostRoot = SteerableCraft(out ghost);
+        GameObject ghostCraft = ModelledCraft(ghost, ghostRoot, 0);
         root = SteerableCraft(out body);
         GameObject craft = ModelledCraft(body, root, 0);
         craft.SetActive(false);
@@ -251,7 +252,7 @@ public class FlightTests
         collisions.VoxelDebrisRoot = new GameObject("VoxelDebris");
         craft.SetActive(true);
         GameObject model = new GameObject("Ghost Model");
-        model.transform.SetParent(ghost.transform, false);
+        model.transform.SetParent(ghostCraft.GetComponent<HoverCraft_Component>().ModelObject.transform, false);
         model.AddComponent<MeshFilter>();
         Resources.Add("Ghosts/Phantom", new Mesh());
         GameObject managerObject = new GameObject("Ghost Manager");
@@ -343,6 +344,37 @@ public class FlightTests
         return PersistentData.Instance.GetBool(key, "Default", PersistentData.DataType.Persistent, false);
     }
 
+    // The daily's screen, as the summary shows it after the run, its ghost manager the scene's.
+    DailySummary_Component OpenDailySummary()
+    {
+        GameObject summaryObject = new GameObject("Daily Summary");
+        summaryObject.SetActive(false);
+        DailySummary_Component summary = summaryObject.AddComponent<DailySummary_Component>();
+        summary.CoinsDisplayLabel = new GameObject("Daily Coins").AddComponent<UILabel>().gameObject;
+        summary.EliteDisplayLabel = new GameObject("Daily Elite").AddComponent<UILabel>().gameObject;
+        summary.CoinsDisplay = new GameObject("Coins Display");
+        summary.EliteDisplay = new GameObject("Elite Display");
+        summary.Win = new GameObject("Win");
+        summary.Lose = new GameObject("Lose");
+        summary.GhostManager = manager.gameObject;
+        summaryObject.SetActive(true);
+        EngineLoop.Step(30);
+        return summary;
+    }
+
+    // A one-voxel model the player saved before ("ModelData" as VoxelManagementIO saves it: a voxel's
+    // colour, then its place), loaded on the craft, and a wall ahead in the craft's lane.
+    void LoadTinyBeforeAWall()
+    {
+        byte[] voxel = new byte[28];
+        System.Buffer.BlockCopy(new[] { 1f, 1f, 1f, 1f, 0f, 0f, 0f }, 0, voxel, 0, 28);
+        PersistentData.Instance.SetString("ModelData", "Tiny", PersistentData.DataType.Persistent, System.Convert.ToBase64String(voxel));
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(4f, 3f, 30f);
+        LoadThroughDialog("Tiny");
+    }
+
     // A fresh start has no daily reset time yet: as the craft starts loading the picked model (the
     // shipped game model) the daily becomes active and available, before the model's speed reads it.
     [Fact]
@@ -386,18 +418,7 @@ public class FlightTests
         Assert.Equal(1, data.GetInt("GhostCrash", "Default", PersistentData.DataType.Persistent, 0));
         Assert.True(manager.GetComponent<AudioSource>().isPlaying);
 
-        GameObject summaryObject = new GameObject("Daily Summary");
-        summaryObject.SetActive(false);
-        DailySummary_Component summary = summaryObject.AddComponent<DailySummary_Component>();
-        summary.CoinsDisplayLabel = new GameObject("Daily Coins").AddComponent<UILabel>().gameObject;
-        summary.EliteDisplayLabel = new GameObject("Daily Elite").AddComponent<UILabel>().gameObject;
-        summary.CoinsDisplay = new GameObject("Coins Display");
-        summary.EliteDisplay = new GameObject("Elite Display");
-        summary.Win = new GameObject("Win");
-        summary.Lose = new GameObject("Lose");
-        summary.GhostManager = manager.gameObject;
-        summaryObject.SetActive(true);
-        EngineLoop.Step(30);
+        DailySummary_Component summary = OpenDailySummary();
         LoadThroughDialog("Rogue");
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(60);
@@ -415,21 +436,14 @@ public class FlightTests
     }
 
     // A craft that crashes before the ghost's race is over has lost: the daily stays active. The
-    // craft flies a one-voxel model the player saved before ("ModelData" as VoxelManagementIO saves
-    // it: a voxel's colour, then its place), which one hit empties; the shipped model, five voxels by
-    // seven, keeps its rear past the hit's reach (3), and the stand-in's craft is not stopped by the
-    // wall to be hit again.
+    // craft flies a one-voxel model, which one hit empties; the shipped model, five voxels by seven,
+    // keeps its rear past the hit's reach (3), and the stand-in's craft is not stopped by the wall to
+    // be hit again.
     [Fact]
     public void LosingTheDailyRaceLeavesTheDailyActive()
     {
         StartDaily();
-        byte[] voxel = new byte[28];
-        System.Buffer.BlockCopy(new[] { 1f, 1f, 1f, 1f, 0f, 0f, 0f }, 0, voxel, 0, 28);
-        PersistentData.Instance.SetString("ModelData", "Tiny", PersistentData.DataType.Persistent, System.Convert.ToBase64String(voxel));
-        GameObject wall = new GameObject("Wall");
-        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
-        wall.transform.position = new Vector3(4f, 3f, 30f);
-        LoadThroughDialog("Tiny");
+        LoadTinyBeforeAWall();
         EngineLoop.Step(300);
         System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
         root.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
@@ -1181,5 +1195,59 @@ public class FlightTests
 
         Assert.True(PersistentData.Instance.GetBool("TrafficReverse", PersistentData.DefaultCollection, PersistentData.DataType.Persistent, false));
         Assert.True(car.position.z < start, "driven z " + car.position.z + " from " + start);
+    }
+
+    // The daily's ghost flies the shipped race: launched with the craft, it flies forward beside it on
+    // the path of the race's recorder, a craft that started as the ghost does and was 2.2 to the left
+    // and 118.6 ahead at the race's end (14.15 s, when it hit a wall); at its time's end the ghost
+    // crashes out of sight.
+    [Fact]
+    public void TheDailyGhostFliesTheShippedRaceForwardBesideTheCraftUntilItsTimeEnds()
+    {
+        StartDaily();
+        LoadThroughDialog("Rogue");
+        EngineLoop.Step(300);
+        Vector3 start = ghost.position;
+
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(849);
+        Vector3 raced = ghost.position;
+        float beside = body.position.z;
+        bool shown = manager.HovercraftGhostModel.activeSelf;
+        EngineLoop.Step(60);
+
+        Assert.InRange(raced.z - start.z, 117.6f, 119.6f);
+        Assert.InRange(raced.x - start.x, -2.5f, -1.9f);
+        Assert.InRange(raced.z - beside, -2f, 2f);
+        Assert.True(shown);
+        Assert.False(manager.HovercraftGhostModel.activeSelf);
+    }
+
+    // After a lost daily the retry is lined up: the daily's screen has the ghost manager hand the race
+    // on again and the ghost and the craft go back to their start places; the player loads the model
+    // again and taps, and the ghost races again from the start line as in its first run.
+    [Fact]
+    public void AfterALostDailyTheRetryPutsTheGhostAndTheCraftBackAtTheStartAndRacesAgain()
+    {
+        StartDaily();
+        LoadTinyBeforeAWall();
+        EngineLoop.Step(300);
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(900);
+        Vector3 lostGhost = ghost.position, lostCraft = body.position;
+
+        OpenDailySummary();
+        Vector3 ghostBack = ghost.position, craftBack = body.position;
+        LoadThroughDialog("Tiny");
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(180);
+
+        Assert.True(lostGhost.z > 100f && lostCraft.z > 20f, "lost at " + lostGhost + " and " + lostCraft);
+        Assert.Equal(new Vector2(-4f, 0f), new Vector2(ghostBack.x, ghostBack.z));
+        Assert.Equal(new Vector2(4f, 0f), new Vector2(craftBack.x, craftBack.z));
+        // The race again: 18.6 ahead and steered right, as in its first run, the craft flying too.
+        Assert.InRange(ghost.position.z, 17.6f, 19.6f);
+        Assert.InRange(ghost.position.x, -2.6f, -2f);
+        Assert.True(body.position.z > 10f, "craft z " + body.position.z);
     }
 }
