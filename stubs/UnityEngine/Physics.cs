@@ -13,7 +13,9 @@ namespace UnityEngine
         public float angularDrag = 0.05f;
         public float maxAngularVelocity = 7f;
         public bool useGravity = true;
-        public bool isKinematic;
+        // As the engine does, a body made kinematic stops: its velocities are cleared.
+        public bool isKinematic { get { return m_IsKinematic; } set { m_IsKinematic = value; if (value) { m_Velocity = Vector3.zero; m_AngularVelocity = Vector3.zero; } } }
+        bool m_IsKinematic;
         public bool detectCollisions = true;
         public RigidbodyConstraints constraints;
         public bool freezeRotation
