@@ -29,7 +29,7 @@ public partial class HovercraftGhostManager
    System.String local_SetLaunchDelay_System_String = "SetLaunchDelay";
    System.String local_Launch_System_String = "LaunchHovercraft"; // added: the ghost craft's launch (HoverCraft 481)
    System.String local_GhostActiveRestart_System_String = "GhostActiveRestart"; // added: DailySummary 191/195
-   bool event_UnityEngine_GameObject_EventData_71;
+   bool event_System_Boolean_EventData_71;
    Vector3 local_Position_UnityEngine_Vector3;
    Quaternion local_Rotation_UnityEngine_Quaternion;
    UnityEngine.GameObject Hovercraft_previous = null;
@@ -148,7 +148,7 @@ public partial class HovercraftGhostManager
    void Instance_OnReceiveSignal_71(object o, uScript_ReceiveSignalBool.ReceiveSignalEventArgs e)
    {
       local_Signal_System_String = e.Signal;
-      event_UnityEngine_GameObject_EventData_71 = e.EventData;
+      event_System_Boolean_EventData_71 = e.EventData;
       Relay_In_72();
    }
 
@@ -160,7 +160,7 @@ public partial class HovercraftGhostManager
 
    void Relay_In_73()
    {
-      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73.In(event_UnityEngine_GameObject_EventData_71);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73.In(event_System_Boolean_EventData_71);
       if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73.True) Relay_False_335();
    }
 
