@@ -82,7 +82,7 @@ public class FlightTests
 
     // The craft graph on the steerable craft, with a small voxel model (voxels of them in a square)
     // that it sets up once loaded.
-    static GameObject ModelledCraft(Rigidbody body, GameObject root, int voxels = 4)
+    internal static GameObject ModelledCraft(Rigidbody body, GameObject root, int voxels = 4)
     {
         GameObject craft = body.gameObject;
         craft.SetActive(false);
@@ -283,10 +283,7 @@ public class FlightTests
     GameObject root, files, tapToStart;
 
     // The start as the player does it, into the menu's scene holding the daily's scene as the
-    // scene would: the gameplay voxel manager (its world owner the craft's empty model) with its
-    // file manager (DataCollection "GameplayCounts"), which tells the craft of its loads; MainMenu's
-    // Hovercraft the craft; and the "TapToStart" button, which has MainMenu launch it. more adds to
-    // the scene.
+    // scene would, with its play part (PlayScene). more adds to the scene.
     void StartDaily(bool fresh = true, System.Action<GameObject> more = null)
     {
         if (fresh) Fresh();
@@ -294,28 +291,38 @@ public class FlightTests
         StartTests.StartIntoMainMenu((scene, spawner) =>
         {
             manager = DailyScene(out ghost, out body, out root);
-            GameObject model = body.GetComponent<HoverCraft_Component>().ModelObject;
-            GameObject voxels = GameObject.Find("Gameplay Voxel Manager");
-            voxels.GetComponent<VoxelManagement_Component>().ModelingIsEnabled = false;
-            voxels.GetComponent<VoxelManagement_Component>().VoxelWorldOwner = model;
-            voxels.GetComponent<VoxelManagement_Component>().VoxelLayerWorld = 1 << 9;
-            files = new GameObject("Gameplay Voxel IO");
-            files.transform.parent = voxels.transform.parent;
-            VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
-            io.DataCollection = "GameplayCounts";
-            io.VoxelManager = voxels;
-            io.ModelParent = model;
-            io.RecallListener = voxels;
-            io.NotifyOnLoad = body.gameObject;
-            scene.GetComponent<MainMenu_Component>().Hovercraft = body.gameObject;
-            tapToStart = new GameObject("TapToStart");
-            tapToStart.transform.parent = scene.transform;
-            ButtonSignal_Component button = tapToStart.AddComponent<ButtonSignal_Component>();
-            button.Button = tapToStart;
-            button.SignalName = "TapToStart";
-            button.SignalTarget = scene;
+            files = PlayScene(scene, body.gameObject, out tapToStart);
             if (more != null) more(scene);
         }, out heard);
+    }
+
+    // The menu's scene's play part for its craft: the gameplay voxel manager (its world owner the
+    // craft's empty model) with its file manager (DataCollection "GameplayCounts", returned), which
+    // tells the craft of its loads; MainMenu's Hovercraft the craft; and the "TapToStart" button,
+    // which has MainMenu launch it.
+    internal static GameObject PlayScene(GameObject scene, GameObject craft, out GameObject tapToStart)
+    {
+        GameObject model = craft.GetComponent<HoverCraft_Component>().ModelObject;
+        GameObject voxels = GameObject.Find("Gameplay Voxel Manager");
+        voxels.GetComponent<VoxelManagement_Component>().ModelingIsEnabled = false;
+        voxels.GetComponent<VoxelManagement_Component>().VoxelWorldOwner = model;
+        voxels.GetComponent<VoxelManagement_Component>().VoxelLayerWorld = 1 << 9;
+        GameObject files = new GameObject("Gameplay Voxel IO");
+        files.transform.parent = voxels.transform.parent;
+        VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
+        io.DataCollection = "GameplayCounts";
+        io.VoxelManager = voxels;
+        io.ModelParent = model;
+        io.RecallListener = voxels;
+        io.NotifyOnLoad = craft;
+        scene.GetComponent<MainMenu_Component>().Hovercraft = craft;
+        tapToStart = new GameObject("TapToStart");
+        tapToStart.transform.parent = scene.transform;
+        ButtonSignal_Component button = tapToStart.AddComponent<ButtonSignal_Component>();
+        button.Button = tapToStart;
+        button.SignalName = "TapToStart";
+        button.SignalTarget = scene;
+        return files;
     }
 
     // The player types a model's name in the load dialog and presses its Load button.
@@ -1200,12 +1207,13 @@ public class FlightTests
     }
 
     // The upgrade menu, opened on the model just loaded: a buy button per line, the n-th level of
-    // each costing 10n, and the speed line's six slots.
-    static LevelMenuSystem_Component OpenUpgradeMenu()
+    // each costing 10n, and the speed line's six slots; listener, if any, the load dialog it hears.
+    internal static LevelMenuSystem_Component OpenUpgradeMenu(GameObject listener = null)
     {
         GameObject menuObject = new GameObject("LevelMenu");
         menuObject.SetActive(false);
         LevelMenuSystem_Component menu = menuObject.AddComponent<LevelMenuSystem_Component>();
+        menu.EventListener = listener;
         foreach (string line in new[] { "Speed", "Handling", "Durability", "Fuel" })
         {
             GameObject buy = new GameObject("Buy" + line);

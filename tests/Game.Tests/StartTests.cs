@@ -10,7 +10,7 @@ using Xunit;
 [Collection("Engine")]
 public class StartTests
 {
-    static void FreshData()
+    internal static void FreshData()
     {
         string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);

@@ -335,81 +335,44 @@ public class VoxelTests
         Assert.Equal(new[] { "Sprite:True", "Rogue:False" }, Items(content).Select(i => i.CurrentFileName + ":" + i.IsUserFile).ToArray());
     }
 
-    // The play scene on the same data folder, as the game joins it: a craft away from the origin
-    // whose model the scene's file manager (its DataCollection "GameplayCounts", a scene value) fills
-    // from the pool of a voxel manager that does no modelling (its world owner the craft's model),
-    // that manager's load dialog and the upgrade menu listening to it. A buy before a model is picked is refused; the saved model
-    // picked in the list gets its speed level bought and, loaded by the dialog's Load button, sits
-    // on the craft, which flies on that level's thrust (level 0's is none here).
+    // From the start, the play scene holds a craft away from the origin whose model the scene's
+    // file manager (its DataCollection "GameplayCounts") fills from the gameplay voxel manager's
+    // pool, that manager's load dialog and the upgrade menu listening to it. A buy before a model is
+    // picked is refused; the player's saved model picked in the list gets its speed level bought
+    // and, loaded by the dialog's Load button, sits on the craft, which TapToStart flies on that
+    // level's thrust (level 0's is none here).
     [Fact]
     public void ALevelBoughtForAPickedModelFliesTheCraftTheModelLoadsOnto()
     {
         const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
-        BuildModellingScene(true);
-        uScript_ReceiveSignal.Send(input, "SetModeAdd");
-        Tap(new Vector3(0.5f, 0, 0), Vector3.right);
-        Tap(new Vector3(1.5f, 0, 0), Vector3.right);
-        Tap(new Vector3(1.5f, 0, 0), Vector3.up);
-        string placed = ModelPlaces();
-        SaveThroughDialog("Racer");
-        EngineLoop.SendApplicationPause(true);
-
-        EngineLoop.Reset();
-        Application.persistentDataPath = dataFolder;
+        GameObject craft = null, tapToStart = null;
+        System.Collections.Generic.List<string> heard;
+        StartTests.FreshData();
+        StartTests.StartIntoMainMenu((scene, spawner) =>
+        {
+            craft = new GameObject("Craft");
+            craft.transform.position = new Vector3(30f, 0f, 40f);
+            Rigidbody body = craft.AddComponent<Rigidbody>();
+            body.useGravity = false;
+            world = FlightTests.ModelledCraft(body, new GameObject("GameplayEventRoot"), 0).GetComponent<HoverCraft_Component>().ModelObject;
+            files = FlightTests.PlayScene(scene, craft, out tapToStart);
+        }, out heard);
         PersistentData data = PersistentData.Instance;
-        data.Load();
+        // The player's saved model: each voxel's colour, then its place, and its save time.
+        float[] voxels = { 1f, 1f, 1f, 1f, 1f, 0f, 0f, 1f, 1f, 1f, 1f, 2f, 0f, 0f, 1f, 1f, 1f, 1f, 2f, 1f, 0f };
+        byte[] bytes = new byte[voxels.Length * 4];
+        System.Buffer.BlockCopy(voxels, 0, bytes, 0, bytes.Length);
+        data.SetString("ModelData", "Racer", Persistent, System.Convert.ToBase64String(bytes));
+        data.SetLong("Racer", "ModelCollections", Persistent, System.DateTime.UtcNow.ToBinary());
+        string placed = string.Join(";", Enumerable.Range(0, 3).Select(i => new Vector3(voxels[i * 7 + 4], voxels[i * 7 + 5], voxels[i * 7 + 6]).ToString()).OrderBy(s => s));
         data.SetInt("Coins", "Default", Persistent, 150);
         data.SetFloat("Speed0", "Upgrades", PersistentData.DataType.Temporary, 0f);
         // Today's daily is done (its reset time ahead), so the run flies on the model's own levels.
         data.SetLong("DailyTime", "Default", Persistent, System.DateTime.UtcNow.AddDays(1).ToBinary());
-        GameObject craft = new GameObject("Craft");
-        craft.SetActive(false);
-        craft.transform.position = new Vector3(30f, 0f, 40f);
-        craft.AddComponent<Rigidbody>().useGravity = false;
-        world = new GameObject("Model");
-        world.transform.SetParent(craft.transform, false);
-        GameObject root = new GameObject("GameplayEventRoot");
-        HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
-        hover.GameplayEventRoot = root;
-        hover.ModelObject = world;
-        hover.ConstantForceObj = craft;
-        hover.ConstantForceCurve = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 1f));
-        craft.SetActive(true);
-        GameObject prefab = new GameObject("VoxelPrefab");
-        prefab.AddComponent<Voxel>();
-        prefab.AddComponent<BoxCollider>();
-        prefab.SetActive(false);
-        files = new GameObject("VoxelIO");
-        GameObject manager = new GameObject("VoxelManager");
-        manager.transform.parent = files.transform;
-        VoxelManagement_Component voxels = manager.AddComponent<VoxelManagement_Component>();
-        voxels.VoxelPrefab = prefab;
-        voxels.ModelingIsEnabled = false;
-        voxels.VoxelWorldOwner = world;
-        VoxelManagementIO_Component io = files.AddComponent<VoxelManagementIO_Component>();
-        io.DataCollection = "GameplayCounts";
-        io.VoxelManager = manager;
-        io.ModelParent = world;
-        io.RecallListener = manager;
-        io.NotifyOnLoad = craft;
-        Steps(5);
-        uScriptCustomEvent.BroadcastCustomEvent("LoadVoxels", files, typeof(GameObject), files, uScriptCustomEvent.SendGroup.All);
-        Steps(60);
 
         GameObject content;
         GameObject dialog = OpenLoadDialog(out content);
-        GameObject menuObject = new GameObject("LevelMenu");
-        menuObject.SetActive(false);
-        LevelMenuSystem_Component menu = menuObject.AddComponent<LevelMenuSystem_Component>();
-        menu.EventListener = dialog;
-        menu.Speed1Cost = 100;
-        menu.SpeedButton = new GameObject("BuySpeed");
-        ButtonSignal_Component signal = menu.SpeedButton.AddComponent<ButtonSignal_Component>();
-        signal.Button = menu.SpeedButton;
-        signal.SignalName = "UpgradeSpeed";
-        signal.SignalTarget = menuObject;
-        menuObject.SetActive(true);
-        Steps(2);
+        LevelMenuSystem_Component menu = FlightTests.OpenUpgradeMenu(dialog);
         UICamera.SendClick(menu.SpeedButton);
         Steps(2);
         Assert.Equal(150, data.GetInt("Coins", "Default", Persistent, 0));
@@ -421,10 +384,11 @@ public class VoxelTests
         Press(dialog.GetComponent<FileDialogLoad_Component>().ButtonLoad);
         Steps(30);
         string loaded = ModelPlaces();
-        uScript_ReceiveSignal.Send(craft, "LaunchHovercraft");
+        UICamera.SendClick(tapToStart);
         Steps(200);
 
-        Assert.Equal(50, data.GetInt("Coins", "Default", Persistent, 0));
+        // Speed1 costs 10.
+        Assert.Equal(140, data.GetInt("Coins", "Default", Persistent, 0));
         Assert.Equal("Racer", data.GetString("LastLoadedModel", "GameplayCounts", Persistent, ""));
         Assert.Equal(placed, loaded);
         Assert.True(craft.transform.position.z > 45f, "flown z " + craft.transform.position.z);
