@@ -55,9 +55,14 @@ namespace UnityEngine
         {
             get
             {
-                if (!m_ActiveSelf || m_Destroyed) return false;
-                Transform p = m_Transform.m_Parent;
-                return (object)p == null || p.gameObject.activeInHierarchy;
+                // up the parents in a loop (a deep hierarchy is walked often)
+                for (GameObject g = this; ; )
+                {
+                    if (!g.m_ActiveSelf || g.m_Destroyed) return false;
+                    Transform p = g.m_Transform.m_Parent;
+                    if ((object)p == null) return true;
+                    g = p.m_GameObject;
+                }
             }
         }
         public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
@@ -232,9 +237,10 @@ namespace UnityEngine
 
         public Component GetComponentInParent(Type type)
         {
+            bool active = false; // once an object is active in the hierarchy, so are its parents
             for (Transform t = m_Transform; (object)t != null; t = t.m_Parent)
             {
-                if (!t.gameObject.activeInHierarchy) continue;
+                if (!active && !(active = t.gameObject.activeInHierarchy)) continue;
                 Component c = t.gameObject.GetComponent(type);
                 if ((object)c != null) return c;
             }

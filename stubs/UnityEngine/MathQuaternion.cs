@@ -259,31 +259,37 @@ namespace UnityEngine
 
         public Matrix4x4 transpose
         {
-            get { Matrix4x4 t = new Matrix4x4(); for (int r = 0; r < 4; r++) for (int c = 0; c < 4; c++) t[r, c] = this[c, r]; return t; }
+            get
+            {
+                Matrix4x4 t;
+                t.m00 = m00; t.m01 = m10; t.m02 = m20; t.m03 = m30; t.m10 = m01; t.m11 = m11; t.m12 = m21; t.m13 = m31;
+                t.m20 = m02; t.m21 = m12; t.m22 = m22; t.m23 = m32; t.m30 = m03; t.m31 = m13; t.m32 = m23; t.m33 = m33;
+                return t;
+            }
         }
         public Matrix4x4 inverse { get { return Inverse(this); } }
         public static Matrix4x4 Inverse(Matrix4x4 m)
         {
-            // Gauss-Jordan with partial pivoting.
-            double[,] a = new double[4, 8];
-            for (int r = 0; r < 4; r++) { for (int c = 0; c < 4; c++) a[r, c] = m[r, c]; a[r, r + 4] = 1; }
+            // Gauss-Jordan with partial pivoting; a[r * 8 + c] is row r, column c of [m | I] (on the stack: no garbage).
+            Span<double> a = stackalloc double[32];
+            for (int r = 0; r < 4; r++) { for (int c = 0; c < 4; c++) a[r * 8 + c] = m[r, c]; a[r * 8 + r + 4] = 1; }
             for (int c = 0; c < 4; c++)
             {
                 int p = c;
-                for (int r = c + 1; r < 4; r++) if (Math.Abs(a[r, c]) > Math.Abs(a[p, c])) p = r;
-                if (Math.Abs(a[p, c]) < 1e-12) return zero;
-                if (p != c) for (int k = 0; k < 8; k++) { double t = a[c, k]; a[c, k] = a[p, k]; a[p, k] = t; }
-                double d = a[c, c];
-                for (int k = 0; k < 8; k++) a[c, k] /= d;
+                for (int r = c + 1; r < 4; r++) if (Math.Abs(a[r * 8 + c]) > Math.Abs(a[p * 8 + c])) p = r;
+                if (Math.Abs(a[p * 8 + c]) < 1e-12) return zero;
+                if (p != c) for (int k = 0; k < 8; k++) { double t = a[c * 8 + k]; a[c * 8 + k] = a[p * 8 + k]; a[p * 8 + k] = t; }
+                double d = a[c * 8 + c];
+                for (int k = 0; k < 8; k++) a[c * 8 + k] /= d;
                 for (int r = 0; r < 4; r++)
                 {
-                    if (r == c || a[r, c] == 0) continue;
-                    double f = a[r, c];
-                    for (int k = 0; k < 8; k++) a[r, k] -= f * a[c, k];
+                    if (r == c || a[r * 8 + c] == 0) continue;
+                    double f = a[r * 8 + c];
+                    for (int k = 0; k < 8; k++) a[r * 8 + k] -= f * a[c * 8 + k];
                 }
             }
             Matrix4x4 res = new Matrix4x4();
-            for (int r = 0; r < 4; r++) for (int c = 0; c < 4; c++) res[r, c] = (float)a[r, c + 4];
+            for (int r = 0; r < 4; r++) for (int c = 0; c < 4; c++) res[r, c] = (float)a[r * 8 + c + 4];
             return res;
         }
         public float determinant
@@ -319,10 +325,16 @@ namespace UnityEngine
 
         public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
         {
-            Matrix4x4 r = new Matrix4x4();
-            for (int i = 0; i < 4; i++)
-                for (int j = 0; j < 4; j++)
-                    r[i, j] = a[i, 0] * b[0, j] + a[i, 1] * b[1, j] + a[i, 2] * b[2, j] + a[i, 3] * b[3, j];
+            // Written out (row i, column j: the sum over k of a[i, k] * b[k, j], in that order).
+            Matrix4x4 r;
+            r.m00 = a.m00 * b.m00 + a.m01 * b.m10 + a.m02 * b.m20 + a.m03 * b.m30; r.m01 = a.m00 * b.m01 + a.m01 * b.m11 + a.m02 * b.m21 + a.m03 * b.m31;
+            r.m02 = a.m00 * b.m02 + a.m01 * b.m12 + a.m02 * b.m22 + a.m03 * b.m32; r.m03 = a.m00 * b.m03 + a.m01 * b.m13 + a.m02 * b.m23 + a.m03 * b.m33;
+            r.m10 = a.m10 * b.m00 + a.m11 * b.m10 + a.m12 * b.m20 + a.m13 * b.m30; r.m11 = a.m10 * b.m01 + a.m11 * b.m11 + a.m12 * b.m21 + a.m13 * b.m31;
+            r.m12 = a.m10 * b.m02 + a.m11 * b.m12 + a.m12 * b.m22 + a.m13 * b.m32; r.m13 = a.m10 * b.m03 + a.m11 * b.m13 + a.m12 * b.m23 + a.m13 * b.m33;
+            r.m20 = a.m20 * b.m00 + a.m21 * b.m10 + a.m22 * b.m20 + a.m23 * b.m30; r.m21 = a.m20 * b.m01 + a.m21 * b.m11 + a.m22 * b.m21 + a.m23 * b.m31;
+            r.m22 = a.m20 * b.m02 + a.m21 * b.m12 + a.m22 * b.m22 + a.m23 * b.m32; r.m23 = a.m20 * b.m03 + a.m21 * b.m13 + a.m22 * b.m23 + a.m23 * b.m33;
+            r.m30 = a.m30 * b.m00 + a.m31 * b.m10 + a.m32 * b.m20 + a.m33 * b.m30; r.m31 = a.m30 * b.m01 + a.m31 * b.m11 + a.m32 * b.m21 + a.m33 * b.m31;
+            r.m32 = a.m30 * b.m02 + a.m31 * b.m12 + a.m32 * b.m22 + a.m33 * b.m32; r.m33 = a.m30 * b.m03 + a.m31 * b.m13 + a.m32 * b.m23 + a.m33 * b.m33;
             return r;
         }
         public static Vector4 operator *(Matrix4x4 a, Vector4 v)

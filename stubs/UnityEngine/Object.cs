@@ -100,7 +100,7 @@ namespace UnityEngine
         public static Object[] FindObjectsOfType(Type type)
         {
             List<Object> list = new List<Object>();
-            foreach (GameObject go in GameObject.s_All.ToArray())
+            foreach (GameObject go in GameObject.s_All)
             {
                 if (go.m_Destroyed || !go.activeInHierarchy) continue;
                 if (type.IsInstanceOfType(go)) list.Add(go);

@@ -417,17 +417,27 @@ namespace UnityEngine
 
         static void DetectContacts()
         {
-            List<Collider> all = new List<Collider>(Candidates(AllLayers));
+            List<Collider> all = Candidates(AllLayers);
             Dictionary<long, KeyValuePair<Collider, Collider>> now = new Dictionary<long, KeyValuePair<Collider, Collider>>();
-            // Each collider's body (0 for none) and bounds, found once a step.
-            int[] bodies = all.ConvertAll(c => c.attachedRigidbody == null ? 0 : c.attachedRigidbody.GetInstanceID()).ToArray();
-            Bounds[] boxes = all.ConvertAll(c => c.bounds).ToArray();
-            for (int i = 0; i < all.Count; i++)
-                for (int j = i + 1; j < all.Count; j++)
+            // Each collider's body (0 for none) and bounds' corners, found once a step.
+            int n = all.Count;
+            int[] bodies = new int[n];
+            Vector3[] lo = new Vector3[n], hi = new Vector3[n];
+            for (int i = 0; i < n; i++)
+            {
+                Rigidbody body = all[i].attachedRigidbody;
+                bodies[i] = body == null ? 0 : body.GetInstanceID();
+                Bounds box = all[i].bounds;
+                lo[i] = box.min; hi[i] = box.max;
+            }
+            for (int i = 0; i < n; i++)
+                for (int j = i + 1; j < n; j++)
                 {
-                    Collider a = all[i], b = all[j];
                     if (bodies[i] == bodies[j]) continue;
-                    if (!boxes[i].Intersects(boxes[j]) || GetIgnoreCollision(a, b) || ignoredLayers[a.gameObject.layer, b.gameObject.layer]) continue;
+                    // the bounds overlap (Bounds.Intersects, written out)
+                    if (!(lo[i].x <= hi[j].x && hi[i].x >= lo[j].x && lo[i].y <= hi[j].y && hi[i].y >= lo[j].y && lo[i].z <= hi[j].z && hi[i].z >= lo[j].z)) continue;
+                    Collider a = all[i], b = all[j];
+                    if (GetIgnoreCollision(a, b) || ignoredLayers[a.gameObject.layer, b.gameObject.layer]) continue;
                     Vector3 p = b.ClosestPoint(a.bounds.center);
                     if ((a.ClosestPoint(p) - p).sqrMagnitude > 1e-6f) { p = a.ClosestPoint(b.bounds.center); if ((b.ClosestPoint(p) - p).sqrMagnitude > 1e-6f) continue; }
                     long key = PairKey(a, b);
@@ -483,10 +493,20 @@ namespace UnityEngine
         public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore) { ignoredLayers[layer1, layer2] = ignoredLayers[layer2, layer1] = ignore; }
         public static bool GetIgnoreLayerCollision(int layer1, int layer2) { return ignoredLayers[layer1, layer2]; }
 
-        static IEnumerable<Collider> Candidates(int layerMask)
+        // The enabled colliders of active objects on the mask's layers, in FindObjectsOfType's order (objects, then their components).
+        static List<Collider> Candidates(int layerMask)
         {
-            foreach (Collider c in Object.FindObjectsOfType<Collider>())
-                if (c.enabled && c.gameObject.activeInHierarchy && (layerMask & (1 << c.gameObject.layer)) != 0) yield return c;
+            List<Collider> found = new List<Collider>();
+            foreach (GameObject go in GameObject.s_All)
+            {
+                if ((layerMask & (1 << go.layer)) == 0 || go.m_Destroyed || !go.activeInHierarchy) continue;
+                foreach (Component c in go.m_Components)
+                {
+                    Collider collider = c as Collider;
+                    if ((object)collider != null && !collider.m_Destroyed && collider.enabled) found.Add(collider);
+                }
+            }
+            return found;
         }
 
         public static RaycastHit[] RaycastAll(Ray ray) { return RaycastAll(ray.origin, ray.direction, float.PositiveInfinity, DefaultRaycastLayers); }
