@@ -143,6 +143,7 @@ public partial class GameSummarySystem : uScriptLogic
       if ( logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_527.Out == true )
       {
         Relay_In_226( );
+        Relay_In_721( ); // rebuilt: the claimed gift moves the first summary's tutorial on ("Tutorial2")
       }
    }
 

@@ -142,6 +142,7 @@ DailyScreen_previous = DailyScreen;
    {
       logic_uScriptAct_Toggle_Target_59 = new GameObject[] { ModelDisplay }; // rebuilt
       logic_uScriptAct_Toggle_uScriptAct_Toggle_59.TurnOn(logic_uScriptAct_Toggle_Target_59, logic_uScriptAct_Toggle_IgnoreChildren_59);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_59.Out) Relay_In_361(); // rebuilt: the opened prize counts a win ("WinOpen") -> 484 -> 730 ("Tutorial3")
    }
 
    void Relay_OnReceiveSignal_63()

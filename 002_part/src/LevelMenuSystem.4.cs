@@ -12,7 +12,8 @@ using UnityEngine;
 /// 1110) clears the slots (196, 197, 201, 203), shows the max button at level 6 (204, 205, 208,
 /// 209) and the slots reached (233, 269, 298, 324 and the slot toggles, each on showing the one
 /// below). A buy signal (162, 176, 182, 188) below the top takes the next level's cost (exposed
-/// XnCost) when the coins cover it (1150 to 1154) and saves the level. Levels run 0 to 6.
+/// XnCost) when the coins cover it (1150 to 1154) and saves the level. Levels run 0 to 6. The
+/// balance shows as the menu opens (374 -> 1182 -> 1180 -> 1181) and on each change (377).
 /// Guessed: which node does what of those the pieces only declare or subscribe, and the added nodes
 /// from 1100 on (their numbers are lost). Switches 26, 52, 63, 79, toggles 110 and 404, the
 /// custom event 406 and node 0's target are subscribed or declared, but what they were wired to
@@ -122,6 +123,7 @@ public partial class LevelMenuSystem : uScriptLogic
       logic_uScriptCon_CompareString_uScriptCon_CompareString_1172.SetParent(g);
       logic_uScriptAct_SetString_uScriptAct_SetString_1173.SetParent(g);
       logic_uScriptAct_IntToString_uScriptAct_IntToString_1180.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1182.SetParent(g);
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_1181.SetParent(g);
    }
 
@@ -583,6 +585,7 @@ public partial class LevelMenuSystem : uScriptLogic
    private void Relay_uScriptEnable_374()
    {
       Relay_In_1100();
+      Relay_In_1182();
    }
 
    private void Relay_uScriptDisable_374()
@@ -1914,11 +1917,23 @@ public partial class LevelMenuSystem : uScriptLogic
    }
 
    /// <summary>
-   /// The coin balance (the listener's key, set on the menu's object) shows on CoinDisplay.
+   /// The coin balance shows on CoinDisplay: read as the menu opens (374 -> 1182, as BankSystem's
+   /// enable 17 -> 23 shows its label) and on each change (the listener's key, set on the menu's object).
    /// </summary>
    private void Relay_ModificationEvent_377()
    {
+      local_Coins_System_Int32 = event_UnityEngine_GameObject_CurrentValue_377;
       Relay_In_1180();
+   }
+
+   private void Relay_In_1182()
+   {
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1182.In(logic_uScriptAct_GetPersistentDataInt_keyName_1182, logic_uScriptAct_GetPersistentDataInt_collection_1182, logic_uScriptAct_GetPersistentDataInt_type_1182, logic_uScriptAct_GetPersistentDataInt_defaultValue_1182, out logic_uScriptAct_GetPersistentDataInt_valueData_1182);
+      local_Coins_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_1182;
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1182.Out)
+      {
+         Relay_In_1180();
+      }
    }
 
    private void Relay_EqualToTargetEvent_377()
@@ -1935,7 +1950,7 @@ public partial class LevelMenuSystem : uScriptLogic
 
    private void Relay_In_1180()
    {
-      logic_uScriptAct_IntToString_Target_1180 = event_UnityEngine_GameObject_CurrentValue_377;
+      logic_uScriptAct_IntToString_Target_1180 = local_Coins_System_Int32;
       logic_uScriptAct_IntToString_uScriptAct_IntToString_1180.In(logic_uScriptAct_IntToString_Target_1180, logic_uScriptAct_IntToString_StandardFormat_1180, logic_uScriptAct_IntToString_CustomFormat_1180, logic_uScriptAct_IntToString_CustomCulture_1180, out logic_uScriptAct_IntToString_Result_1180);
       local_CoinsText_System_String = logic_uScriptAct_IntToString_Result_1180;
       if (logic_uScriptAct_IntToString_uScriptAct_IntToString_1180.Out)

@@ -503,4 +503,10 @@ public partial class LevelMenuSystem : uScriptLogic
    private string logic_uScriptAct_NGUI_Set_LabelValue_targetValue_1181 = "";
    private object[] logic_uScriptAct_NGUI_Set_LabelValue_debugValues_1181 = new object[0];
    private UnityEngine.Object[] logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_1181 = new UnityEngine.Object[0];
+   private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1182 = new uScriptAct_GetPersistentDataInt();
+   private string logic_uScriptAct_GetPersistentDataInt_keyName_1182 = "Coins";
+   private string logic_uScriptAct_GetPersistentDataInt_collection_1182 = "Default";
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_1182 = PersistentData.DataType.Persistent;
+   private int logic_uScriptAct_GetPersistentDataInt_defaultValue_1182 = 0;
+   private int logic_uScriptAct_GetPersistentDataInt_valueData_1182 = 0;
 }

@@ -1214,6 +1214,8 @@ public class FlightTests
         menuObject.SetActive(false);
         LevelMenuSystem_Component menu = menuObject.AddComponent<LevelMenuSystem_Component>();
         menu.EventListener = listener;
+        menu.CoinDisplay = new GameObject("Coins");
+        menu.CoinDisplay.AddComponent<UILabel>();
         foreach (string line in new[] { "Speed", "Handling", "Durability", "Fuel" })
         {
             GameObject buy = new GameObject("Buy" + line);
@@ -1322,6 +1324,7 @@ public class FlightTests
     }
 
     GameObject modelIO, modelInput, modelWorld, addButton, buildButton, playButton, summaryPanel, summaryClose;
+    GameSummarySystem_Component summarySystem;
 
     static GameObject Button(string signal, GameObject target, GameObject param = null, GameObject parent = null)
     {
@@ -1340,9 +1343,10 @@ public class FlightTests
     // path), with ModellingInput and its add button; CoreUI with its camera transition and its gameplay recall
     // listener (the craft's event root), the build and play buttons, each naming the menu as
     // CoreUI's callback; MainMenu's voxel manager (the play part's file manager) and menu root; the
-    // score system, which opens the run summary at a run's end; the summary, with a button that
-    // closes it (its play button stays hidden through the first summary's gift tutorial); and a wall
-    // across the track.
+    // score system with its gameplay HUD, which opens the closed run summary at a run's end; the
+    // summary, with a button that closes it, its Play button (which closes it too), the first
+    // summary's tutorial pointers, the free gift (its claim and tap buttons) and the prize's button;
+    // and a wall across the track.
     void MenuScene(GameObject scene)
     {
         GameObject manager = GameObject.Find("Modeling Voxel Manager");
@@ -1395,20 +1399,41 @@ public class FlightTests
         summary.SetActive(false);
         summaryPanel = new GameObject("Summary Panel");
         summaryPanel.transform.parent = summary.transform;
+        summaryPanel.SetActive(false);
         MenuHandler_Component menu = summary.AddComponent<MenuHandler_Component>();
         menu.MenuPanel = summaryPanel;
         menu.SignalOnClose = summary;
-        GameSummarySystem_Component summarySystem = summary.AddComponent<GameSummarySystem_Component>();
+        summarySystem = summary.AddComponent<GameSummarySystem_Component>();
         summarySystem.ResetSceneListener = coreUI;
         summarySystem.MainMenuRoot = scene;
         summarySystem.GameFileUpSellIterator = new GameObject("UpSell Iterator");
+        summarySystem.GameFilePrizeIterator = new GameObject("Prize Iterator");
         summaryClose = Button("MenuClose", summary, null, summaryPanel);
+        summarySystem.ButtonPlay = Button("MenuClose", summary, null, summaryPanel);
+        summarySystem.ReplayButton = new GameObject("Replay");
+        summarySystem.ButtonLeader = new GameObject("Leaderboard");
+        summarySystem.PointerGift = new GameObject("Pointer Gift");
+        summarySystem.PointerGift.SetActive(false);
+        summarySystem.PointerWin = new GameObject("Pointer Win");
+        summarySystem.PointerWin.SetActive(false);
+        summarySystem.ModelCost = 50;
+        summarySystem.FreeCoinGift = new GameObject("Free Gift");
+        summarySystem.FreeCoinGift.transform.parent = summaryPanel.transform;
+        summarySystem.FreeCoinGift.SetActive(false);
+        summarySystem.FreeButton = Button("FreeGift", summary, null, summarySystem.FreeCoinGift);
+        summarySystem.GiftDisplay = Button("GiftTap", summary, null, summarySystem.FreeCoinGift);
+        summarySystem.GiftDisplay.SetActive(false);
+        summarySystem.WinModel = new GameObject("Win Model");
+        summarySystem.WinModel.transform.parent = summaryPanel.transform;
+        summarySystem.WinModel.SetActive(false);
+        summarySystem.WinButton = Button("WinModel", summary, null, summarySystem.WinModel);
         summary.SetActive(true);
         GameObject score = new GameObject("ScoreSystem");
         score.SetActive(false);
         ScoreSystem_Component scoring = score.AddComponent<ScoreSystem_Component>();
         scoring.GameplayEventRoot = root;
         scoring.WrapUp = summary;
+        scoring.GameplayHUD = new GameObject("Gameplay HUD");
         score.SetActive(true);
         GameObject wall = new GameObject("Wall");
         wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
@@ -1472,13 +1497,9 @@ public class FlightTests
         Assert.True(body.position.z > 10f, "flown z " + body.position.z);
     }
 
-    // A run of a saved two-voxel model ends at the wall; the score system opens the run summary, the
-    // player closes it, and the closed summary resets the scene (GameSummarySystem 191 -> 540,
-    // "ResetScene" to CoreUI): MainMenu reloads the last model, whose voxels the voxel manager
-    // recalls from the debris and attaches to the craft, which is back at its start place; the next
-    // run flies and crashes again.
-    [Fact]
-    public void AfterACrashClosingTheSummaryBringsTheModelBackForTheNextRun()
+    // From the start into the menu's scene, a saved two-voxel model loaded on the craft; the custom
+    // events its event root hears.
+    System.Collections.Generic.List<string> StartWithDuo()
     {
         StartDaily(more: MenuScene);
         byte[] voxels = new byte[56];
@@ -1486,14 +1507,28 @@ public class FlightTests
         PersistentData.Instance.SetString("ModelData", "Duo", PersistentData.DataType.Persistent, System.Convert.ToBase64String(voxels));
         LoadThroughDialog("Duo");
         EngineLoop.Step(300);
-        GameObject model = body.GetComponent<HoverCraft_Component>().ModelObject;
-        string places = Places(model);
         System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
         root.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+        return events;
+    }
+
+    // A run of a saved two-voxel model ends at the wall; the score system opens the closed run
+    // summary (MenuOpen 272, its gameplay HUD active), the player closes it, and the closed summary
+    // resets the scene (GameSummarySystem 191 -> 540, "ResetScene" to CoreUI): MainMenu reloads the
+    // last model, whose voxels the voxel manager recalls from the debris and attaches to the craft,
+    // which is back at its start place; the next run flies and crashes again.
+    [Fact]
+    public void AfterACrashClosingTheSummaryBringsTheModelBackForTheNextRun()
+    {
+        System.Collections.Generic.List<string> events = StartWithDuo();
+        GameObject model = body.GetComponent<HoverCraft_Component>().ModelObject;
+        string places = Places(model);
+        bool closedBefore = !summaryPanel.activeSelf;
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(900);
         Assert.Contains("GameOver", events);
         Assert.Equal(0, model.transform.childCount);
+        Assert.True(closedBefore);
         Assert.True(summaryPanel.activeSelf);
 
         UICamera.SendClick(summaryClose);
@@ -1508,6 +1543,43 @@ public class FlightTests
 
         Assert.Contains("HoverStart", events);
         Assert.Contains("GameOver", events);
+    }
+
+    // The first run's summary (GiftTimeIndex 0) hides Play and points at the free gift. Three minutes
+    // on (the gift's time moved to now) the player claims the gift ("FreeGift", 527 -> 721
+    // "Tutorial2": the pointer moves to the prize), taps it ("GiftTap": the prize's button shows) and
+    // opens the prize it paid for (the scene's prize costs the least gift; 59 -> 361 "WinOpen" ->
+    // 484 -> 730 "Tutorial3"), and Play comes back (744 -> 742). Play closes the summary, the tap to
+    // start flies the next run, and that run's summary shows Play.
+    [Fact]
+    public void TheFirstSummarysGiftTutorialGivesPlayBackForThisAndLaterRuns()
+    {
+        System.Collections.Generic.List<string> events = StartWithDuo();
+        GameSummarySystem_Component summary = summarySystem;
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(900);
+        bool tutorial = summaryPanel.activeSelf && !summary.ButtonPlay.activeSelf && summary.PointerGift.activeSelf;
+        PersistentData.Instance.SetLong("FreeGiftTime", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.ToBinary());
+        EngineLoop.Step(2);
+        UICamera.SendClick(summary.FreeButton);
+        EngineLoop.Step(30);
+        bool pointed = summary.PointerWin.activeSelf && !summary.PointerGift.activeSelf;
+        UICamera.SendClick(summary.GiftDisplay);
+        EngineLoop.Step(2);
+        UICamera.SendClick(summary.WinButton);
+        EngineLoop.Step(60);
+        bool play = summary.ButtonPlay.activeSelf && !summary.PointerWin.activeSelf;
+        UICamera.SendClick(summary.ButtonPlay);
+        EngineLoop.Step(300);
+        events.Clear();
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(900);
+
+        Assert.True(tutorial);
+        Assert.True(pointed);
+        Assert.True(play);
+        Assert.Equal(new[] { "HoverStart", "GameOver" }, events.Where(e => e == "HoverStart" || e == "GameOver").ToArray());
+        Assert.True(summaryPanel.activeSelf && summary.ButtonPlay.activeSelf);
     }
 
     // The daily's ghost flies the shipped race: launched with the craft, it flies forward beside it on

@@ -67,4 +67,18 @@ public class UpgradeMenuTests
         Assert.True(slots[5].activeSelf);
         Assert.True(menu.SpeedButtonMax.activeSelf);
     }
+
+    // The balance saved at one start shows as the upgrade menu opens at the next, before any purchase.
+    [Fact]
+    public void TheMenuOpenedAtANewStartShowsTheSavedBalance()
+    {
+        StartTests.FreshData();
+        System.Collections.Generic.List<string> heard;
+        StartTests.StartIntoMainMenu((root, spawner) => { }, out heard);
+        PersistentData.Instance.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 250);
+        Application.Quit();
+        StartTests.StartIntoMainMenu((root, spawner) => { }, out heard);
+
+        Assert.Equal("250", FlightTests.OpenUpgradeMenu().CoinDisplay.GetComponent<UILabel>().text);
+    }
 }
