@@ -14,8 +14,9 @@ using UnityEngine;
 // track, 177) the ghost crashes ("GhostCrash" + 1, its effects) and a player still flying has won
 // (343 -> DailyWon). The session's opening with a ghost launches the ghost craft (70), and
 // DailySummary's "GhostActiveRestart" after a lost daily hands the kept run on again (71 -> 335).
+// Each craft is told its start place ("SetStartOrigin", 74, 75) for its own reset on RecallAllVoxels.
 // Guesses: the node types behind the lost relays and their order; the numbers
-// of the nodes no surviving piece names (1, 3, 4, 8, 9, 60, 61, 64-73, 113); the
+// of the nodes no surviving piece names (1, 3, 4, 8, 9, 60, 61, 64-75, 113); the
 // run's length kept in its own collection under "GhostTimeDuration"; which start position each
 // craft takes (ghost left, craft right; a recording run in the centre when
 // HovercraftRecordingPosition); the two 0.1 s delays; 253 reading GhostActiveKey ("DailyActive", the
@@ -29,6 +30,7 @@ public partial class HovercraftGhostManager
    System.String local_SetLaunchDelay_System_String = "SetLaunchDelay";
    System.String local_Launch_System_String = "LaunchHovercraft"; // added: the ghost craft's launch (HoverCraft 481)
    System.String local_GhostActiveRestart_System_String = "GhostActiveRestart"; // added: DailySummary 191/195
+   System.String local_SetStartOrigin_System_String = "SetStartOrigin"; // added: HoverCraft 706
    bool event_System_Boolean_EventData_71;
    Vector3 local_Position_UnityEngine_Vector3;
    Quaternion local_Rotation_UnityEngine_Quaternion;
@@ -75,11 +77,13 @@ public partial class HovercraftGhostManager
    uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_70 = new uScriptAct_SendSignal(); // added
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_72 = new uScriptCon_CompareString(); // added
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73 = new uScriptCon_CompareBool(); // added
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_74 = new uScriptAct_SendSignalGameObject(); // added
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_75 = new uScriptAct_SendSignalGameObject(); // added
    uScriptAct_SetGameObjectPositionRotation logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69 = new uScriptAct_SetGameObjectPositionRotation();
 
    void SetParentRebuilt(GameObject g)
    {
-      foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptCon_CompareString_uScriptCon_CompareString_3, logic_uScriptCon_CompareString_uScriptCon_CompareString_4, logic_uScriptCon_CompareString_uScriptCon_CompareString_8, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9, logic_uScriptAct_SetBool_uScriptAct_SetBool_62, logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_92, logic_uScriptAct_AccessListString_uScriptAct_AccessListString_93, logic_uScriptAct_LoadMesh_uScriptAct_LoadMesh_112, logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_113, logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_151, logic_uScriptAct_Delay_uScriptAct_Delay_154, logic_uScriptAct_Delay_uScriptAct_Delay_162, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170, logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_188, logic_uScriptAct_Delay_uScriptAct_Delay_242, logic_uScriptAct_Delay_uScriptAct_Delay_252, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_251, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_253, logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254, logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_255, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65, logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_66, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_67, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69, logic_uScriptAct_SendSignal_uScriptAct_SendSignal_70, logic_uScriptCon_CompareString_uScriptCon_CompareString_72, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73 })
+      foreach (uScriptLogic node in new uScriptLogic[] { logic_uScriptCon_CompareString_uScriptCon_CompareString_3, logic_uScriptCon_CompareString_uScriptCon_CompareString_4, logic_uScriptCon_CompareString_uScriptCon_CompareString_8, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9, logic_uScriptAct_SetBool_uScriptAct_SetBool_62, logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_92, logic_uScriptAct_AccessListString_uScriptAct_AccessListString_93, logic_uScriptAct_LoadMesh_uScriptAct_LoadMesh_112, logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_113, logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_151, logic_uScriptAct_Delay_uScriptAct_Delay_154, logic_uScriptAct_Delay_uScriptAct_Delay_162, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170, logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_188, logic_uScriptAct_Delay_uScriptAct_Delay_242, logic_uScriptAct_Delay_uScriptAct_Delay_252, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_245, logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_251, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_253, logic_uScriptAct_Passthrough_uScriptAct_Passthrough_254, logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_255, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65, logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_66, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_67, logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_69, logic_uScriptAct_SendSignal_uScriptAct_SendSignal_70, logic_uScriptCon_CompareString_uScriptCon_CompareString_72, logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73, logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_74, logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_75 })
          node.SetParent(g);
    }
 
@@ -200,7 +204,15 @@ public partial class HovercraftGhostManager
    void Relay_In_61()
    {
       logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61.In(HovercraftGhost, local_Position_UnityEngine_Vector3, local_Rotation_UnityEngine_Quaternion, Space.World);
-      if (logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61.Out) Relay_In_64();
+      if (logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_61.Out) Relay_SendSignal_74();
+   }
+
+   // added: each craft keeps its start place for its reset (HoverCraft 706 -> 713 -> 710; the reset
+   // on RecallAllVoxels, 335 -> 330 -> 514, puts it there).
+   void Relay_SendSignal_74()
+   {
+      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_74.SendSignal(HovercraftGhost, local_SetStartOrigin_System_String, StartPositionLeft);
+      if (logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_74.Out) Relay_In_64();
    }
 
    void Relay_In_64()
@@ -213,7 +225,13 @@ public partial class HovercraftGhostManager
    {
       if (Hovercraft_previous != Hovercraft || !m_RegisteredForEvents) Hovercraft_previous = Hovercraft;
       logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65.In(Hovercraft, local_Position_UnityEngine_Vector3, local_Rotation_UnityEngine_Quaternion, Space.World);
-      if (logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65.Out) Relay_SendSignal_66();
+      if (logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_65.Out) Relay_SendSignal_75();
+   }
+
+   void Relay_SendSignal_75()
+   {
+      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_75.SendSignal(Hovercraft, local_SetStartOrigin_System_String, StartPositionRight);
+      if (logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_75.Out) Relay_SendSignal_66();
    }
 
    void Relay_SendSignal_66()

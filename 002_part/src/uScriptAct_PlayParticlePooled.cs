@@ -10,7 +10,9 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
 {
     public uScriptAct_PlayParticlePooled() { }
 
-    // Out is raised on the In/Stop call; Finished once the instance has stopped and gone back to the pool.
+    // Out is raised on the In call (the play); Finished once the played instance is over and gone back to
+    // the pool. A Stop sends the instance back early and raises neither: the graphs wire a play's
+    // follow-ons to them (the ghost's crash effects), and a reset's stops must not run them.
     private bool m_Out = false;
     private bool m_Finished = false;
     private ParticleSystem m_Instance = null;
@@ -52,12 +54,13 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
 
     public void Stop(GameObject effectObject, Vector3 position, bool worldSpace, Transform parent, bool singleInstance, out GameObject effectInstanceObject)
     {
-        m_Out = true;
+        m_Out = false;
         effectInstanceObject = m_Instance != null ? m_Instance.gameObject : null;
         if (m_Instance != null)
         {
             Release();
         }
+        m_Finished = false;
     }
 
     /// <summary>Called by the graph each frame while driven; returns false once nothing is left to report.</summary>
@@ -66,7 +69,7 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
         effectInstanceObject = m_Instance != null ? m_Instance.gameObject : null;
         if (m_Out)
         {
-            // The call itself raised Out (and Finished, when it stopped an instance).
+            // The play itself raised Out (and Finished, when it stopped an earlier instance).
             m_Out = false;
             m_Finished = false;
             return true;

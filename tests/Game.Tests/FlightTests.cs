@@ -1510,17 +1510,20 @@ public class FlightTests
         Assert.Contains("GameOver", events);
     }
 
-    // The daily's ghost flies the shipped race: launched with the craft, it flies forward beside it on
+    // The daily's ghost flies the shipped race: in the menu's scene, where CoreUI's reset at the start
+    // reaches the ghost manager (its stops play none of the crash's effects) and the craft (back at the
+    // start place the manager gave it), it is launched with the craft and flies forward beside it on
     // the path of the race's recorder, a craft that started as the ghost does and was 2.2 to the left
     // and 118.6 ahead at the race's end (14.15 s, when it hit a wall); at its time's end the ghost
-    // crashes out of sight.
+    // crashes out of sight. The scene's wall is taken out of the craft's lane.
     [Fact]
     public void TheDailyGhostFliesTheShippedRaceForwardBesideTheCraftUntilItsTimeEnds()
     {
-        StartDaily();
+        StartDaily(more: MenuScene);
+        GameObject.Find("Wall").SetActive(false);
         LoadThroughDialog("Rogue");
         EngineLoop.Step(300);
-        Vector3 start = ghost.position;
+        Vector3 start = ghost.position, craftStart = body.position;
 
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(849);
@@ -1529,6 +1532,7 @@ public class FlightTests
         bool shown = manager.HovercraftGhostModel.activeSelf;
         EngineLoop.Step(60);
 
+        Assert.Equal(new Vector2(-4f, 4f), new Vector2(start.x, craftStart.x));
         Assert.InRange(raced.z - start.z, 117.6f, 119.6f);
         Assert.InRange(raced.x - start.x, -2.5f, -1.9f);
         Assert.InRange(raced.z - beside, -2f, 2f);
@@ -1537,12 +1541,13 @@ public class FlightTests
     }
 
     // After a lost daily the retry is lined up: the daily's screen has the ghost manager hand the race
-    // on again and the ghost and the craft go back to their start places; the player loads the model
-    // again and taps, and the ghost races again from the start line as in its first run.
+    // on again and the ghost and the craft go back to their start places, where the closed summary's
+    // reset (CoreUI's recall) keeps them as MainMenu reloads the model; the player taps, and the ghost
+    // races again from the start line as in its first run.
     [Fact]
     public void AfterALostDailyTheRetryPutsTheGhostAndTheCraftBackAtTheStartAndRacesAgain()
     {
-        StartDaily();
+        StartDaily(more: MenuScene);
         LoadTinyBeforeAWall();
         EngineLoop.Step(300);
         UICamera.SendClick(tapToStart);
@@ -1550,8 +1555,9 @@ public class FlightTests
         Vector3 lostGhost = ghost.position, lostCraft = body.position;
 
         OpenDailySummary();
+        UICamera.SendClick(summaryClose);
+        EngineLoop.Step(300);
         Vector3 ghostBack = ghost.position, craftBack = body.position;
-        LoadThroughDialog("Tiny");
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(180);
 
