@@ -282,8 +282,8 @@ public class FlightTests
     Rigidbody ghost, body;
     GameObject root, files, tapToStart;
 
-    // The start as the player does it, into the menu's scene holding the daily's scene as the
-    // scene would, with its play part (PlayScene). more adds to the scene.
+    // The start as the player does it, into the menu's scene (MenuScene) holding the daily's scene
+    // as the scene would, with its play part (PlayScene). more adds to the scene.
     void StartDaily(bool fresh = true, System.Action<GameObject> more = null)
     {
         if (fresh) Fresh();
@@ -292,6 +292,7 @@ public class FlightTests
         {
             manager = DailyScene(out ghost, out body, out root);
             files = PlayScene(scene, body.gameObject, out tapToStart);
+            MenuScene(scene);
             if (more != null) more(scene);
         }, out heard);
     }
@@ -371,19 +372,6 @@ public class FlightTests
         return summary;
     }
 
-    // A one-voxel model the player saved before ("ModelData" as VoxelManagementIO saves it: a voxel's
-    // colour, then its place), loaded on the craft, and a wall ahead in the craft's lane.
-    void LoadTinyBeforeAWall()
-    {
-        byte[] voxel = new byte[28];
-        System.Buffer.BlockCopy(new[] { 1f, 1f, 1f, 1f, 0f, 0f, 0f }, 0, voxel, 0, 28);
-        PersistentData.Instance.SetString("ModelData", "Tiny", PersistentData.DataType.Persistent, System.Convert.ToBase64String(voxel));
-        GameObject wall = new GameObject("Wall");
-        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
-        wall.transform.position = new Vector3(4f, 3f, 30f);
-        LoadThroughDialog("Tiny");
-    }
-
     // A fresh start has no daily reset time yet: as the craft starts loading the picked model (the
     // shipped game model) the daily becomes active and available, before the model's speed reads it.
     [Fact]
@@ -399,18 +387,22 @@ public class FlightTests
     }
 
     // The daily: the shipped race flies as the ghost beside the craft, placed and timed by the ghost
-    // manager; a craft still flying when the race's shipped time is over has won, and the daily
-    // screen pays the elite reward and ends the daily until its reset time, a day on.
+    // manager. In the menu's scene CoreUI's reset at the start reaches the ghost manager (its stops
+    // play none of the crash's effects) and the craft (back at the start place the manager gave it);
+    // the ghost is launched with the craft and flies forward beside it on the path of the race's
+    // recorder, a craft that started as the ghost does, steered right then left, and was 2.2 to the
+    // left and 118.6 ahead at the race's end (14.15 s, when it hit a wall). A craft still flying then
+    // has won: the ghost crashes out of sight. The craft, a saved two-voxel model (the shipped one
+    // keeps its rear past a hit and flies on), ends its run at a wall further on; the daily screen
+    // pays the elite reward and ends the daily until its reset time, a day on, so the next run, from
+    // the start after the closed summary, has no ghost race.
     [Fact]
-    public void TheShippedRaceFliesAsTheDailyGhostAndOutlastingItWinsTheDaily()
+    public void TheDailyGhostFliesTheShippedRaceForwardBesideTheCraftAndOutlastingItWinsTheDaily()
     {
-        StartDaily();
-        LoadThroughDialog("Rogue");
-        EngineLoop.Step(300);
+        StartWithModelBeforeAWall("Duo", 2, 150f);
         Assert.Equal("DailyRace1", manager.DataCollection);
         Assert.Same(Resources.Load<Mesh>("Ghosts/Phantom"), manager.HovercraftGhostModel.GetComponent<MeshFilter>().sharedMesh);
-        Assert.InRange(ghost.position.x, -4.2f, -3.8f);
-        Assert.InRange(body.position.x, 3.8f, 4.2f);
+        Vector3 start = ghost.position, craftStart = body.position;
 
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(210);
@@ -420,49 +412,75 @@ public class FlightTests
         float steeredRight = ghost.position.x;
         EngineLoop.Step(180);
         float steeredLeft = ghost.position.x;
-        EngineLoop.Step(470);
+        EngineLoop.Step(459);
+        Vector3 raced = ghost.position;
+        float beside = body.position.z;
+        bool shown = manager.HovercraftGhostModel.activeSelf;
         Assert.False(Daily("DailyWon"));
-        EngineLoop.Step(30);
+        EngineLoop.Step(60);
         Assert.True(Daily("DailyWon"));
+        Assert.False(manager.HovercraftGhostModel.activeSelf);
         Assert.Equal(1, data.GetInt("GhostCrash", "Default", PersistentData.DataType.Persistent, 0));
         Assert.True(manager.GetComponent<AudioSource>().isPlaying);
+        EngineLoop.Step(300);
 
         DailySummary_Component summary = OpenDailySummary();
-        LoadThroughDialog("Rogue");
+        UICamera.SendClick(summaryClose);
+        EngineLoop.Step(300);
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(60);
 
+        Assert.Equal(new Vector2(-4f, 4f), new Vector2(start.x, craftStart.x));
         Assert.True(steeredRight > -2.5f, "ghost x " + steeredRight);
         Assert.True(steeredLeft < -4.5f, "ghost x " + steeredLeft);
+        Assert.InRange(raced.z - start.z, 117.6f, 119.6f);
+        Assert.InRange(raced.x - start.x, -2.5f, -1.9f);
+        Assert.InRange(raced.z - beside, -2f, 2f);
+        Assert.True(shown);
         Assert.True(summary.Win.activeSelf);
         Assert.True(data.GetInt("EliteParts", "Default", PersistentData.DataType.Persistent, 0) > 0);
-        // The won daily waits a day (the shipped DailyResetHours): the next run has no ghost race.
+        // The won daily waits a day (the shipped DailyResetHours).
         Assert.False(Daily("DailyActive"));
         Assert.False(Daily("DailyAvailable"));
         System.TimeSpan wait = System.DateTime.FromBinary(data.GetLong("DailyTime", "Default", PersistentData.DataType.Persistent, 0)) - System.DateTime.UtcNow;
         Assert.InRange(wait.TotalHours, 23.9, 24.0);
         Assert.Equal(0f, data.GetFloat("GhostTimeRemaining", "Default", PersistentData.DataType.Temporary, -1f));
+        Assert.InRange(body.position.z, 0f, 5f);
+        Assert.False(manager.HovercraftGhostModel.activeSelf);
     }
 
     // A craft that crashes before the ghost's race is over has lost: the daily stays active. The
     // craft flies a one-voxel model, which one hit empties; the shipped model, five voxels by seven,
     // keeps its rear past the hit's reach (3), and the stand-in's craft is not stopped by the wall to
-    // be hit again.
+    // be hit again. The retry is lined up: the daily's screen has the ghost manager hand the race on
+    // again and the ghost and the craft go back to their start places, where the closed summary's
+    // reset (CoreUI's recall) keeps them as MainMenu reloads the model; the player taps, and the
+    // ghost races again from the start line as in its first run.
     [Fact]
-    public void LosingTheDailyRaceLeavesTheDailyActive()
+    public void ALostDailyStaysActiveAndTheRetryPutsTheGhostAndTheCraftBackAtTheStartAndRacesAgain()
     {
-        StartDaily();
-        LoadTinyBeforeAWall();
-        EngineLoop.Step(300);
-        System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
-        root.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
-
+        System.Collections.Generic.List<string> events = StartWithModelBeforeAWall("Tiny", 1);
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(900);
-
+        Vector3 lostGhost = ghost.position, lostCraft = body.position;
         Assert.Contains("GameOver", events);
         Assert.False(Daily("DailyWon"));
         Assert.True(Daily("DailyActive"));
+
+        OpenDailySummary();
+        UICamera.SendClick(summaryClose);
+        EngineLoop.Step(300);
+        Vector3 ghostBack = ghost.position, craftBack = body.position;
+        UICamera.SendClick(tapToStart);
+        EngineLoop.Step(180);
+
+        Assert.True(lostGhost.z > 100f && lostCraft.z > 20f, "lost at " + lostGhost + " and " + lostCraft);
+        Assert.Equal(new Vector2(-4f, 0f), new Vector2(ghostBack.x, ghostBack.z));
+        Assert.Equal(new Vector2(4f, 0f), new Vector2(craftBack.x, craftBack.z));
+        // The race again: 18.6 ahead and steered right, as in its first run, the craft flying too.
+        Assert.InRange(ghost.position.z, 17.6f, 19.6f);
+        Assert.InRange(ghost.position.x, -2.6f, -2f);
+        Assert.True(body.position.z > 10f, "craft z " + body.position.z);
     }
 
     // The craft's two voxels, freed by the impact within the model's durability reach, become loose
@@ -1294,8 +1312,8 @@ public class FlightTests
 
         StartDaily(false, scene);
         data = PersistentData.Instance;
-        LoadThroughDialog("Racer");
         EngineLoop.Step(300);
+        LoadThroughDialog("Racer");
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(240);
         float flown = body.position.z;
@@ -1345,8 +1363,7 @@ public class FlightTests
     // CoreUI's callback; MainMenu's voxel manager (the play part's file manager) and menu root; the
     // score system with its gameplay HUD, which opens the closed run summary at a run's end; the
     // summary, with a button that closes it, its Play button (which closes it too), the first
-    // summary's tutorial pointers, the free gift (its claim and tap buttons) and the prize's button;
-    // and a wall across the track.
+    // summary's tutorial pointers, the free gift (its claim and tap buttons) and the prize's button.
     void MenuScene(GameObject scene)
     {
         GameObject manager = GameObject.Find("Modeling Voxel Manager");
@@ -1435,9 +1452,6 @@ public class FlightTests
         scoring.WrapUp = summary;
         scoring.GameplayHUD = new GameObject("Gameplay HUD");
         score.SetActive(true);
-        GameObject wall = new GameObject("Wall");
-        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
-        wall.transform.position = new Vector3(4f, 3f, 60f);
     }
 
     // A tap in the modelling view on a point of the grid, through ModellingInput.
@@ -1466,7 +1480,7 @@ public class FlightTests
     [Fact]
     public void AModelSavedInTheModellingPartIsTheOnePlayFlies()
     {
-        StartDaily(more: MenuScene);
+        StartDaily();
         UICamera.SendClick(buildButton);
         EngineLoop.Step(120);
         UICamera.SendClick(addButton);
@@ -1497,15 +1511,19 @@ public class FlightTests
         Assert.True(body.position.z > 10f, "flown z " + body.position.z);
     }
 
-    // From the start into the menu's scene, a saved two-voxel model loaded on the craft; the custom
-    // events its event root hears.
-    System.Collections.Generic.List<string> StartWithDuo()
+    // From the start into the menu's scene, a model the player saved before ("ModelData" as
+    // VoxelManagementIO saves it: each voxel's colour, then its place; one voxel, or two side by
+    // side) loaded on the craft, with a wall ahead in its lane; the custom events its event root hears.
+    System.Collections.Generic.List<string> StartWithModelBeforeAWall(string name, int voxels, float z = 30f)
     {
-        StartDaily(more: MenuScene);
-        byte[] voxels = new byte[56];
-        System.Buffer.BlockCopy(new[] { 1f, 1f, 1f, 1f, 0f, 0f, 0f, 1f, 1f, 1f, 1f, 1f, 0f, 0f }, 0, voxels, 0, 56);
-        PersistentData.Instance.SetString("ModelData", "Duo", PersistentData.DataType.Persistent, System.Convert.ToBase64String(voxels));
-        LoadThroughDialog("Duo");
+        StartDaily();
+        GameObject wall = new GameObject("Wall");
+        wall.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 1f);
+        wall.transform.position = new Vector3(4f, 3f, z);
+        byte[] bytes = new byte[28 * voxels];
+        System.Buffer.BlockCopy(new[] { 1f, 1f, 1f, 1f, 0f, 0f, 0f, 1f, 1f, 1f, 1f, 1f, 0f, 0f }, 0, bytes, 0, bytes.Length);
+        PersistentData.Instance.SetString("ModelData", name, PersistentData.DataType.Persistent, System.Convert.ToBase64String(bytes));
+        LoadThroughDialog(name);
         EngineLoop.Step(300);
         System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
         root.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
@@ -1520,7 +1538,7 @@ public class FlightTests
     [Fact]
     public void AfterACrashClosingTheSummaryBringsTheModelBackForTheNextRun()
     {
-        System.Collections.Generic.List<string> events = StartWithDuo();
+        System.Collections.Generic.List<string> events = StartWithModelBeforeAWall("Duo", 2);
         GameObject model = body.GetComponent<HoverCraft_Component>().ModelObject;
         string places = Places(model);
         bool closedBefore = !summaryPanel.activeSelf;
@@ -1554,7 +1572,7 @@ public class FlightTests
     [Fact]
     public void TheFirstSummarysGiftTutorialGivesPlayBackForThisAndLaterRuns()
     {
-        System.Collections.Generic.List<string> events = StartWithDuo();
+        System.Collections.Generic.List<string> events = StartWithModelBeforeAWall("Duo", 2);
         GameSummarySystem_Component summary = summarySystem;
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(900);
@@ -1580,65 +1598,5 @@ public class FlightTests
         Assert.True(play);
         Assert.Equal(new[] { "HoverStart", "GameOver" }, events.Where(e => e == "HoverStart" || e == "GameOver").ToArray());
         Assert.True(summaryPanel.activeSelf && summary.ButtonPlay.activeSelf);
-    }
-
-    // The daily's ghost flies the shipped race: in the menu's scene, where CoreUI's reset at the start
-    // reaches the ghost manager (its stops play none of the crash's effects) and the craft (back at the
-    // start place the manager gave it), it is launched with the craft and flies forward beside it on
-    // the path of the race's recorder, a craft that started as the ghost does and was 2.2 to the left
-    // and 118.6 ahead at the race's end (14.15 s, when it hit a wall); at its time's end the ghost
-    // crashes out of sight. The scene's wall is taken out of the craft's lane.
-    [Fact]
-    public void TheDailyGhostFliesTheShippedRaceForwardBesideTheCraftUntilItsTimeEnds()
-    {
-        StartDaily(more: MenuScene);
-        GameObject.Find("Wall").SetActive(false);
-        LoadThroughDialog("Rogue");
-        EngineLoop.Step(300);
-        Vector3 start = ghost.position, craftStart = body.position;
-
-        UICamera.SendClick(tapToStart);
-        EngineLoop.Step(849);
-        Vector3 raced = ghost.position;
-        float beside = body.position.z;
-        bool shown = manager.HovercraftGhostModel.activeSelf;
-        EngineLoop.Step(60);
-
-        Assert.Equal(new Vector2(-4f, 4f), new Vector2(start.x, craftStart.x));
-        Assert.InRange(raced.z - start.z, 117.6f, 119.6f);
-        Assert.InRange(raced.x - start.x, -2.5f, -1.9f);
-        Assert.InRange(raced.z - beside, -2f, 2f);
-        Assert.True(shown);
-        Assert.False(manager.HovercraftGhostModel.activeSelf);
-    }
-
-    // After a lost daily the retry is lined up: the daily's screen has the ghost manager hand the race
-    // on again and the ghost and the craft go back to their start places, where the closed summary's
-    // reset (CoreUI's recall) keeps them as MainMenu reloads the model; the player taps, and the ghost
-    // races again from the start line as in its first run.
-    [Fact]
-    public void AfterALostDailyTheRetryPutsTheGhostAndTheCraftBackAtTheStartAndRacesAgain()
-    {
-        StartDaily(more: MenuScene);
-        LoadTinyBeforeAWall();
-        EngineLoop.Step(300);
-        UICamera.SendClick(tapToStart);
-        EngineLoop.Step(900);
-        Vector3 lostGhost = ghost.position, lostCraft = body.position;
-
-        OpenDailySummary();
-        UICamera.SendClick(summaryClose);
-        EngineLoop.Step(300);
-        Vector3 ghostBack = ghost.position, craftBack = body.position;
-        UICamera.SendClick(tapToStart);
-        EngineLoop.Step(180);
-
-        Assert.True(lostGhost.z > 100f && lostCraft.z > 20f, "lost at " + lostGhost + " and " + lostCraft);
-        Assert.Equal(new Vector2(-4f, 0f), new Vector2(ghostBack.x, ghostBack.z));
-        Assert.Equal(new Vector2(4f, 0f), new Vector2(craftBack.x, craftBack.z));
-        // The race again: 18.6 ahead and steered right, as in its first run, the craft flying too.
-        Assert.InRange(ghost.position.z, 17.6f, 19.6f);
-        Assert.InRange(ghost.position.x, -2.6f, -2f);
-        Assert.True(body.position.z > 10f, "craft z " + body.position.z);
     }
 }
