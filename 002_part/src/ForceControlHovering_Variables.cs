@@ -120,7 +120,7 @@ public partial class ForceControlHovering : uScriptLogic
    PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_type_156 = PersistentData.DataType.Persistent;
    int logic_uScriptAct_GetPersistentDataInt_valueData_156 = (int) 0;
    int logic_uScriptAct_GetPersistentDataInt_valueData_392 = (int) 0;
-   PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_153 = PersistentData.DataType.Temporary;
+   PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_153 = PersistentData.DataType.Persistent;
    string logic_uScriptAct_GetPersistentDataString_valueData_153 = default(string);
    string logic_uScriptAct_GetPersistentDataString_valueData_379 = default(string);
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_39 = new Vector3(0f, 0f, 0f);

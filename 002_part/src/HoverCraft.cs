@@ -692,7 +692,7 @@ public partial class HoverCraft : uScriptLogic
 	/// The model name (597) is read from the runtime (Temporary) store the model loader writes; the speed level
 	/// the upgrade menu saves (599) and the daily flag (757) from the persistent one.
 	/// </summary>
-	private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_597 = PersistentData.DataType.Temporary;
+	private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_597 = PersistentData.DataType.Persistent;
 	/// <summary>
 	/// The read strings start empty. Code that reads them before the persistent data load must
 	/// allow for an empty value.

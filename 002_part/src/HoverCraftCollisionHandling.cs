@@ -384,7 +384,7 @@
         private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_418 = new uScriptAct_GetPersistentDataString( );
         private string logic_uScriptAct_GetPersistentDataString_keyName_418 = "LastLoadedModel";
         private string logic_uScriptAct_GetPersistentDataString_collection_418 = "GameplayCounts";
-        private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_418 = PersistentData.DataType.Temporary;
+        private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_418 = PersistentData.DataType.Persistent;
         private string logic_uScriptAct_GetPersistentDataString_defaultValue_418 = System.String.Empty;
         private string logic_uScriptAct_GetPersistentDataString_valueData_418 = System.String.Empty;
         private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_126 = new uScriptCon_CompareString( );

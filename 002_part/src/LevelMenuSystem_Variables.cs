@@ -319,7 +319,7 @@ public partial class LevelMenuSystem : uScriptLogic
    private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_1100 = new uScriptAct_GetPersistentDataString();
    private string logic_uScriptAct_GetPersistentDataString_keyName_1100 = "LastLoadedModel";
    private string logic_uScriptAct_GetPersistentDataString_collection_1100 = "GameplayCounts";
-   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_1100 = PersistentData.DataType.Temporary;
+   private PersistentData.DataType logic_uScriptAct_GetPersistentDataString_type_1100 = PersistentData.DataType.Persistent;
    private string logic_uScriptAct_GetPersistentDataString_defaultValue_1100 = "";
    private string logic_uScriptAct_GetPersistentDataString_valueData_1100 = "";
    private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_1101 = new uScriptAct_GetPersistentDataBool();

@@ -58,7 +58,7 @@ public class FlightTests
     {
         PersistentData data = PersistentData.Instance;
         data.Load();
-        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
+        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, "Racer");
         data.SetInt("LevelHandling", "Racer", PersistentData.DataType.Persistent, 1);
     }
 
@@ -516,7 +516,7 @@ public class FlightTests
             voxel = voxel ?? rear;
         }
         // The model's durability level 2 gives the impact a reach of 1, enough for the rear voxel.
-        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
+        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, "Racer");
         data.SetInt("LevelDurability", "Racer", PersistentData.DataType.Persistent, 2);
         data.SetFloat("Durability2", "Upgrades", PersistentData.DataType.Temporary, 1f);
         GameObject listener = new GameObject("ImpactListener");
@@ -1265,9 +1265,10 @@ public class FlightTests
     // Levels bought in one start, which then quits, last to the next start, read from the saved
     // data: the craft flies them (speed 5, handling, durability and fuel 6) and the menu shows them
     // and charges the next level only. The player's own model (five voxels by three, two thrusters
-    // at the rear; bought before) loads in the daily's scene with its fuel counter; today's daily
-    // is done, so the run flies the model's own levels. At level 0 the craft reaches z 9 and x 5.4
-    // here, the hit keeps 4 voxels and the two thrusters burn 2.5.
+    // at the rear; bought before) loads in the daily's scene with its fuel counter, and the next
+    // start reloads it as the last loaded model; today's daily is done, so the run flies the
+    // model's own levels. At level 0 the craft reaches z 9 and x 5.4 here, the hit keeps 3 voxels
+    // and the two thrusters burn 2.5.
     [Fact]
     public void LevelsBoughtInOneStartAreShownNotChargedAgainAndFlownAtTheNextStart()
     {
@@ -1313,7 +1314,6 @@ public class FlightTests
         StartDaily(false, scene);
         data = PersistentData.Instance;
         EngineLoop.Step(300);
-        LoadThroughDialog("Racer");
         UICamera.SendClick(tapToStart);
         EngineLoop.Step(240);
         float flown = body.position.z;
@@ -1337,7 +1337,7 @@ public class FlightTests
         Assert.Equal(6, data.GetInt("LevelSpeed", "Racer", Persistent, 0));
         Assert.True(flown > 20f, "flown z " + flown);
         Assert.True(steered > 6.1f, "steered x " + steered);
-        Assert.Equal(9, kept);
+        Assert.Equal(6, kept);
         Assert.Equal(1f, data.GetFloat("FuelBurn", "VoxelCounts", PersistentData.DataType.Temporary, 0f));
     }
 

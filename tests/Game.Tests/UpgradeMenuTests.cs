@@ -13,7 +13,7 @@ public class UpgradeMenuTests
         Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "upgrade-" + Path.GetRandomFileName());
         Directory.CreateDirectory(Application.persistentDataPath);
         PersistentData data = PersistentData.Instance;
-        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Temporary, "Racer");
+        data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, "Racer");
         data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 300);
 
         GameObject menuObject = new GameObject("LevelMenu");
