@@ -1277,17 +1277,7 @@ public class FlightTests
         System.Action<GameObject> scene = root =>
         {
             GameObject.Find("Gameplay Voxel Manager").GetComponent<VoxelManagement_Component>().SpecialColorLiftThrust = thrust;
-            GameObject counters = new GameObject("Fuel Counter");
-            counters.transform.parent = root.transform;
-            FuelBurnCounter_Component burn = counters.AddComponent<FuelBurnCounter_Component>();
-            burn.HoverCraft = body.gameObject;
-            burn.BurnLabel = new GameObject("Burn");
-            burn.BurnLabel.AddComponent<UILabel>();
-            burn.BurnCountListenerFloat = new GameObject("Thruster Listener");
-            uScript_PersistentDataListenerFloat listener = burn.BurnCountListenerFloat.AddComponent<uScript_PersistentDataListenerFloat>();
-            listener.keyName = "ThrusterCount";
-            listener.collection = "VoxelCounts";
-            listener.type = PersistentData.DataType.Temporary;
+            VoxelTests.FuelCounter(body.gameObject, root.transform);
         };
         StartDaily(true, scene);
         PersistentData data = PersistentData.Instance;

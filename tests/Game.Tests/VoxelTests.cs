@@ -395,6 +395,25 @@ public class VoxelTests
         Assert.Equal(placed, ModelPlaces());
     }
 
+    // The fuel counter of a craft (FuelBurnCounter with its thruster listeners), under parent.
+    internal static void FuelCounter(GameObject craft, Transform parent = null)
+    {
+        GameObject counters = new GameObject("Fuel Counter");
+        counters.SetActive(false);
+        counters.transform.parent = parent;
+        FuelBurnCounter_Component burn = counters.AddComponent<FuelBurnCounter_Component>();
+        burn.HoverCraft = craft;
+        burn.BurnLabel = new GameObject("Burn");
+        burn.BurnLabel.AddComponent<UILabel>();
+        burn.BurnCountListenerFloat = new GameObject("Thruster Listener");
+        uScript_PersistentDataListenerFloat listener = burn.BurnCountListenerFloat.AddComponent<uScript_PersistentDataListenerFloat>();
+        listener.keyName = "ThrusterCount";
+        listener.collection = "VoxelCounts";
+        listener.type = PersistentData.DataType.Temporary;
+        burn.BurnCountListenerInt = new GameObject("Thruster Count Listener");
+        counters.SetActive(true);
+    }
+
     // A thruster (the lift-thrust colour) in the saved model, loaded onto a craft: the voxel
     // registers with the craft's hovering, which counts it, and the fuel burn is one thruster's.
     [Fact]
@@ -418,19 +437,7 @@ public class VoxelTests
         hover.ModelObject = world;
         MultiNodeHovering_Component hovering = craft.AddComponent<MultiNodeHovering_Component>();
         craft.SetActive(true);
-        GameObject counters = new GameObject("Counters");
-        counters.SetActive(false);
-        FuelBurnCounter_Component burn = counters.AddComponent<FuelBurnCounter_Component>();
-        burn.HoverCraft = craft;
-        burn.BurnLabel = new GameObject("Burn");
-        burn.BurnLabel.AddComponent<UILabel>();
-        burn.BurnCountListenerFloat = new GameObject("Thruster Listener");
-        uScript_PersistentDataListenerFloat listener = burn.BurnCountListenerFloat.AddComponent<uScript_PersistentDataListenerFloat>();
-        listener.keyName = "ThrusterCount";
-        listener.collection = "VoxelCounts";
-        listener.type = PersistentData.DataType.Temporary;
-        burn.BurnCountListenerInt = new GameObject("Thruster Count Listener");
-        counters.SetActive(true);
+        FuelCounter(craft);
         files.GetComponent<VoxelManagementIO_Component>().NotifyOnLoad = craft;
         Steps(2);
         uScript_ReceiveSignal.Send(files, "LoadModel");
