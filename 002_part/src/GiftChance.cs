@@ -12,7 +12,7 @@ public class GiftChance : uScriptLogic
 {
    private GameObject parentGameObject = null;
 
-   public int[] Gifts = new int[] { 50, 100, 150, 200, 250 };
+   public int[] Gifts = new int[] { 100, 150, 200, 250, 300 };
    public int[] Chances = new int[] { 30, 35, 20, 10, 5 };
 
    public class LogicEventArgs : EventArgs

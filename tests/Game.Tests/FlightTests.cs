@@ -1353,7 +1353,8 @@ public class FlightTests
     // CoreUI's callback; MainMenu's voxel manager (the play part's file manager) and menu root; the
     // score system with its gameplay HUD, which opens the closed run summary at a run's end; the
     // summary, with a button that closes it, its Play button (which closes it too), the first
-    // summary's tutorial pointers, the free gift (its claim and tap buttons) and the prize's button.
+    // summary's tutorial pointers, the free gift (its claim and tap buttons), the prize's button and
+    // its display (GameSummaryModelPrize, whose icon dismisses it).
     void MenuScene(GameObject scene)
     {
         GameObject manager = GameObject.Find("Modeling Voxel Manager");
@@ -1423,7 +1424,6 @@ public class FlightTests
         summarySystem.PointerGift.SetActive(false);
         summarySystem.PointerWin = new GameObject("Pointer Win");
         summarySystem.PointerWin.SetActive(false);
-        summarySystem.ModelCost = 50;
         summarySystem.FreeCoinGift = new GameObject("Free Gift");
         summarySystem.FreeCoinGift.transform.parent = summaryPanel.transform;
         summarySystem.FreeCoinGift.SetActive(false);
@@ -1434,6 +1434,11 @@ public class FlightTests
         summarySystem.WinModel.transform.parent = summaryPanel.transform;
         summarySystem.WinModel.SetActive(false);
         summarySystem.WinButton = Button("WinModel", summary, null, summarySystem.WinModel);
+        summarySystem.ModelDisplay = new GameObject("Model Display");
+        summarySystem.ModelDisplay.SetActive(false);
+        GameSummaryModelPrize_Component prize = summarySystem.ModelDisplay.AddComponent<GameSummaryModelPrize_Component>();
+        prize.GameSummary = summary;
+        prize.Icon = new GameObject("Prize Icon");
         summary.SetActive(true);
         GameObject score = new GameObject("ScoreSystem");
         score.SetActive(false);
@@ -1555,10 +1560,12 @@ public class FlightTests
 
     // The first run's summary (GiftTimeIndex 0) hides Play and points at the free gift. Three minutes
     // on (the gift's time moved to now) the player claims the gift ("FreeGift", 527 -> 721
-    // "Tutorial2": the pointer moves to the prize), taps it ("GiftTap": the prize's button shows) and
-    // opens the prize it paid for (the scene's prize costs the least gift; 59 -> 361 "WinOpen" ->
-    // 484 -> 730 "Tutorial3"), and Play comes back (744 -> 742). Play closes the summary, the tap to
-    // start flies the next run, and that run's summary shows Play.
+    // "Tutorial2": the pointer moves to the prize; GiftChance's draw the least gift), taps it
+    // ("GiftTap": the prize's button shows) and opens the prize it paid for (ModelCost 100; 59 -> 361
+    // "WinOpen" -> 484 -> 730 "Tutorial3"), and Play comes back (744 -> 742); the prize's icon
+    // dismisses it. Play closes the summary, the tap to start flies the next run, and that run's
+    // summary shows Play; its prize button, tapped with 0 coins (the last payment's leftover), opens
+    // nothing and takes nothing.
     [Fact]
     public void TheFirstSummarysGiftTutorialGivesPlayBackForThisAndLaterRuns()
     {
@@ -1569,6 +1576,7 @@ public class FlightTests
         bool tutorial = summaryPanel.activeSelf && !summary.ButtonPlay.activeSelf && summary.PointerGift.activeSelf;
         PersistentData.Instance.SetLong("FreeGiftTime", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.ToBinary());
         EngineLoop.Step(2);
+        Random.InitState(0);                          // the gift's draw: the least amount
         UICamera.SendClick(summary.FreeButton);
         EngineLoop.Step(30);
         bool pointed = summary.PointerWin.activeSelf && !summary.PointerGift.activeSelf;
@@ -1577,6 +1585,10 @@ public class FlightTests
         UICamera.SendClick(summary.WinButton);
         EngineLoop.Step(60);
         bool play = summary.ButtonPlay.activeSelf && !summary.PointerWin.activeSelf;
+        bool opened = summary.ModelDisplay.activeSelf;
+        UICamera.SendClick(summary.ModelDisplay.GetComponent<GameSummaryModelPrize_Component>().Icon);
+        EngineLoop.Step(2);
+        bool dismissed = !summary.ModelDisplay.activeSelf;
         UICamera.SendClick(summary.ButtonPlay);
         EngineLoop.Step(300);
         events.Clear();
@@ -1587,6 +1599,12 @@ public class FlightTests
         Assert.True(pointed);
         Assert.True(play);
         Assert.Equal(new[] { "HoverStart", "GameOver" }, events.Where(e => e == "HoverStart" || e == "GameOver").ToArray());
-        Assert.True(summaryPanel.activeSelf && summary.ButtonPlay.activeSelf);
+        Assert.True(summaryPanel.activeSelf && summary.ButtonPlay.activeSelf && summary.WinModel.activeSelf);
+        UICamera.SendClick(summary.WinButton);
+        EngineLoop.Step(60);
+        Assert.True(opened && dismissed);
+        Assert.False(summary.ModelDisplay.activeSelf);
+        Assert.Equal(0, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, -1));
+        Assert.Equal(1, PersistentData.Instance.GetInt("WinOpen", "Default", PersistentData.DataType.Persistent, 0));
     }
 }

@@ -236,7 +236,7 @@ public class ScoreTests
         uScript_ReceiveSignal.Send(summaryObject, "FreeGift");
         EngineLoop.Step(5);
         int gift = data.GetInt("Coins", Default, Persistent, 0) - 130;
-        Assert.Contains(gift, new[] { 50, 100, 150, 200, 250 });
+        Assert.Contains(gift, new[] { 100, 150, 200, 250, 300 });
         // Shown again later, the claimed reward stays closed.
         panel.SetActive(false);
         button.isEnabled = true;
