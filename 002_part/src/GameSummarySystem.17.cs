@@ -10,16 +10,17 @@ using UnityEngine;
 // FreeGiftInLabel 88/219, EarnedCoinsLabel 286, CoinDisplay 81/301, CoinsToGoLabel 201/311), the texts' order, the
 // toggles' targets (284 EarnedCoins on, 287 EarnCoins off, 59 and 68 ModelDisplay, 100
 // FreeCoinGift) and the check at 72 that lets only a paid prize through (balance read back equals
-// the Coins - ModelCost this tap's payment left; 72 then clears that leftover).
+// the Coins - ModelCost this tap's payment left; the tap at 40 clears the last leftover).
 public partial class GameSummarySystem
 {
-   // WinModel (the offer's button) starts the prize.
+   // WinModel (the offer's button) starts the prize. The last payment's leftover is cleared to -1, which
+   // no balance equals, so only a payment made in this tap leads on at 72.
    void Relay_In_40()
    {
       logic_uScriptCon_CompareString_A_40 = local_Signal_System_String;
       logic_uScriptCon_CompareString_B_40 = local_WinModelSig_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_40.In(logic_uScriptCon_CompareString_A_40, logic_uScriptCon_CompareString_B_40);
-      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_40.Same) Relay_In_791();
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_40.Same) { local_CoinsLeft_System_Int32 = -1; Relay_In_791(); }
    }
 
    // ModelPrizeDismiss (sent back by the prize display) clears the latch and closes the display.
@@ -77,14 +78,13 @@ public partial class GameSummarySystem
    }
 
    // 786 also reaches 84 when the coins fell short: only a balance that the payment at 787 left
-   // (Coins - ModelCost) goes on to the prize. The leftover is then cleared to -1, which no balance
-   // equals, so a later short tap can't match the last payment's leftover.
+   // (Coins - ModelCost) goes on to the prize.
    void Relay_In_72()
    {
       logic_uScriptCon_CompareInt_A_72 = local_Coins_System_Int32;
       logic_uScriptCon_CompareInt_B_72 = local_CoinsLeft_System_Int32;
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_72.In(logic_uScriptCon_CompareInt_A_72, logic_uScriptCon_CompareInt_B_72);
-      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_72.EqualTo) { local_CoinsLeft_System_Int32 = -1; Relay_In_43(); }
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_72.EqualTo) Relay_In_43();
    }
 
    // The won model becomes one of the player's models, its name is shown and it is loaded.
