@@ -397,7 +397,7 @@ public partial class ForceControlHovering : uScriptLogic
 
     private void Relay_OnUpdate_173()
     {
-        Relay_In_172();
+        if (local_InputActive_System_Boolean) Relay_In_172();
     }
 
     private void Relay_In_177()

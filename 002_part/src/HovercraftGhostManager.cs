@@ -752,8 +752,8 @@ public partial class HovercraftGhostManager : uScriptLogic
     bool logic_uScriptAct_LoadParticlePooled_allowPoolGrowth_273;
     GameObject logic_uScriptAct_LoadParticlePooled_effectObject_270;
     GameObject logic_uScriptAct_LoadParticlePooled_effectObject_273;
-    int logic_uScriptAct_LoadParticlePooled_maxInstances_270;
-    int logic_uScriptAct_LoadParticlePooled_maxInstances_273;
+    int logic_uScriptAct_LoadParticlePooled_maxInstances_270 = 1;
+    int logic_uScriptAct_LoadParticlePooled_maxInstances_273 = 1;
     uScriptAct_LoadParticlePooled logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_270 = new uScriptAct_LoadParticlePooled();
     uScriptAct_LoadParticlePooled logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_273 = new uScriptAct_LoadParticlePooled();
     uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_345 = new uScriptAct_Passthrough();

@@ -273,6 +273,11 @@ public class FlightTests
         managerObject.AddComponent<uScript_PersistentDataListenerInt>().keyName = "GhostCrash";
         managerObject.AddComponent<AudioSource>();
         managerObject.AddComponent<GhostSFX_Component>().GhostCrashSFX = AudioClip.Create("GhostCrash", 44100, 1, 44100, false);
+        System.Func<string, GameObject> effect = name => { ParticleSystem particles = new GameObject(name).AddComponent<ParticleSystem>(); particles.loop = false; particles.duration = particles.startLifetime = 1f; return particles.gameObject; };
+        manager.ExRed = effect("ExRed");
+        manager.ExBlack = effect("ExBlack");
+        manager.ExBlue = effect("ExBlue");
+        manager.ExWhite = effect("ExWhite");
         managerObject.SetActive(true);
         new GameObject("Replay Selection").AddComponent<DailyReplaySelection_Component>().HovercraftGhostManager = managerObject;
         return manager;
@@ -392,7 +397,9 @@ public class FlightTests
     // the ghost is launched with the craft and flies forward beside it on the path of the race's
     // recorder, a craft that started as the ghost does, steered right then left, and was 2.2 to the
     // left and 118.6 ahead at the race's end (14.15 s, when it hit a wall). A craft still flying then
-    // has won: the ghost crashes out of sight. The craft, a saved two-voxel model (the shipped one
+    // has won: the ghost crashes out of sight, and its craft is put away once the red explosion (the
+    // scene's effect prefabs play once, two seconds) ends, before it could fly off the ground and crash
+    // again while the summaries are open. The craft, a saved two-voxel model (the shipped one
     // keeps its rear past a hit and flies on), ends its run at a wall further on; the daily screen
     // pays the elite reward and ends the daily until its reset time, a day on, so the next run, from
     // the start after the closed summary, has no ghost race.
@@ -425,6 +432,9 @@ public class FlightTests
         EngineLoop.Step(300);
 
         DailySummary_Component summary = OpenDailySummary();
+        EngineLoop.Step(600);
+        bool ghostPutAway = !ghost.gameObject.activeSelf;
+        int ghostCrashes = data.GetInt("GhostCrash", "Default", PersistentData.DataType.Persistent, 0);
         UICamera.SendClick(summaryClose);
         EngineLoop.Step(300);
         UICamera.SendClick(tapToStart);
@@ -438,6 +448,8 @@ public class FlightTests
         Assert.InRange(raced.z - beside, -2f, 2f);
         Assert.True(shown);
         Assert.True(summary.Win.activeSelf);
+        Assert.True(ghostPutAway);
+        Assert.Equal(1, ghostCrashes);
         Assert.True(data.GetInt("EliteParts", "Default", PersistentData.DataType.Persistent, 0) > 0);
         // The won daily waits a day (the shipped DailyResetHours).
         Assert.False(Daily("DailyActive"));
@@ -454,8 +466,8 @@ public class FlightTests
     // keeps its rear past the hit's reach (3), and the stand-in's craft is not stopped by the wall to
     // be hit again. The retry is lined up: the daily's screen has the ghost manager hand the race on
     // again and the ghost and the craft go back to their start places, where the closed summary's
-    // reset (CoreUI's recall) keeps them as MainMenu reloads the model; the player taps, and the
-    // ghost races again from the start line as in its first run.
+    // reset (CoreUI's recall) keeps them as MainMenu reloads the model; the player taps and steers
+    // left, and the ghost, whose input is off, races again from the start line as in its first run.
     [Fact]
     public void ALostDailyStaysActiveAndTheRetryPutsTheGhostAndTheCraftBackAtTheStartAndRacesAgain()
     {
@@ -472,12 +484,15 @@ public class FlightTests
         EngineLoop.Step(300);
         Vector3 ghostBack = ghost.position, craftBack = body.position;
         UICamera.SendClick(tapToStart);
-        EngineLoop.Step(180);
+        Input.SetAxis("Steering", -1f);
+        EngineLoop.Step(90);
+        Input.SetAxis("Steering", 0f);
+        EngineLoop.Step(90);
 
         Assert.True(lostGhost.z > 100f && lostCraft.z > 20f, "lost at " + lostGhost + " and " + lostCraft);
         Assert.Equal(new Vector2(-4f, 0f), new Vector2(ghostBack.x, ghostBack.z));
         Assert.Equal(new Vector2(4f, 0f), new Vector2(craftBack.x, craftBack.z));
-        // The race again: 18.6 ahead and steered right, as in its first run, the craft flying too.
+        // The race again: 18.6 ahead and steered right, as in its first run (not left with the player), the craft flying too.
         Assert.InRange(ghost.position.z, 17.6f, 19.6f);
         Assert.InRange(ghost.position.x, -2.6f, -2f);
         Assert.True(body.position.z > 10f, "craft z " + body.position.z);
