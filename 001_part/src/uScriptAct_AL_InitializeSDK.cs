@@ -33,6 +33,7 @@ public class uScriptAct_AL_InitializeSDK : uScriptLogic
 		{
 			// The flag is static, so initialization runs once per app domain across every node of
 			// this type.
+			AppLovin.SetSdkKey(SDKKey);
 			AppLovin.InitializeSdk();
 		}
 		

@@ -96,6 +96,7 @@ public class StartTests
         // The networks' ids and priorities come with GameConstants.asset, which Init loads.
         Assert.True(GoogleMobileAdsManager.Instance.HasLoadedInterstitial("example-admob-load-complete-google"));
         Assert.True(AdColony.IsVideoAvailable("example-adcolony-earn-coins-google"));
+        Assert.Equal("example-applovin-sdk-key", AppLovin.SdkKey);
         AdsPrioritySystemStatic_Component statics = new GameObject("Static").AddComponent<AdsPrioritySystemStatic_Component>();
         string picked = null;
         statics.ExposedVariables.Available += (o, e) => picked = e.StaticCo;

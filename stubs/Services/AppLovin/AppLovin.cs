@@ -11,9 +11,15 @@ public static class AppLovin
 
 	public static bool Initialized { get; private set; }
 	public static bool VerboseLogging { get; private set; }
+	public static string SdkKey { get; private set; }
 
 	/// <summary>Every ad shown, "interstitial" or "rewarded", for tests to read.</summary>
 	public static readonly List<string> Shown = new List<string>();
+
+	public static void SetSdkKey(string sdkKey)
+	{
+		SdkKey = sdkKey;
+	}
 
 	public static void InitializeSdk()
 	{
