@@ -10,13 +10,17 @@ public class uScriptCon_IsDebugDisplayEnabled : uScriptLogic
 	{
 		get
 		{
-			// Evaluated on every read, so In has nothing to update. True only when running inside
-			// the Unity editor.
+			// Evaluated on every read, so In has nothing to update. True when the build defines
+			// DEBUG_DISPLAY or when running inside the Unity editor.
+#if DEBUG_DISPLAY
+			return true;
+#else
 			return Application.isEditor;
+#endif
 		}
 	}
 	
-	public bool False  { get { return !Application.isEditor; } }
+	public bool False  { get { return !True; } }
 
 	public void In( )
 	{		
