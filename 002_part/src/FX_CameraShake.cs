@@ -16,13 +16,15 @@ public class FX_CameraShake : MonoBehaviour {
 		time += Time.deltaTime;
 		float perc = time / duration;
 		
-		// Once duration has passed the camera is left at its last shaken position, not moved back
+		// Once duration has passed the camera is moved back
 		// to initialCamPos.
 		if (perc<1) {
 			// The offset radius grows with elapsed time, from zero up to intensity at the end, so
 			// the shake strengthens rather than fades.
 			Vector3 newPos = Random.onUnitSphere * perc*intensity + initialCamPos;
 			Camera.main.transform.position = newPos;
+		} else if (time - Time.deltaTime < duration) {
+			Camera.main.transform.position = initialCamPos;
 		}
 	}
 }

@@ -689,6 +689,9 @@ public class FlightTests
 
         Assert.Equal(new Vector3(3f, 3f, 14f), followed);
         Assert.InRange(moved, 0.001f, 0.5f);
+        // Once its time is up the shake puts the camera back.
+        EngineLoop.Step(40);
+        Assert.Equal(followed, camera.transform.position);
     }
 
     // The craft hitting a wall: the camera's impact look asks the time manager to slow down for
