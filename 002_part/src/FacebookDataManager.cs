@@ -301,9 +301,8 @@ public class FacebookDataManager : SingletonMonoBehavior<FacebookDataManager>
 			if (!string.IsNullOrEmpty(nextPage))
 			{
 				string url = FriendRequestBaseURL + nextPage;
-				// The next-page query is used as returned, with the limit number appended directly
-				// after it.
-				FB.API(url + FriendRequestLimit, Facebook.HttpMethod.GET, OnFriendDataRequestComplete);
+				// The next-page query is used as returned, since it already carries the limit.
+				FB.API(url, Facebook.HttpMethod.GET, OnFriendDataRequestComplete);
 			}
 			else
 			{
