@@ -272,7 +272,7 @@ public partial class HoverCameraControl : uScriptLogic
          bool test_0 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_60.Out;
          if (test_0 == true)
          {
-             Relay_In_54();
+             Relay_In_53();
          }
       }
    }

@@ -677,6 +677,12 @@ public class FlightTests
         craft.transform.position = new Vector3(3f, 1f, 20f);
         EngineLoop.Step(5);
         Vector3 followed = camera.transform.position;
+        // Off a surface the camera keeps behind the craft along the craft's own forward.
+        craft.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+        EngineLoop.Step(5);
+        Assert.InRange((camera.transform.position - new Vector3(-3f, 3f, 20f)).magnitude, 0f, 0.01f);
+        craft.transform.rotation = Quaternion.identity;
+        EngineLoop.Step(5);
 
         // The shake moves the main camera about where it stands (the follow is stopped for it).
         rig.SetActive(false);
