@@ -170,7 +170,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData> {
                                 break;
 
                             case "Float":
-                                if (LoadDictionaryFromFile(fileList[i], collection, AddFloat) > 0) {
+                                if (LoadDictionaryFromFile(fileList[i], collection, AddFloat) > 0 && dataFloat.ContainsKey(collection)) {
                                     dataFloat[collection].dataIsDirty = false;
                                 }
                                 break;
@@ -803,12 +803,12 @@ public class PersistentData : SingletonMonoBehavior<PersistentData> {
                             data[i][key].SetValue(key, collection, type, dataValue);
                         } else {
                             DataBase<dataType> val = Activator.CreateInstance<dataContainer>();
-                            // In release builds, only containers created with type Persistent
+                            // In release builds, only containers in the Persistent dictionary
                             // report changes to the collection. Temporary changes then never mark
                             // it dirty. Debug builds track every change because their temporary
                             // values are saved too.
                             if (!Debug.isDebugBuild) {
-                                if (type == DataType.Persistent) {
+                                if (i == (int)DataType.Persistent) {
                                     val.ModifiedEvent += HandleModifiedEvent; // only call this on persistent data, temporary data doesn't need to be saved
                                 }
                             } else {
@@ -828,7 +828,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData> {
         /// </summary>
         public void HandleModifiedEvent(string stringKey, string collection, DataType type, dataType previousValue, dataType currentValue) {
             if (!Debug.isDebugBuild) {
-                if (type == DataType.Persistent)
+                if (type == DataType.Persistent || type == DataType.All)
                     dataIsDirty = true;
             } else {
                 dataIsDirty = true;

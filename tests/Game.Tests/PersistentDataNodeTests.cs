@@ -70,4 +70,30 @@ public class PersistentDataNodeTests
 
         Assert.Equal(new[] { "fuel 0>10", "equal", "fuel 10>4", "less", "fuel 4>0", "less", "fuel 0>12", "greater" }, seen.ToArray());
     }
+
+    // A saved float file that no longer parses (written under another culture's decimal point)
+    // leaves the load going.
+    [Fact]
+    public void ALoadGoesOnPastAFloatFileThatNoLongerParses()
+    {
+        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+        try
+        {
+            EngineLoop.Reset();
+            StartTests.FreshData();
+            System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+            PersistentData.Instance.SetFloat("volume", "Sound", Persistent, 0.5f);
+            PersistentData.Instance.Save();
+
+            EngineLoop.Reset();
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            PersistentData data = PersistentData.Instance;
+            data.Load();
+            Assert.True(data.Loaded);
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
+    }
 }
