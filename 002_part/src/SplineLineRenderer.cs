@@ -90,9 +90,9 @@ public class SplineLineRenderer : MonoBehaviour
 			Vector3 pointPos;
 			for(int i=0; i<lineVertexCount; i++)
 			{
-				// Dividing by lineVertexCount rather than count-1 means the last point falls short
-				// of 1. For example, with 5 points the raw values are 0, 0.2, 0.4, 0.6 and 0.8.
-				pointPos = spline.GetPositionOnSpline(Mathf.Clamp((float)i / (float)lineVertexCount, splineParamMin, splineParamMax));
+				// Dividing by count-1 means the last point lands on 1. For example, with 5 points
+				// the raw values are 0, 0.25, 0.5, 0.75 and 1.
+				pointPos = spline.GetPositionOnSpline(Mathf.Clamp((float)i / (float)Mathf.Max(1, lineVertexCount - 1), splineParamMin, splineParamMax));
 				
 				if(targetCamera != null)
 				{
