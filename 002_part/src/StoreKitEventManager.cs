@@ -20,8 +20,7 @@ public class StoreKitEventManager : SingletonMonoBehavior<StoreKitEventManager>,
     }
 
     /// <summary>
-    /// Any duplicate instance leaves data null, so its OnApplicationPause would throw on a null
-    /// reference.
+    /// Any duplicate instance leaves data null, so its OnApplicationPause does nothing.
     /// </summary>
     void Awake(){
         if(InitInstance())
@@ -42,7 +41,9 @@ public class StoreKitEventManager : SingletonMonoBehavior<StoreKitEventManager>,
     }
 
     void OnApplicationPause(bool pauseStatus){
-        data.OnApplicationPause(pauseStatus);
+        if(data != null){
+            data.OnApplicationPause(pauseStatus);
+        }
     }
 
     #region Public Methods
