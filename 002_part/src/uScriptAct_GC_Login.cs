@@ -42,6 +42,14 @@ public class uScriptAct_GC_Login : uScriptLogic
 		    {
                 SingletonMonoBehavior<GameCenterDataManager>.Instance.Login(OnLoginComplete);
             }
+            else
+            {
+                loginInitiated = false;
+                if(this.LoginFailed != null)
+                {
+                    this.LoginFailed(this, EventArgs.Empty);
+                }
+            }
         }
 	}
 
