@@ -68,11 +68,11 @@ public class uScriptAct_GetCapsuleColliderDimensions : uScriptLogic
 			{
 				var Scaler = colliderObject.transform.lossyScale;
 				center = Vector3.Scale( Scaler, center );
-				// Height and radius are both multiplied by the scale along the capsule's own axis
-				// only. Direction 1 with scale (1,3,1) turns height 2 into 6 and radius 0.5 into
-				// 1.5.
+				// Height is multiplied by the scale along the capsule's own axis, radius by the
+				// larger of the two perpendicular axes. Direction 1 with scale (1,3,1) turns height
+				// 2 into 6 and leaves radius 0.5 at 0.5.
 				height = height * Scaler[direction];
-				radius = radius * Scaler[direction];
+				radius = radius * Mathf.Max( Mathf.Abs( Scaler[(direction + 1) % 3] ), Mathf.Abs( Scaler[(direction + 2) % 3] ) );
 			}
 		}
 	}
