@@ -59,9 +59,10 @@ public class uScriptAct_NGUI_ResetUITweeners : uScriptLogic
           // This is the same code UITweener uses in it's ResetToBeginning function.
           currentTween.tweenFactor = (currentTween.amountPerDelta < 0f) ? 1f : 0f;
 
-        // Every matched tweener ends up with enabled set to the flag, so leaving the flag false
-        // also disables tweeners that were running.
-        currentTween.enabled = reEnableTweeners;
+        // Matched tweeners are enabled only when the flag is set; otherwise their enabled state
+        // is left as it was.
+        if(reEnableTweeners)
+          currentTween.enabled = true;
       }
     }
   }
