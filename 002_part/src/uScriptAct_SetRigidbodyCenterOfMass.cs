@@ -23,9 +23,9 @@ public class uScriptAct_SetRigidbodyCenterOfMass : uScriptLogic
             return;
         }
 
-        // The world position is turned into a local offset by subtracting the object's position
-        // only, so rotation and scale are ignored: position (10,0,0) with world centre (11,0,0)
-        // gives local (1,0,0).
-        Target.rigidbody.centerOfMass = (worldSpace) ? CenterOfMass - Target.transform.position : CenterOfMass;
+        // The world position is turned into a local offset with the object's inverse transform,
+        // so position, rotation and scale are all taken into account: position (10,0,0) with
+        // world centre (11,0,0) and no rotation or scale gives local (1,0,0).
+        Target.rigidbody.centerOfMass = (worldSpace) ? Target.transform.InverseTransformPoint(CenterOfMass) : CenterOfMass;
     }
 }
