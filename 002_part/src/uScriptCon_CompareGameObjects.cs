@@ -21,9 +21,9 @@ public class uScriptCon_CompareGameObjects : uScriptLogicNode
             return false;
         }
         
-        // Identity comparison comes first. The tag and name checks can only turn a match into a
-        // mismatch, never the reverse.
-        bool passed = ( A == B );
+        // Identity comparison applies only when neither tag nor name comparison is requested;
+        // otherwise the requested tag and name checks decide.
+        bool passed = ( CompareByTag || CompareByName || A == B );
         
         if (CompareByTag == true) {
             if ( A.tag != B.tag ) {  
