@@ -31,7 +31,7 @@ public class uScriptCon_DoLoop : uScriptLogic
             while (this.looping)
             {
                 Iterate(this, EventArgs.Empty);
-                if (Time.realtimeSinceStartup - startTime > 5000f)
+                if ((Time.realtimeSinceStartup - startTime) * 1000f > 5000f)
                 {
                     this.looping = false;
                 }
