@@ -93,7 +93,7 @@ public class GoogleBillingEventManager : SingletonMonoBehavior<GoogleBillingEven
 
 	void OnApplicationPause(bool pauseStatus)
 	{
-		if (!transactionInProgress)
+		if (!transactionInProgress && data != null)
 		{
 			data.OnApplicationPause(pauseStatus);
 		}
