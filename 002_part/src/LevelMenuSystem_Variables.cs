@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// The graph's exposed variables, locals, event values and node sockets, which its pieces use but
 /// do not declare (the component exposes the slots, costs, buttons and labels), and the nodes of
-/// the relays rebuilt in LevelMenuSystem.4.cs, written from their use. Guessed values: the signal
+/// the relays rebuilt in LevelMenuSystem.SetParentHandlersAndUpgradeMenuRelays.cs, written from their use. Guessed values: the signal
 /// names (Upgrade{Line}, ShowLevelMenu, HideLevelMenu), the file events that name the model
 /// (UserFileSelected, GameFileSelected), the top level (6), the stores (the model's levels saved
 /// to both and read from the saved one, the coins in the default collection, the purchased flag in
