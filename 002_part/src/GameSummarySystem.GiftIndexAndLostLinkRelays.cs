@@ -119,7 +119,7 @@ DailyScreen_previous = DailyScreen;
 		}
 
    // Relays whose links were lost: each runs its own node; where the node's successors are not
-   // known the flow ends here. The onward links that GameSummarySystem.17.cs rebuilds are marked.
+   // known the flow ends here. The onward links that GameSummarySystem.RebuiltRelays.cs rebuilds are marked.
    void Relay_OnReceiveSignal_39()
    {
       local_Signal_System_String = event_UnityEngine_GameObject_Signal_39;
