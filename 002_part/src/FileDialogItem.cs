@@ -105,7 +105,7 @@ public partial class FileDialogItem : uScriptLogic
          }
       }
       // Focus target, buy, price, edit and background links only record their previous value
-      // here; the load and delete buttons are hooked (FileDialogItem.8.cs).
+      // here; the load and delete buttons are hooked (FileDialogItem.FieldsAndLifecycle.cs).
       if( FocusTarget_previous != this.FocusTarget || m_RegisteredForEvents == false )
       {
          this.FocusTarget_previous = this.FocusTarget;
