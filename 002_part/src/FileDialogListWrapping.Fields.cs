@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Rebuilt: the graph's exposed variables and the fields its relays use, none of which any piece
-/// declared (see FileDialogListWrapping.5.cs for what is a guess). Names, keys and signals hold
+/// declared (see FileDialogListWrapping.LifecycleAndRebuiltRelays.cs for what is a guess). Names, keys and signals hold
 /// the names FileDialogLoad, VoxelManagementIO and FileDialogItem use where they share them;
 /// values not set by a relay start at their type's default unless noted.
 /// </summary>

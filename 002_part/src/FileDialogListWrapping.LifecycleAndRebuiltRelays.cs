@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Rebuilt: the graph's lost relays, event handlers and lifecycle (this file), and the fields no
-/// piece declared (FileDialogListWrapping.6.cs). Worked out from the surviving relays, the node
+/// piece declared (FileDialogListWrapping.Fields.cs). Worked out from the surviving relays, the node
 /// types they imply, the variable names, GameModelSelection's game-file list, FileDialogItem (what
 /// an item takes) and FileDialogLoad (which sends "ReloadFileList" and "FilterFileList" to its
 /// FileList, this graph's ScrollView).
