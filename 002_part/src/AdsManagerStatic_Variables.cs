@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// The graph's variables and nodes that its surviving pieces use but no piece declares (the six
-/// locals and the eleven nodes 826-850), and those of the chains rebuilt in AdsManagerStatic.3.cs.
+/// locals and the eleven nodes 826-850), and those of the chains rebuilt in AdsManagerStatic.RebuiltLifecycleAndChains.cs.
 /// Guesses: the Supersonic placement names (LoadComplete, MainMenu, GameSummary, after the
 /// "LoadComplete..." ids and the video graph's "iOSAdsMainMenu"/"iOSAdsGameSummary"), the reload
 /// signal's name "ReloadStatic", the node types of the lost relays and every node numbered 852 and
