@@ -669,7 +669,7 @@ public partial class HovercraftGhostManager : uScriptLogic
     }
 
     // The graph's variables, nodes and hooks. Its first part was lost (rebuilt in
-    // HovercraftGhostManager.3.cs, with the values below that were left empty: local_274, local_746,
+    // HovercraftGhostManager.RebuiltGhostRun.cs, with the values below that were left empty: local_274, local_746,
     // the collections, types and values of 272, 295, 299 and 744, and 281's B).
     UnityEngine.GameObject parentGameObject = null;
     UnityEngine.GameObject GameplayEventRoot_previous = null;
@@ -1160,5 +1160,5 @@ public partial class HovercraftGhostManager : uScriptLogic
        if (logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_261.Out) { Relay_In_252(); }
     }
 
-    // The lost relays are rebuilt in HovercraftGhostManager.3.cs.
+    // The lost relays are rebuilt in HovercraftGhostManager.RebuiltGhostRun.cs.
 }
