@@ -95,12 +95,12 @@ public partial class VoxelManagementIO : uScriptLogic
    /// </summary>
    private void Relay_In_113()
       {
-         System.Collections.Generic.List<object> mooVariables = new System.Collections.Generic.List<object>();
-         mooVariables.Add((object)this.local_SysPath_System_String);
-         this.logic_uScriptAct_Concatenate_A_113 = mooVariables.ToArray();
-         System.Collections.Generic.List<object> mooVariables0 = new System.Collections.Generic.List<object>();
-         mooVariables0.Add((object)this.local_112_System_String);
-         this.logic_uScriptAct_Concatenate_B_113 = mooVariables0.ToArray();
+         System.Collections.Generic.List<object> logicInputsA = new System.Collections.Generic.List<object>();
+         logicInputsA.Add((object)this.local_SysPath_System_String);
+         this.logic_uScriptAct_Concatenate_A_113 = logicInputsA.ToArray();
+         System.Collections.Generic.List<object> logicInputsB = new System.Collections.Generic.List<object>();
+         logicInputsB.Add((object)this.local_112_System_String);
+         this.logic_uScriptAct_Concatenate_B_113 = logicInputsB.ToArray();
          // The separator comes from a field. If it is non-empty it goes between the root and the
          // suffix.
          this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.In(logic_uScriptAct_Concatenate_A_113, logic_uScriptAct_Concatenate_B_113, logic_uScriptAct_Concatenate_Separator_113, out this.logic_uScriptAct_Concatenate_Result_113);
@@ -118,12 +118,12 @@ public partial class VoxelManagementIO : uScriptLogic
    /// </summary>
    private void Relay_In_116()
       {
-         System.Collections.Generic.List<object> mooVariables = new System.Collections.Generic.List<object>();
-         mooVariables.Add((object)this.local_PreviewBasePath_System_String);
-         this.logic_uScriptAct_Concatenate_A_116 = mooVariables.ToArray();
-         System.Collections.Generic.List<object> mooVariables0 = new System.Collections.Generic.List<object>();
-         mooVariables0.Add((object)this.local_SaveModelName_System_String);
-         this.logic_uScriptAct_Concatenate_B_116 = mooVariables0.ToArray();
+         System.Collections.Generic.List<object> logicInputsA = new System.Collections.Generic.List<object>();
+         logicInputsA.Add((object)this.local_PreviewBasePath_System_String);
+         this.logic_uScriptAct_Concatenate_A_116 = logicInputsA.ToArray();
+         System.Collections.Generic.List<object> logicInputsB = new System.Collections.Generic.List<object>();
+         logicInputsB.Add((object)this.local_SaveModelName_System_String);
+         this.logic_uScriptAct_Concatenate_B_116 = logicInputsB.ToArray();
          this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_116.In(logic_uScriptAct_Concatenate_A_116, logic_uScriptAct_Concatenate_B_116, logic_uScriptAct_Concatenate_Separator_116, out this.logic_uScriptAct_Concatenate_Result_116);
          // The relative path is what gets saved in persistent data. Keeping it relative means it
          // does not depend on whether the editor or the player resolved the root.
@@ -352,13 +352,13 @@ public partial class VoxelManagementIO : uScriptLogic
    /// </summary>
    private void Relay_In_156()
       {
-         System.Collections.Generic.List<UnityEngine.GameObject> mooVariables = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> logicInputs = new System.Collections.Generic.List<UnityEngine.GameObject>();
          if ((UnityEngine.Object)this.ModelParent_previous != (UnityEngine.Object)ModelParent || this.m_RegisteredForEvents == false)
          {
             this.ModelParent_previous = ModelParent;
          }
-         mooVariables.Add(this.ModelParent);
-         this.logic_uScriptCon_IsNull_Target_156 = mooVariables.ToArray();
+         logicInputs.Add(this.ModelParent);
+         this.logic_uScriptCon_IsNull_Target_156 = logicInputs.ToArray();
          this.logic_uScriptCon_IsNull_uScriptCon_IsNull_156.In(logic_uScriptCon_IsNull_Target_156);
          bool test_0 = this.logic_uScriptCon_IsNull_uScriptCon_IsNull_156.IsNull;
          bool test_1 = this.logic_uScriptCon_IsNull_uScriptCon_IsNull_156.IsNotNull;
@@ -378,9 +378,9 @@ public partial class VoxelManagementIO : uScriptLogic
    /// </summary>
    private void Relay_In_159()
       {
-         System.Collections.Generic.List<object> mooVariables = new System.Collections.Generic.List<object>();
-         mooVariables.Add((object)this.local_SpawnColor_UnityEngine_Color);
-         this.logic_uScriptAct_Log_Target_159 = mooVariables.ToArray();
+         System.Collections.Generic.List<object> logicInputs = new System.Collections.Generic.List<object>();
+         logicInputs.Add((object)this.local_SpawnColor_UnityEngine_Color);
+         this.logic_uScriptAct_Log_Target_159 = logicInputs.ToArray();
          this.logic_uScriptAct_Log_uScriptAct_Log_159.In(logic_uScriptAct_Log_Prefix_159, logic_uScriptAct_Log_Target_159, logic_uScriptAct_Log_Postfix_159);
          if ( this.logic_uScriptAct_Log_uScriptAct_Log_159.Out == true )
          {
@@ -394,9 +394,9 @@ public partial class VoxelManagementIO : uScriptLogic
    /// </summary>
    private void Relay_In_160()
       {
-         System.Collections.Generic.List<object> mooVariables = new System.Collections.Generic.List<object>();
-         mooVariables.Add((object)this.local_SpawnPosition_UnityEngine_Vector3);
-         this.logic_uScriptAct_Log_Target_160 = mooVariables.ToArray();
+         System.Collections.Generic.List<object> logicInputs = new System.Collections.Generic.List<object>();
+         logicInputs.Add((object)this.local_SpawnPosition_UnityEngine_Vector3);
+         this.logic_uScriptAct_Log_Target_160 = logicInputs.ToArray();
          this.logic_uScriptAct_Log_uScriptAct_Log_160.In(logic_uScriptAct_Log_Prefix_160, logic_uScriptAct_Log_Target_160, logic_uScriptAct_Log_Postfix_160);
          if ( this.logic_uScriptAct_Log_uScriptAct_Log_160.Out == true )
          {
@@ -550,13 +550,13 @@ public partial class VoxelManagementIO : uScriptLogic
    /// </summary>
    private void Relay_In_178()
       {
-         System.Collections.Generic.List<UnityEngine.GameObject> mooVariables = new System.Collections.Generic.List<UnityEngine.GameObject>();
+         System.Collections.Generic.List<UnityEngine.GameObject> logicInputs = new System.Collections.Generic.List<UnityEngine.GameObject>();
          if ((UnityEngine.Object)this.NotifyOnLoad_previous != (UnityEngine.Object)NotifyOnLoad || this.m_RegisteredForEvents == false)
          {
             this.NotifyOnLoad_previous = NotifyOnLoad;
          }
-         mooVariables.Add(this.NotifyOnLoad);
-         this.logic_uScriptCon_IsNull_Target_178 = mooVariables.ToArray();
+         logicInputs.Add(this.NotifyOnLoad);
+         this.logic_uScriptCon_IsNull_Target_178 = logicInputs.ToArray();
          this.logic_uScriptCon_IsNull_uScriptCon_IsNull_178.In(logic_uScriptCon_IsNull_Target_178);
          if ( this.logic_uScriptCon_IsNull_uScriptCon_IsNull_178.IsNotNull == true )
          {
