@@ -2859,27 +2859,27 @@ public class MainMenu : uScriptLogic
       {
          if (null != GamepadCursors_previous)
          {
-            uScript_GameObject rrr = GamepadCursors_previous.GetComponent<uScript_GameObject>();
-            if (null != rrr)
+            uScript_GameObject component = GamepadCursors_previous.GetComponent<uScript_GameObject>();
+            if (null != component)
             {
-               rrr.EnableEvent -= Instance_EnableEvent_186;
-               rrr.DisableEvent -= Instance_DisableEvent_186;
-               rrr.DestroyEvent -= Instance_DestroyEvent_186;
+               component.EnableEvent -= Instance_EnableEvent_186;
+               component.DisableEvent -= Instance_DisableEvent_186;
+               component.DestroyEvent -= Instance_DestroyEvent_186;
             }
          }
          GamepadCursors_previous = GamepadCursors;
          if (null != GamepadCursors)
          {
-            uScript_GameObject rrr = GamepadCursors.GetComponent<uScript_GameObject>();
-            if (null == rrr)
+            uScript_GameObject component = GamepadCursors.GetComponent<uScript_GameObject>();
+            if (null == component)
             {
-               rrr = GamepadCursors.AddComponent<uScript_GameObject>();
+               component = GamepadCursors.AddComponent<uScript_GameObject>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.EnableEvent += Instance_EnableEvent_186;
-               rrr.DisableEvent += Instance_DisableEvent_186;
-               rrr.DestroyEvent += Instance_DestroyEvent_186;
+               component.EnableEvent += Instance_EnableEvent_186;
+               component.DisableEvent += Instance_DisableEvent_186;
+               component.DestroyEvent += Instance_DestroyEvent_186;
             }
          }
       }
@@ -2907,23 +2907,23 @@ public class MainMenu : uScriptLogic
       {
          if (null != GameplayEventRoot_previous)
          {
-            uScript_CustomEvent rrr = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
-            if (null != rrr)
+            uScript_CustomEvent component = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
+            if (null != component)
             {
-               rrr.OnCustomEvent -= Instance_OnCustomEvent_45;
+               component.OnCustomEvent -= Instance_OnCustomEvent_45;
             }
          }
          GameplayEventRoot_previous = GameplayEventRoot;
          if (null != GameplayEventRoot)
          {
-            uScript_CustomEvent rrr = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
-            if (null == rrr)
+            uScript_CustomEvent component = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+            if (null == component)
             {
-               rrr = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
+               component = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.OnCustomEvent += Instance_OnCustomEvent_45;
+               component.OnCustomEvent += Instance_OnCustomEvent_45;
             }
          }
       }
@@ -2936,14 +2936,14 @@ public class MainMenu : uScriptLogic
          owner_Connection_8 = parentGameObject;
          if (null != owner_Connection_8)
          {
-            uScript_CustomEvent rrr = owner_Connection_8.GetComponent<uScript_CustomEvent>();
-            if (null == rrr)
+            uScript_CustomEvent component = owner_Connection_8.GetComponent<uScript_CustomEvent>();
+            if (null == component)
             {
-               rrr = owner_Connection_8.AddComponent<uScript_CustomEvent>();
+               component = owner_Connection_8.AddComponent<uScript_CustomEvent>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.OnCustomEvent += Instance_OnCustomEvent_6;
+               component.OnCustomEvent += Instance_OnCustomEvent_6;
             }
          }
       }
@@ -2952,14 +2952,14 @@ public class MainMenu : uScriptLogic
          owner_Connection_22 = parentGameObject;
          if (null != owner_Connection_22)
          {
-            uScript_ReceiveSignal rrr = owner_Connection_22.GetComponent<uScript_ReceiveSignal>();
-            if (null == rrr)
+            uScript_ReceiveSignal component = owner_Connection_22.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
             {
-               rrr = owner_Connection_22.AddComponent<uScript_ReceiveSignal>();
+               component = owner_Connection_22.AddComponent<uScript_ReceiveSignal>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.OnReceiveSignal += Instance_OnReceiveSignal_24;
+               component.OnReceiveSignal += Instance_OnReceiveSignal_24;
             }
          }
       }
@@ -2968,15 +2968,15 @@ public class MainMenu : uScriptLogic
          owner_Connection_26 = parentGameObject;
          if (null != owner_Connection_26)
          {
-            uScript_Global rrr = owner_Connection_26.GetComponent<uScript_Global>();
-            if (null == rrr)
+            uScript_Global component = owner_Connection_26.GetComponent<uScript_Global>();
+            if (null == component)
             {
-               rrr = owner_Connection_26.AddComponent<uScript_Global>();
+               component = owner_Connection_26.AddComponent<uScript_Global>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.uScriptStart += Instance_uScriptStart_25;
-               rrr.uScriptLateStart += Instance_uScriptLateStart_25;
+               component.uScriptStart += Instance_uScriptStart_25;
+               component.uScriptLateStart += Instance_uScriptLateStart_25;
             }
          }
       }
@@ -2985,14 +2985,14 @@ public class MainMenu : uScriptLogic
          owner_Connection_32 = parentGameObject;
          if (null != owner_Connection_32)
          {
-            uScript_ReceiveSignalBool rrr = owner_Connection_32.GetComponent<uScript_ReceiveSignalBool>();
-            if (null == rrr)
+            uScript_ReceiveSignalBool component = owner_Connection_32.GetComponent<uScript_ReceiveSignalBool>();
+            if (null == component)
             {
-               rrr = owner_Connection_32.AddComponent<uScript_ReceiveSignalBool>();
+               component = owner_Connection_32.AddComponent<uScript_ReceiveSignalBool>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.OnReceiveSignal += Instance_OnReceiveSignal_29;
+               component.OnReceiveSignal += Instance_OnReceiveSignal_29;
             }
          }
       }
@@ -3004,14 +3004,14 @@ public class MainMenu : uScriptLogic
          owner_Connection_64 = parentGameObject;
          if (null != owner_Connection_64)
          {
-            uScript_ReceiveSignal rrr = owner_Connection_64.GetComponent<uScript_ReceiveSignal>();
-            if (null == rrr)
+            uScript_ReceiveSignal component = owner_Connection_64.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
             {
-               rrr = owner_Connection_64.AddComponent<uScript_ReceiveSignal>();
+               component = owner_Connection_64.AddComponent<uScript_ReceiveSignal>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.OnReceiveSignal += Instance_OnReceiveSignal_66;
+               component.OnReceiveSignal += Instance_OnReceiveSignal_66;
             }
          }
       }
@@ -3020,14 +3020,14 @@ public class MainMenu : uScriptLogic
          owner_Connection_78 = parentGameObject;
          if (null != owner_Connection_78)
          {
-            uScript_MonoBehaviourUpdate rrr = owner_Connection_78.GetComponent<uScript_MonoBehaviourUpdate>();
-            if (null == rrr)
+            uScript_MonoBehaviourUpdate component = owner_Connection_78.GetComponent<uScript_MonoBehaviourUpdate>();
+            if (null == component)
             {
-               rrr = owner_Connection_78.AddComponent<uScript_MonoBehaviourUpdate>();
+               component = owner_Connection_78.AddComponent<uScript_MonoBehaviourUpdate>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.OnUpdate += Instance_OnUpdate_79;
+               component.OnUpdate += Instance_OnUpdate_79;
             }
          }
       }
@@ -3036,17 +3036,17 @@ public class MainMenu : uScriptLogic
          owner_Connection_116 = parentGameObject;
          if (null != owner_Connection_116)
          {
-            uScript_PersistentDataListenerBool rrr = owner_Connection_116.GetComponent<uScript_PersistentDataListenerBool>();
-            if (null == rrr)
+            uScript_PersistentDataListenerBool component = owner_Connection_116.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null == component)
             {
-               rrr = owner_Connection_116.AddComponent<uScript_PersistentDataListenerBool>();
+               component = owner_Connection_116.AddComponent<uScript_PersistentDataListenerBool>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.ModificationEvent += Instance_ModificationEvent_115;
-               rrr.EqualToTargetEvent += Instance_EqualToTargetEvent_115;
-               rrr.LessThanTargetEvent += Instance_LessThanTargetEvent_115;
-               rrr.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_115;
+               component.ModificationEvent += Instance_ModificationEvent_115;
+               component.EqualToTargetEvent += Instance_EqualToTargetEvent_115;
+               component.LessThanTargetEvent += Instance_LessThanTargetEvent_115;
+               component.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_115;
             }
          }
       }
@@ -3065,14 +3065,14 @@ public class MainMenu : uScriptLogic
          owner_Connection_181 = parentGameObject;
          if (null != owner_Connection_181)
          {
-            uScript_Input rrr = owner_Connection_181.GetComponent<uScript_Input>();
-            if (null == rrr)
+            uScript_Input component = owner_Connection_181.GetComponent<uScript_Input>();
+            if (null == component)
             {
-               rrr = owner_Connection_181.AddComponent<uScript_Input>();
+               component = owner_Connection_181.AddComponent<uScript_Input>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.KeyEvent += Instance_KeyEvent_180;
+               component.KeyEvent += Instance_KeyEvent_180;
             }
          }
       }
@@ -3138,27 +3138,27 @@ public class MainMenu : uScriptLogic
       {
          if (null != GamepadCursors_previous)
          {
-            uScript_GameObject rrr = GamepadCursors_previous.GetComponent<uScript_GameObject>();
-            if (null != rrr)
+            uScript_GameObject component = GamepadCursors_previous.GetComponent<uScript_GameObject>();
+            if (null != component)
             {
-               rrr.EnableEvent -= Instance_EnableEvent_186;
-               rrr.DisableEvent -= Instance_DisableEvent_186;
-               rrr.DestroyEvent -= Instance_DestroyEvent_186;
+               component.EnableEvent -= Instance_EnableEvent_186;
+               component.DisableEvent -= Instance_DisableEvent_186;
+               component.DestroyEvent -= Instance_DestroyEvent_186;
             }
          }
          GamepadCursors_previous = GamepadCursors;
          if (null != GamepadCursors)
          {
-            uScript_GameObject rrr = GamepadCursors.GetComponent<uScript_GameObject>();
-            if (null == rrr)
+            uScript_GameObject component = GamepadCursors.GetComponent<uScript_GameObject>();
+            if (null == component)
             {
-               rrr = GamepadCursors.AddComponent<uScript_GameObject>();
+               component = GamepadCursors.AddComponent<uScript_GameObject>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.EnableEvent += Instance_EnableEvent_186;
-               rrr.DisableEvent += Instance_DisableEvent_186;
-               rrr.DestroyEvent += Instance_DestroyEvent_186;
+               component.EnableEvent += Instance_EnableEvent_186;
+               component.DisableEvent += Instance_DisableEvent_186;
+               component.DestroyEvent += Instance_DestroyEvent_186;
             }
          }
       }
@@ -3186,23 +3186,23 @@ public class MainMenu : uScriptLogic
       {
          if (null != GameplayEventRoot_previous)
          {
-            uScript_CustomEvent rrr = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
-            if (null != rrr)
+            uScript_CustomEvent component = GameplayEventRoot_previous.GetComponent<uScript_CustomEvent>();
+            if (null != component)
             {
-               rrr.OnCustomEvent -= Instance_OnCustomEvent_45;
+               component.OnCustomEvent -= Instance_OnCustomEvent_45;
             }
          }
          GameplayEventRoot_previous = GameplayEventRoot;
          if (null != GameplayEventRoot)
          {
-            uScript_CustomEvent rrr = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
-            if (null == rrr)
+            uScript_CustomEvent component = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+            if (null == component)
             {
-               rrr = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
+               component = GameplayEventRoot.AddComponent<uScript_CustomEvent>();
             }
-            if (null != rrr)
+            if (null != component)
             {
-               rrr.OnCustomEvent += Instance_OnCustomEvent_45;
+               component.OnCustomEvent += Instance_OnCustomEvent_45;
             }
          }
       }
@@ -3210,102 +3210,102 @@ public class MainMenu : uScriptLogic
       // in UnregisterEventListeners.
       if (m_RegisteredForEvents == false && null != owner_Connection_8)
       {
-         uScript_CustomEvent rrr = owner_Connection_8.GetComponent<uScript_CustomEvent>();
-         if (null == rrr)
+         uScript_CustomEvent component = owner_Connection_8.GetComponent<uScript_CustomEvent>();
+         if (null == component)
          {
-            rrr = owner_Connection_8.AddComponent<uScript_CustomEvent>();
+            component = owner_Connection_8.AddComponent<uScript_CustomEvent>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.OnCustomEvent += Instance_OnCustomEvent_6;
+            component.OnCustomEvent += Instance_OnCustomEvent_6;
          }
       }
       if (m_RegisteredForEvents == false && null != owner_Connection_22)
       {
-         uScript_ReceiveSignal rrr = owner_Connection_22.GetComponent<uScript_ReceiveSignal>();
-         if (null == rrr)
+         uScript_ReceiveSignal component = owner_Connection_22.GetComponent<uScript_ReceiveSignal>();
+         if (null == component)
          {
-            rrr = owner_Connection_22.AddComponent<uScript_ReceiveSignal>();
+            component = owner_Connection_22.AddComponent<uScript_ReceiveSignal>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.OnReceiveSignal += Instance_OnReceiveSignal_24;
+            component.OnReceiveSignal += Instance_OnReceiveSignal_24;
          }
       }
       if (m_RegisteredForEvents == false && null != owner_Connection_26)
       {
-         uScript_Global rrr = owner_Connection_26.GetComponent<uScript_Global>();
-         if (null == rrr)
+         uScript_Global component = owner_Connection_26.GetComponent<uScript_Global>();
+         if (null == component)
          {
-            rrr = owner_Connection_26.AddComponent<uScript_Global>();
+            component = owner_Connection_26.AddComponent<uScript_Global>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.uScriptStart += Instance_uScriptStart_25;
-            rrr.uScriptLateStart += Instance_uScriptLateStart_25;
+            component.uScriptStart += Instance_uScriptStart_25;
+            component.uScriptLateStart += Instance_uScriptLateStart_25;
          }
       }
       if (m_RegisteredForEvents == false && null != owner_Connection_32)
       {
-         uScript_ReceiveSignalBool rrr = owner_Connection_32.GetComponent<uScript_ReceiveSignalBool>();
-         if (null == rrr)
+         uScript_ReceiveSignalBool component = owner_Connection_32.GetComponent<uScript_ReceiveSignalBool>();
+         if (null == component)
          {
-            rrr = owner_Connection_32.AddComponent<uScript_ReceiveSignalBool>();
+            component = owner_Connection_32.AddComponent<uScript_ReceiveSignalBool>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.OnReceiveSignal += Instance_OnReceiveSignal_29;
+            component.OnReceiveSignal += Instance_OnReceiveSignal_29;
          }
       }
       if (m_RegisteredForEvents == false && null != owner_Connection_64)
       {
-         uScript_ReceiveSignal rrr = owner_Connection_64.GetComponent<uScript_ReceiveSignal>();
-         if (null == rrr)
+         uScript_ReceiveSignal component = owner_Connection_64.GetComponent<uScript_ReceiveSignal>();
+         if (null == component)
          {
-            rrr = owner_Connection_64.AddComponent<uScript_ReceiveSignal>();
+            component = owner_Connection_64.AddComponent<uScript_ReceiveSignal>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.OnReceiveSignal += Instance_OnReceiveSignal_66;
+            component.OnReceiveSignal += Instance_OnReceiveSignal_66;
          }
       }
       if (m_RegisteredForEvents == false && null != owner_Connection_78)
       {
-         uScript_MonoBehaviourUpdate rrr = owner_Connection_78.GetComponent<uScript_MonoBehaviourUpdate>();
-         if (null == rrr)
+         uScript_MonoBehaviourUpdate component = owner_Connection_78.GetComponent<uScript_MonoBehaviourUpdate>();
+         if (null == component)
          {
-            rrr = owner_Connection_78.AddComponent<uScript_MonoBehaviourUpdate>();
+            component = owner_Connection_78.AddComponent<uScript_MonoBehaviourUpdate>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.OnUpdate += Instance_OnUpdate_79;
+            component.OnUpdate += Instance_OnUpdate_79;
          }
       }
       if (m_RegisteredForEvents == false && null != owner_Connection_116)
       {
-         uScript_PersistentDataListenerBool rrr = owner_Connection_116.GetComponent<uScript_PersistentDataListenerBool>();
-         if (null == rrr)
+         uScript_PersistentDataListenerBool component = owner_Connection_116.GetComponent<uScript_PersistentDataListenerBool>();
+         if (null == component)
          {
-            rrr = owner_Connection_116.AddComponent<uScript_PersistentDataListenerBool>();
+            component = owner_Connection_116.AddComponent<uScript_PersistentDataListenerBool>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.ModificationEvent += Instance_ModificationEvent_115;
-            rrr.EqualToTargetEvent += Instance_EqualToTargetEvent_115;
-            rrr.LessThanTargetEvent += Instance_LessThanTargetEvent_115;
-            rrr.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_115;
+            component.ModificationEvent += Instance_ModificationEvent_115;
+            component.EqualToTargetEvent += Instance_EqualToTargetEvent_115;
+            component.LessThanTargetEvent += Instance_LessThanTargetEvent_115;
+            component.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_115;
          }
       }
       if (m_RegisteredForEvents == false && null != owner_Connection_181)
       {
-         uScript_Input rrr = owner_Connection_181.GetComponent<uScript_Input>();
-         if (null == rrr)
+         uScript_Input component = owner_Connection_181.GetComponent<uScript_Input>();
+         if (null == component)
          {
-            rrr = owner_Connection_181.AddComponent<uScript_Input>();
+            component = owner_Connection_181.AddComponent<uScript_Input>();
          }
-         if (null != rrr)
+         if (null != component)
          {
-            rrr.KeyEvent += Instance_KeyEvent_180;
+            component.KeyEvent += Instance_KeyEvent_180;
          }
       }
    }
@@ -3321,88 +3321,88 @@ public class MainMenu : uScriptLogic
    {
       if (null != GamepadCursors)
       {
-         uScript_GameObject rrr = GamepadCursors.GetComponent<uScript_GameObject>();
-         if (null != rrr)
+         uScript_GameObject component = GamepadCursors.GetComponent<uScript_GameObject>();
+         if (null != component)
          {
-            rrr.EnableEvent -= Instance_EnableEvent_186;
-            rrr.DisableEvent -= Instance_DisableEvent_186;
-            rrr.DestroyEvent -= Instance_DestroyEvent_186;
+            component.EnableEvent -= Instance_EnableEvent_186;
+            component.DisableEvent -= Instance_DisableEvent_186;
+            component.DestroyEvent -= Instance_DestroyEvent_186;
          }
       }
       if (null != GameplayEventRoot)
       {
-         uScript_CustomEvent rrr = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
-         if (null != rrr)
+         uScript_CustomEvent component = GameplayEventRoot.GetComponent<uScript_CustomEvent>();
+         if (null != component)
          {
-            rrr.OnCustomEvent -= Instance_OnCustomEvent_45;
+            component.OnCustomEvent -= Instance_OnCustomEvent_45;
          }
       }
       if (null != owner_Connection_8)
       {
-         uScript_CustomEvent rrr = owner_Connection_8.GetComponent<uScript_CustomEvent>();
-         if (null != rrr)
+         uScript_CustomEvent component = owner_Connection_8.GetComponent<uScript_CustomEvent>();
+         if (null != component)
          {
-            rrr.OnCustomEvent -= Instance_OnCustomEvent_6;
+            component.OnCustomEvent -= Instance_OnCustomEvent_6;
          }
       }
       if (null != owner_Connection_22)
       {
-         uScript_ReceiveSignal rrr = owner_Connection_22.GetComponent<uScript_ReceiveSignal>();
-         if (null != rrr)
+         uScript_ReceiveSignal component = owner_Connection_22.GetComponent<uScript_ReceiveSignal>();
+         if (null != component)
          {
-            rrr.OnReceiveSignal -= Instance_OnReceiveSignal_24;
+            component.OnReceiveSignal -= Instance_OnReceiveSignal_24;
          }
       }
       if (null != owner_Connection_26)
       {
-         uScript_Global rrr = owner_Connection_26.GetComponent<uScript_Global>();
-         if (null != rrr)
+         uScript_Global component = owner_Connection_26.GetComponent<uScript_Global>();
+         if (null != component)
          {
-            rrr.uScriptStart -= Instance_uScriptStart_25;
-            rrr.uScriptLateStart -= Instance_uScriptLateStart_25;
+            component.uScriptStart -= Instance_uScriptStart_25;
+            component.uScriptLateStart -= Instance_uScriptLateStart_25;
          }
       }
       if (null != owner_Connection_32)
       {
-         uScript_ReceiveSignalBool rrr = owner_Connection_32.GetComponent<uScript_ReceiveSignalBool>();
-         if (null != rrr)
+         uScript_ReceiveSignalBool component = owner_Connection_32.GetComponent<uScript_ReceiveSignalBool>();
+         if (null != component)
          {
-            rrr.OnReceiveSignal -= Instance_OnReceiveSignal_29;
+            component.OnReceiveSignal -= Instance_OnReceiveSignal_29;
          }
       }
       if (null != owner_Connection_64)
       {
-         uScript_ReceiveSignal rrr = owner_Connection_64.GetComponent<uScript_ReceiveSignal>();
-         if (null != rrr)
+         uScript_ReceiveSignal component = owner_Connection_64.GetComponent<uScript_ReceiveSignal>();
+         if (null != component)
          {
-            rrr.OnReceiveSignal -= Instance_OnReceiveSignal_66;
+            component.OnReceiveSignal -= Instance_OnReceiveSignal_66;
          }
       }
       if (null != owner_Connection_78)
       {
-         uScript_MonoBehaviourUpdate rrr = owner_Connection_78.GetComponent<uScript_MonoBehaviourUpdate>();
-         if (null != rrr)
+         uScript_MonoBehaviourUpdate component = owner_Connection_78.GetComponent<uScript_MonoBehaviourUpdate>();
+         if (null != component)
          {
-            rrr.OnUpdate -= Instance_OnUpdate_79;
+            component.OnUpdate -= Instance_OnUpdate_79;
          }
       }
       if (null != owner_Connection_116)
       {
-         uScript_PersistentDataListenerBool rrr = owner_Connection_116.GetComponent<uScript_PersistentDataListenerBool>();
-         if (null != rrr)
+         uScript_PersistentDataListenerBool component = owner_Connection_116.GetComponent<uScript_PersistentDataListenerBool>();
+         if (null != component)
          {
-            rrr.ModificationEvent -= Instance_ModificationEvent_115;
-            rrr.EqualToTargetEvent -= Instance_EqualToTargetEvent_115;
-            rrr.LessThanTargetEvent -= Instance_LessThanTargetEvent_115;
-            rrr.GreaterThanTargetEvent -= Instance_GreaterThanTargetEvent_115;
+            component.ModificationEvent -= Instance_ModificationEvent_115;
+            component.EqualToTargetEvent -= Instance_EqualToTargetEvent_115;
+            component.LessThanTargetEvent -= Instance_LessThanTargetEvent_115;
+            component.GreaterThanTargetEvent -= Instance_GreaterThanTargetEvent_115;
          }
       }
       if (null != owner_Connection_181)
       {
-         uScript_Input rrr = owner_Connection_181.GetComponent<uScript_Input>();
-         if (null != rrr)
+         uScript_Input component = owner_Connection_181.GetComponent<uScript_Input>();
+         if (null != component)
          {
-            rrr.KeyEvent -= Instance_KeyEvent_180;
+            component.KeyEvent -= Instance_KeyEvent_180;
          }
       }
    }
