@@ -425,17 +425,17 @@ public partial class MultiNodeHovering : uScriptLogic
             // calls. The flag must be set before this runs.
             logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_78.In(logic_uScriptCon_CompareBoolState_target_78, ref logic_uScriptCon_CompareBoolState_previousState_78);
 
-            bool waswasTrue = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_78.WasTrue;
+            bool wasTrue = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_78.WasTrue;
 
-            bool waswasFalse = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_78.WasFalse;
+            bool wasFalse = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_78.WasFalse;
             // Signals 72 and 74 share the SurfaceDetected name and differ only in the bool data
             // they send. The comparison outputs pick which one is sent.
-            if (waswasTrue)
+            if (wasTrue)
             {
                 Relay_SendSignal_72();
             }
 
-            if (waswasFalse)
+            if (wasFalse)
             {
                 Relay_SendSignal_74();
             }

@@ -571,9 +571,9 @@ public partial class MultiNodeHovering : uScriptLogic
 	{
 		// Make sure Our variable is of the proper type
 		// NOTE: This will always recreate the array, so it could impact performance
-		System.Collections.Generic.List<UnityEngine.GameObject> wcl_objectList_352 = new System.Collections.Generic.List<UnityEngine.GameObject>();
-		wcl_objectList_352.AddRange(ForceNodes);
-		logic_uScriptCon_ForLoopGameObject_objectList_352 = wcl_objectList_352.ToArray();
+		System.Collections.Generic.List<UnityEngine.GameObject> objectList_352 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		objectList_352.AddRange(ForceNodes);
+		logic_uScriptCon_ForLoopGameObject_objectList_352 = objectList_352.ToArray();
 		
 		
 						
