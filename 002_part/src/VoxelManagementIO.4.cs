@@ -21,8 +21,8 @@ using UnityEngine;
                 // The writer's stream output is copied to local_32 on every call. Base64 encoding
                 // only starts once the writer reports FlushedToData, so a partly written stream is
                 // never encoded or saved.
-                System.Boolean booPrevious = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_31();
                 }
@@ -46,8 +46,8 @@ using UnityEngine;
                 this.local_32_System_Object = this.logic_uScriptAct_MemoryStreamWriter_streamData_20;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_31();
                 }
@@ -69,8 +69,8 @@ using UnityEngine;
                 this.local_32_System_Object = this.logic_uScriptAct_MemoryStreamWriter_streamData_20;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_31();
                 }
@@ -94,8 +94,8 @@ using UnityEngine;
                 this.local_32_System_Object = this.logic_uScriptAct_MemoryStreamWriter_streamData_20;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_20.FlushedToData;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_31();
                 }
@@ -147,8 +147,8 @@ using UnityEngine;
                 this.local_SavedCount_System_Int32 = this.logic_uScriptAct_SetInt_Target_24;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetInt_uScriptAct_SetInt_24.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetInt_uScriptAct_SetInt_24.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_36();
                 }
@@ -175,8 +175,8 @@ using UnityEngine;
                 this.logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_26.In(this.logic_uScriptCon_CompareIntEquality_A_26, this.logic_uScriptCon_CompareIntEquality_B_26);
             }
             {
-                System.Boolean booPrevious = logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_26.EqualTo;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_26.EqualTo;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_FlushToData_20();
                 }
@@ -212,8 +212,8 @@ using UnityEngine;
                 this.local_EncodeModel_System_String = this.logic_uScriptAct_Base64StringEncode_encodedString_31;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_Base64StringEncode_uScriptAct_Base64StringEncode_31.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_Base64StringEncode_uScriptAct_Base64StringEncode_31.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_True_37();
                 }
@@ -238,8 +238,8 @@ using UnityEngine;
                 this.local_SceneVoxels_System_Int32 = this.logic_uScriptAct_GetPersistentDataInt_valueData_36;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_36.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_36.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     // After the count is loaded, SaveComplete is cleared. This opens the bool
                     // checks in Relay_In_41 and Relay_In_43 so writing can proceed.
@@ -261,8 +261,8 @@ using UnityEngine;
                 this.local_SaveComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_37;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_46();
                 }
@@ -278,8 +278,8 @@ using UnityEngine;
                 this.local_SaveComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_37;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_46();
                 }
@@ -299,8 +299,8 @@ using UnityEngine;
                 this.local_SaveComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_39;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_39.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_39.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_283();
                 }
@@ -316,8 +316,8 @@ using UnityEngine;
                 this.local_SaveComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_39;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_39.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_39.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_283();
                 }
@@ -337,8 +337,8 @@ using UnityEngine;
                 this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_41.In(this.logic_uScriptCon_CompareBool_Bool_41);
             }
             {
-                System.Boolean booPrevious = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_41.False;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_41.False;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_WriteColor_20();
                 }
@@ -358,8 +358,8 @@ using UnityEngine;
                 this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_43.In(this.logic_uScriptCon_CompareBool_Bool_43);
             }
             {
-                System.Boolean booPrevious = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_43.False;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_43.False;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_23();
                 }
@@ -381,8 +381,8 @@ using UnityEngine;
                 this.logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_46.In(this.logic_uScriptAct_SetPersistentDataString_keyName_46, this.logic_uScriptAct_SetPersistentDataString_collection_46, this.logic_uScriptAct_SetPersistentDataString_type_46, this.logic_uScriptAct_SetPersistentDataString_valueData_46);
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_46.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_46.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     // The timestamp is written only after the model string has been stored.
                     this.Relay_In_85();
@@ -404,8 +404,8 @@ using UnityEngine;
                 this.local_FileData_System_Object = this.logic_uScriptAct_Base64StringDecode_streamData_48;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_48.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_48.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     // LoadMode is set before reading starts, because switches 55 and 59 both route
                     // on it.
@@ -429,8 +429,8 @@ using UnityEngine;
                 this.local_Data_System_String = this.logic_uScriptAct_GetPersistentDataString_valueData_49;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_331();
                 }
@@ -646,8 +646,8 @@ using UnityEngine;
                 this.local_LoadMode_System_Int32 = this.logic_uScriptAct_SetInt_Target_57;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetInt_uScriptAct_SetInt_57.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetInt_uScriptAct_SetInt_57.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_False_82();
                 }
@@ -708,8 +708,8 @@ using UnityEngine;
                 this.local_LoadComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_60;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_60.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_60.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_59();
                 }
@@ -725,8 +725,8 @@ using UnityEngine;
                 this.local_LoadComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_60;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_60.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_60.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_59();
                 }
@@ -752,8 +752,8 @@ using UnityEngine;
                 this.logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_63.SendSignal(this.logic_uScriptAct_SendSignalVector3_objectToSignal_63, this.logic_uScriptAct_SendSignalVector3_signalName_63, this.logic_uScriptAct_SendSignalVector3_signalData_63);
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_63.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_63.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_174();
                 }
@@ -777,8 +777,8 @@ using UnityEngine;
                 this.logic_uScriptAct_SendSignalColor_uScriptAct_SendSignalColor_72.SendSignal(this.logic_uScriptAct_SendSignalColor_objectToSignal_72, this.logic_uScriptAct_SendSignalColor_signalName_72, this.logic_uScriptAct_SendSignalColor_signalData_72);
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SendSignalColor_uScriptAct_SendSignalColor_72.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SendSignalColor_uScriptAct_SendSignalColor_72.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_170();
                 }
@@ -798,8 +798,8 @@ using UnityEngine;
                 this.local_LoadMode_System_Int32 = this.logic_uScriptAct_SetInt_Target_74;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetInt_uScriptAct_SetInt_74.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetInt_uScriptAct_SetInt_74.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_77();
                 }
@@ -818,8 +818,8 @@ using UnityEngine;
                 this.local_LoadMode_System_Int32 = this.logic_uScriptAct_SetInt_Target_76;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetInt_uScriptAct_SetInt_76.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetInt_uScriptAct_SetInt_76.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_77();
                 }
@@ -838,8 +838,8 @@ using UnityEngine;
                 this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_77.In(this.logic_uScriptCon_CompareBool_Bool_77);
             }
             {
-                System.Boolean booPrevious = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_77.True;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_77.True;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_79();
                 }
@@ -858,8 +858,8 @@ using UnityEngine;
                 this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_79.In();
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_79.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_79.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_80();
                 }
@@ -874,8 +874,8 @@ using UnityEngine;
                 this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_80.In();
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_80.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_80.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_Stop_185();
                 }
@@ -894,8 +894,8 @@ using UnityEngine;
                 this.local_LoadComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_82;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_82.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_82.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_Loop_185();
                 }
@@ -911,8 +911,8 @@ using UnityEngine;
                 this.local_LoadComplete_System_Boolean = this.logic_uScriptAct_SetBool_Target_82;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetBool_uScriptAct_SetBool_82.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetBool_uScriptAct_SetBool_82.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_Loop_185();
                 }
@@ -933,8 +933,8 @@ using UnityEngine;
                 this.logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_85.In(this.logic_uScriptAct_SetPersistentDataTime_keyName_85, this.logic_uScriptAct_SetPersistentDataTime_collection_85, this.logic_uScriptAct_SetPersistentDataTime_type_85, this.logic_uScriptAct_SetPersistentDataTime_hours_85, this.logic_uScriptAct_SetPersistentDataTime_minutes_85, this.logic_uScriptAct_SetPersistentDataTime_seconds_85);
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_85.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_85.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_306();
                 }
@@ -968,8 +968,8 @@ using UnityEngine;
                 this.logic_uScriptAct_SaveTexture2DToPNG_uScriptAct_SaveTexture2DToPNG_96.In(this.logic_uScriptAct_SaveTexture2DToPNG_texture_96, this.logic_uScriptAct_SaveTexture2DToPNG_savePath_96, this.logic_uScriptAct_SaveTexture2DToPNG_createPath_96);
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_SaveTexture2DToPNG_uScriptAct_SaveTexture2DToPNG_96.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_SaveTexture2DToPNG_uScriptAct_SaveTexture2DToPNG_96.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_121();
                 }
@@ -1000,8 +1000,8 @@ using UnityEngine;
                 this.local_FullPath_System_String = this.logic_uScriptAct_Concatenate_Result_98;
             }
             {
-                System.Boolean booPrevious = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_98.Out;
-                if ((System.Boolean)(booPrevious) == true)
+                System.Boolean booFlushedToData = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_98.Out;
+                if ((System.Boolean)(booFlushedToData) == true)
                 {
                     this.Relay_In_96();
                 }
