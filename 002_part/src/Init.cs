@@ -313,14 +313,14 @@ public class Init : uScriptLogic
           owner_Connection_11 = parentGameObject;
          if (null != owner_Connection_11)
          {
-            uScript_ApplicationPause mytarget = owner_Connection_11.GetComponent<uScript_ApplicationPause>();
-            if (null == mytarget)
+            uScript_ApplicationPause component = owner_Connection_11.GetComponent<uScript_ApplicationPause>();
+            if (null == component)
             {
-               mytarget = (uScript_ApplicationPause) owner_Connection_11.AddComponent<uScript_ApplicationPause>();
+               component = (uScript_ApplicationPause) owner_Connection_11.AddComponent<uScript_ApplicationPause>();
             }
-            if (null != mytarget)
+            if (null != component)
             {
-               mytarget.PausedEvent += Instance_PausedEvent_16;
+               component.PausedEvent += Instance_PausedEvent_16;
             }
          }
       }
@@ -330,14 +330,14 @@ public class Init : uScriptLogic
           owner_Connection_17 = parentGameObject;
          if (null != owner_Connection_17)
          {
-            uScript_ApplicationFocus mytarget = owner_Connection_17.GetComponent<uScript_ApplicationFocus>();
-            if (null == mytarget)
+            uScript_ApplicationFocus component = owner_Connection_17.GetComponent<uScript_ApplicationFocus>();
+            if (null == component)
             {
-               mytarget = (uScript_ApplicationFocus) owner_Connection_17.AddComponent<uScript_ApplicationFocus>();
+               component = (uScript_ApplicationFocus) owner_Connection_17.AddComponent<uScript_ApplicationFocus>();
             }
-            if (null != mytarget)
+            if (null != component)
             {
-               mytarget.FocusEvent += Instance_FocusEvent_21;
+               component.FocusEvent += Instance_FocusEvent_21;
             }
          }
       }
@@ -354,15 +354,15 @@ public class Init : uScriptLogic
           owner_Connection_87 = parentGameObject;
          if (null != owner_Connection_87)
          {
-            uScript_Global mytarget = owner_Connection_87.GetComponent<uScript_Global>();
-            if (null == mytarget)
+            uScript_Global component = owner_Connection_87.GetComponent<uScript_Global>();
+            if (null == component)
             {
-               mytarget = (uScript_Global) owner_Connection_87.AddComponent<uScript_Global>();
+               component = (uScript_Global) owner_Connection_87.AddComponent<uScript_Global>();
             }
-            if (null != mytarget)
+            if (null != component)
             {
-               mytarget.uScriptStart += Instance_uScriptStart_86;
-               mytarget.uScriptLateStart += Instance_uScriptLateStart_86;
+               component.uScriptStart += Instance_uScriptStart_86;
+               component.uScriptLateStart += Instance_uScriptLateStart_86;
             }
          }
       }
@@ -406,14 +406,14 @@ public class Init : uScriptLogic
       {
          if (null != owner_Connection_11) 
          {
-            uScript_ApplicationPause mytarget = owner_Connection_11.GetComponent<uScript_ApplicationPause>();
-            if (null == mytarget)
+            uScript_ApplicationPause component = owner_Connection_11.GetComponent<uScript_ApplicationPause>();
+            if (null == component)
             {
-               mytarget = (uScript_ApplicationPause) owner_Connection_11.AddComponent<uScript_ApplicationPause>();
+               component = (uScript_ApplicationPause) owner_Connection_11.AddComponent<uScript_ApplicationPause>();
             }
-            if (null != mytarget)
+            if (null != component)
             {
-               mytarget.PausedEvent += Instance_PausedEvent_16;
+               component.PausedEvent += Instance_PausedEvent_16;
             }
          }
       }
@@ -421,14 +421,14 @@ public class Init : uScriptLogic
       {
          if (null != owner_Connection_17) 
          {
-            uScript_ApplicationFocus mytarget = owner_Connection_17.GetComponent<uScript_ApplicationFocus>();
-            if (null == mytarget)
+            uScript_ApplicationFocus component = owner_Connection_17.GetComponent<uScript_ApplicationFocus>();
+            if (null == component)
             {
-               mytarget = (uScript_ApplicationFocus) owner_Connection_17.AddComponent<uScript_ApplicationFocus>();
+               component = (uScript_ApplicationFocus) owner_Connection_17.AddComponent<uScript_ApplicationFocus>();
             }
-            if (null != mytarget)
+            if (null != component)
             {
-               mytarget.FocusEvent += Instance_FocusEvent_21;
+               component.FocusEvent += Instance_FocusEvent_21;
             }
          }
       }
@@ -436,15 +436,15 @@ public class Init : uScriptLogic
       {
          if (null != owner_Connection_87) 
          {
-            uScript_Global mytarget = owner_Connection_87.GetComponent<uScript_Global>();
-            if (null == mytarget)
+            uScript_Global component = owner_Connection_87.GetComponent<uScript_Global>();
+            if (null == component)
             {
-               mytarget = (uScript_Global) owner_Connection_87.AddComponent<uScript_Global>();
+               component = (uScript_Global) owner_Connection_87.AddComponent<uScript_Global>();
             }
-            if (null != mytarget)
+            if (null != component)
             {
-               mytarget.uScriptStart += Instance_uScriptStart_86;
-               mytarget.uScriptLateStart += Instance_uScriptLateStart_86;
+               component.uScriptStart += Instance_uScriptStart_86;
+               component.uScriptLateStart += Instance_uScriptLateStart_86;
             }
          }
       }
