@@ -13,7 +13,7 @@ public class uScriptAct_GC_RefreshFriendList : uScriptLogic
 	/// Refreshing is true exactly when the last In call left requestTriggered set, so it is always
 	/// the opposite of Using Cache.
 	/// </summary>
-	public bool Refreshing { get { bool requestTriggered = true; return (this.requestTriggered == requestTriggered); } }
+	public bool Refreshing { get { return requestTriggered; } }
 	
 	[FriendlyName("Using Cache")]
 	public bool UsingCache { get { return !requestTriggered; } }

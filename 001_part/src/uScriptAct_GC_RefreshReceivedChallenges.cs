@@ -11,7 +11,7 @@ public class uScriptAct_GC_RefreshReceivedChallenges : uScriptLogic
 	/// <summary>
 	/// Refreshing and Using Cache always hold opposite values.
 	/// </summary>
-	public bool Refreshing { get { bool requestTriggered = true; return (this.requestTriggered == requestTriggered); } }
+	public bool Refreshing { get { return requestTriggered; } }
 	
 	[FriendlyName("Using Cache")]
 	public bool UsingCache { get { return !requestTriggered; } }

@@ -77,8 +77,6 @@ public class uScriptAct_NGUI_InitTweenSlider : uScriptLogic
 	[Driven]
 	public bool DrivenUpdate() 
 	{
-		bool isFinished = true;
-
 		if (!tweenFinished) {
 			
 			// The tween counts as ended when the component is gone, its factor reaches 1, or it
@@ -92,7 +90,7 @@ public class uScriptAct_NGUI_InitTweenSlider : uScriptLogic
 		
 		// Returns true on every update until the end is detected, including the update that
 		// detects it. Once tweenFinished is set it returns false.
-		return !(tweenFinished == isFinished);
+		return !tweenFinished;
 	}
 	
 	public void OnDisable()

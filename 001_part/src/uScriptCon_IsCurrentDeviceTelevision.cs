@@ -9,7 +9,7 @@ public class uScriptCon_IsCurrentDeviceTelevision : uScriptLogic
 	/// <summary>
 	/// Both outputs query the device on every read, so In has no state to update.
 	/// </summary>
-	public bool True { get { bool test = true; return WELTAREXNativeUtilities.IsTelevisionDevice() == test; } }
+	public bool True { get { return WELTAREXNativeUtilities.IsTelevisionDevice(); } }
 	public bool False { get { return !WELTAREXNativeUtilities.IsTelevisionDevice(); } }
 
 	public void In( )

@@ -10,7 +10,7 @@ public class uScriptCon_IsDebugBuild : uScriptLogic
 	/// Evaluated on every read rather than in In. Inside the editor Debug.isDebugBuild is always
 	/// true.
 	/// </summary>
-	public bool True { get { bool test = true; return Debug.isDebugBuild == test; } }
+	public bool True { get { return Debug.isDebugBuild; } }
 	public bool False { get { return !Debug.isDebugBuild; } }
 
 	public void In( )

@@ -116,10 +116,9 @@ public class uScriptAct_GetDateAndTime : uScriptLogic
    {
       get
       {
-         bool dummy = true;
          // Success is simply parseSucceeded, so exactly one of Success and Failure is true after
          // In.
-         return (parseSucceeded == dummy);
+         return parseSucceeded;
       }
    }
 
@@ -943,9 +942,7 @@ public class uScriptAct_GetObjectiveStatus : uScriptLogic
    {
       get
       {
-         bool dummy = true;
-         // Equivalent to returning isActive.
-         return (isActive == dummy);
+         return isActive;
       }
    }
 
@@ -953,9 +950,7 @@ public class uScriptAct_GetObjectiveStatus : uScriptLogic
    {
       get
       {
-         bool dummy = true;
-         // Equivalent to returning isComplete.
-         return (isComplete == dummy);
+         return isComplete;
       }
    }
 

@@ -13,9 +13,7 @@ public class uScriptCon_IsTouchInputSupported : uScriptLogic
     {
         get
         {
-            const bool isSupported = true;
-            // Comparing with the constant true yields the call's own result.
-            return (WELTAREXNativeUtilities.IsTouchInputSupported() == isSupported) ? true : false;
+            return WELTAREXNativeUtilities.IsTouchInputSupported();
         }
     }
 
