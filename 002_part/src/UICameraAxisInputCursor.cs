@@ -220,11 +220,11 @@ public class UICameraAxisInputCursor : MonoBehaviour
                 {
                     // Input fields are selected only when a submit key is pressed, so hovering
                     // does not pull focus from the field being typed in.
-                    if((int)cam.submitKey0 != (int)KeyCode.None && UICamera.GetKeyDown(cam.submitKey0))
+                    if(cam.submitKey0 != KeyCode.None && UICamera.GetKeyDown(cam.submitKey0))
                     {
                         isInputField = false;
                     }
-                    if((int)cam.submitKey1 != (int)KeyCode.None && UICamera.GetKeyDown(cam.submitKey1))
+                    if(cam.submitKey1 != KeyCode.None && UICamera.GetKeyDown(cam.submitKey1))
                     {
                         isInputField = false;
                     }

@@ -46,7 +46,7 @@ public class uScriptAct_ClearPersistentDataTime : uScriptLogic
 			{
 				if(removeValues == false)
 				{
-					PersistentData.Instance.SetLong(keyNames[index], collection, type, (long)resetValue);
+					PersistentData.Instance.SetLong(keyNames[index], collection, type, resetValue);
 				}
 				else
 				{
