@@ -2,7 +2,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Menus, settings, sound and the other shell graphs (issue 8), each through its X_Component and the frame loop.</summary>
+/// <summary>Menus, settings, sound and the other shell graphs, each through its X_Component and the frame loop.</summary>
 [Collection("Engine")]
 public class MenuTests
 {
