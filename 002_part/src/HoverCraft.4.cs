@@ -31,11 +31,11 @@ public partial class HoverCraft : uScriptLogic
             // that was never added is harmless for a C# event.
             if (null != local_CenterOfMassIterator_UnityEngine_GameObject_previous)
             {
-                uScript_ForLoopGameObject findTarget = local_CenterOfMassIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
-                if (null != findTarget)
+                uScript_ForLoopGameObject component = local_CenterOfMassIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
+                if (null != component)
                 {
-                    findTarget.Iterate -= Instance_Iterate_292;
-                    findTarget.Finally -= Instance_Finally_292;
+                    component.Iterate -= Instance_Iterate_292;
+                    component.Finally -= Instance_Finally_292;
                 }
             }
             
@@ -44,19 +44,19 @@ public partial class HoverCraft : uScriptLogic
             local_CenterOfMassIterator_UnityEngine_GameObject_previous = local_CenterOfMassIterator_UnityEngine_GameObject;
             if (null != local_CenterOfMassIterator_UnityEngine_GameObject)
             {
-                uScript_ForLoopGameObject findTarget = local_CenterOfMassIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
-                if (null == findTarget)
+                uScript_ForLoopGameObject component = local_CenterOfMassIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+                if (null == component)
                 {
                     // The loop component is created on demand, so the iterator object does not
                     // need it placed in the scene beforehand. Unregistering never removes a
                     // component added here.
-                    findTarget = local_CenterOfMassIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
+                    component = local_CenterOfMassIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
                 }
                 
-                if (null != findTarget)
+                if (null != component)
                 {
-                    findTarget.Iterate += Instance_Iterate_292;
-                    findTarget.Finally += Instance_Finally_292;
+                    component.Iterate += Instance_Iterate_292;
+                    component.Finally += Instance_Finally_292;
                 }
             }
         }
@@ -79,27 +79,27 @@ public partial class HoverCraft : uScriptLogic
         {
             if (null != local_VoxelSetupIterator_UnityEngine_GameObject_previous)
             {
-                uScript_ForLoopGameObject findTarget = local_VoxelSetupIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
-                if (null != findTarget)
+                uScript_ForLoopGameObject component = local_VoxelSetupIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
+                if (null != component)
                 {
-                    findTarget.Iterate -= Instance_Iterate_504;
-                    findTarget.Finally -= Instance_Finally_504;
+                    component.Iterate -= Instance_Iterate_504;
+                    component.Finally -= Instance_Finally_504;
                 }
             }
             
             local_VoxelSetupIterator_UnityEngine_GameObject_previous = local_VoxelSetupIterator_UnityEngine_GameObject;
             if (null != local_VoxelSetupIterator_UnityEngine_GameObject)
             {
-                uScript_ForLoopGameObject findTarget = local_VoxelSetupIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
-                if (null == findTarget)
+                uScript_ForLoopGameObject component = local_VoxelSetupIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+                if (null == component)
                 {
-                    findTarget = local_VoxelSetupIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
+                    component = local_VoxelSetupIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
                 }
                 
-                if (null != findTarget)
+                if (null != component)
                 {
-                    findTarget.Iterate += Instance_Iterate_504;
-                    findTarget.Finally += Instance_Finally_504;
+                    component.Iterate += Instance_Iterate_504;
+                    component.Finally += Instance_Finally_504;
                 }
             }
         }
@@ -115,27 +115,27 @@ public partial class HoverCraft : uScriptLogic
         {
             if (null != local_PowerCoreIterator_UnityEngine_GameObject_previous)
             {
-                uScript_ForLoopGameObject findTarget = local_PowerCoreIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
-                if (null != findTarget)
+                uScript_ForLoopGameObject component = local_PowerCoreIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
+                if (null != component)
                 {
-                    findTarget.Iterate -= Instance_Iterate_535;
-                    findTarget.Finally -= Instance_Finally_535;
+                    component.Iterate -= Instance_Iterate_535;
+                    component.Finally -= Instance_Finally_535;
                 }
             }
             
             local_PowerCoreIterator_UnityEngine_GameObject_previous = local_PowerCoreIterator_UnityEngine_GameObject;
             if (null != local_PowerCoreIterator_UnityEngine_GameObject)
             {
-                uScript_ForLoopGameObject findTarget = local_PowerCoreIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
-                if (null == findTarget)
+                uScript_ForLoopGameObject component = local_PowerCoreIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+                if (null == component)
                 {
-                    findTarget = local_PowerCoreIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
+                    component = local_PowerCoreIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
                 }
                 
-                if (null != findTarget)
+                if (null != component)
                 {
-                    findTarget.Iterate += Instance_Iterate_535;
-                    findTarget.Finally += Instance_Finally_535;
+                    component.Iterate += Instance_Iterate_535;
+                    component.Finally += Instance_Finally_535;
                 }
             }
         }
@@ -161,25 +161,25 @@ public partial class HoverCraft : uScriptLogic
         {
             if (null != GameplayEventRoot_previous)
             {
-                uScript_CustomEventBool findTarget = GameplayEventRoot_previous.GetComponent<uScript_CustomEventBool>();
-                if (null != findTarget)
+                uScript_CustomEventBool component = GameplayEventRoot_previous.GetComponent<uScript_CustomEventBool>();
+                if (null != component)
                 {
-                    findTarget.OnCustomEventBool -= Instance_OnCustomEventBool_335;
+                    component.OnCustomEventBool -= Instance_OnCustomEventBool_335;
                 }
             }
             
             GameplayEventRoot_previous = GameplayEventRoot;
             if (null != GameplayEventRoot)
             {
-                uScript_CustomEventBool findTarget = GameplayEventRoot.GetComponent<uScript_CustomEventBool>();
-                if (null == findTarget)
+                uScript_CustomEventBool component = GameplayEventRoot.GetComponent<uScript_CustomEventBool>();
+                if (null == component)
                 {
-                    findTarget = GameplayEventRoot.AddComponent<uScript_CustomEventBool>();
+                    component = GameplayEventRoot.AddComponent<uScript_CustomEventBool>();
                 }
                 
-                if (null != findTarget)
+                if (null != component)
                 {
-                    findTarget.OnCustomEventBool += Instance_OnCustomEventBool_335;
+                    component.OnCustomEventBool += Instance_OnCustomEventBool_335;
                 }
             }
         }
@@ -375,42 +375,42 @@ public partial class HoverCraft : uScriptLogic
         {
             // Lookup only. Unlike registration, this never adds a component, so an object without
             // the component is simply skipped.
-            uScript_ForLoopGameObject findTarget = local_CenterOfMassIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
-            if (null != findTarget)
+            uScript_ForLoopGameObject component = local_CenterOfMassIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
             {
                 // Each removal takes off one subscription. If registration ran several times while
                 // the flag was false, copies of the handler can remain attached after this call.
-                findTarget.Iterate -= Instance_Iterate_292;
-                findTarget.Finally -= Instance_Finally_292;
+                component.Iterate -= Instance_Iterate_292;
+                component.Finally -= Instance_Finally_292;
             }
         }
 
         if (null != local_VoxelSetupIterator_UnityEngine_GameObject)
         {
-            uScript_ForLoopGameObject findTarget = local_VoxelSetupIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
-            if (null != findTarget)
+            uScript_ForLoopGameObject component = local_VoxelSetupIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
             {
-                findTarget.Iterate -= Instance_Iterate_504;
-                findTarget.Finally -= Instance_Finally_504;
+                component.Iterate -= Instance_Iterate_504;
+                component.Finally -= Instance_Finally_504;
             }
         }
 
         if (null != local_PowerCoreIterator_UnityEngine_GameObject)
         {
-            uScript_ForLoopGameObject findTarget = local_PowerCoreIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
-            if (null != findTarget)
+            uScript_ForLoopGameObject component = local_PowerCoreIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
             {
-                findTarget.Iterate -= Instance_Iterate_535;
-                findTarget.Finally -= Instance_Finally_535;
+                component.Iterate -= Instance_Iterate_535;
+                component.Finally -= Instance_Finally_535;
             }
         }
 
         if (null != GameplayEventRoot)
         {
-            uScript_CustomEventBool findTarget = GameplayEventRoot.GetComponent<uScript_CustomEventBool>();
-            if (null != findTarget)
+            uScript_CustomEventBool component = GameplayEventRoot.GetComponent<uScript_CustomEventBool>();
+            if (null != component)
             {
-                findTarget.OnCustomEventBool -= Instance_OnCustomEventBool_335;
+                component.OnCustomEventBool -= Instance_OnCustomEventBool_335;
             }
         }
 

@@ -21,28 +21,28 @@ public partial class PopUpDisplayManager : uScriptLogic
          // was already destroyed is skipped, and no removal is attempted on it.
          if ( null != PopUpButtonPositive_previous )
          {
-            uScript_NGUI_Input castObject;
-            castObject = PopUpButtonPositive_previous.GetComponent<uScript_NGUI_Input>();
-            if ( null != castObject  )
+            uScript_NGUI_Input component;
+            component = PopUpButtonPositive_previous.GetComponent<uScript_NGUI_Input>();
+            if ( null != component  )
             {
                // Removing with a freshly built delegate works because delegate equality compares
                // the target instance and the method. It does not compare the delegate object
                // itself, so this matches the one added earlier.
-               castObject.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_121 );
-               castObject.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_121 );
-               castObject.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_121 );
-               castObject.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_121 );
-               castObject.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_121 );
-               castObject.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_121 );
-               castObject.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_121 );
-               castObject.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_121 );
-               castObject.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_121 );
-               castObject.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_121 );
-               castObject.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_121 );
-               castObject.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_121 );
-               castObject.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_121 );
-               castObject.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_121 );
-               castObject.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_121 );
+               component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_121 );
+               component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_121 );
+               component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_121 );
+               component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_121 );
+               component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_121 );
+               component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_121 );
+               component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_121 );
+               component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_121 );
+               component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_121 );
+               component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_121 );
+               component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_121 );
+               component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_121 );
+               component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_121 );
+               component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_121 );
+               component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_121 );
             }
          }
          // The cache is updated before the null test below. Clearing the field to null therefore
@@ -51,32 +51,32 @@ public partial class PopUpDisplayManager : uScriptLogic
          PopUpButtonPositive_previous = PopUpButtonPositive;
          if ( null != PopUpButtonPositive )
          {
-            uScript_NGUI_Input castObject;
-            castObject = PopUpButtonPositive.GetComponent<uScript_NGUI_Input>();
-            if ( null == castObject  )
+            uScript_NGUI_Input component;
+            component = PopUpButtonPositive.GetComponent<uScript_NGUI_Input>();
+            if ( null == component  )
             {
                // The input relay component is added when missing, so a plain button still raises
                // these events. The null test that follows uses Unity's overloaded equality, which
                // also treats a destroyed component as null.
-               castObject = PopUpButtonPositive.AddComponent<uScript_NGUI_Input>();
+               component = PopUpButtonPositive.AddComponent<uScript_NGUI_Input>();
             }
-            if ( null != castObject  )
+            if ( null != component  )
             {
-               castObject.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_121 );
-               castObject.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_121 );
-               castObject.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_121 );
-               castObject.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_121 );
-               castObject.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_121 );
-               castObject.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_121 );
-               castObject.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_121 );
-               castObject.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_121 );
-               castObject.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_121 );
-               castObject.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_121 );
-               castObject.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_121 );
-               castObject.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_121 );
-               castObject.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_121 );
-               castObject.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_121 );
-               castObject.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_121 );
+               component.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_121 );
+               component.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_121 );
+               component.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_121 );
+               component.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_121 );
+               component.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_121 );
+               component.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_121 );
+               component.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_121 );
+               component.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_121 );
+               component.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_121 );
+               component.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_121 );
+               component.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_121 );
+               component.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_121 );
+               component.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_121 );
+               component.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_121 );
+               component.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_121 );
             }
          }
       }
@@ -100,29 +100,29 @@ public partial class PopUpDisplayManager : uScriptLogic
       {
          if ( null != local_PopUpTween_UnityEngine_GameObject_previous )
          {
-            uScript_NGUI_UITweener castObject;
-            castObject = local_PopUpTween_UnityEngine_GameObject_previous.GetComponent<uScript_NGUI_UITweener>();
-            if ( null != castObject  )
+            uScript_NGUI_UITweener component;
+            component = local_PopUpTween_UnityEngine_GameObject_previous.GetComponent<uScript_NGUI_UITweener>();
+            if ( null != component  )
             {
                // Only the finish handler is attached to the tween, so only that one needs removing
                // from the old object.
-               castObject.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(  Instance_TweenerFinishedEvent_163 );
+               component.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(  Instance_TweenerFinishedEvent_163 );
             }
          }
          local_PopUpTween_UnityEngine_GameObject_previous = local_PopUpTween_UnityEngine_GameObject;
          if ( null != local_PopUpTween_UnityEngine_GameObject )
          {
-            uScript_NGUI_UITweener castObject;
-            castObject = local_PopUpTween_UnityEngine_GameObject.GetComponent<uScript_NGUI_UITweener>();
-            if ( null == castObject  )
+            uScript_NGUI_UITweener component;
+            component = local_PopUpTween_UnityEngine_GameObject.GetComponent<uScript_NGUI_UITweener>();
+            if ( null == component  )
             {
                // The tweener relay is added when absent. Without it, the finish event would never
                // be raised for this object.
-               castObject = local_PopUpTween_UnityEngine_GameObject.AddComponent<uScript_NGUI_UITweener>();
+               component = local_PopUpTween_UnityEngine_GameObject.AddComponent<uScript_NGUI_UITweener>();
             }
-            if ( null != castObject  )
+            if ( null != component  )
             {
-               castObject.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(  Instance_TweenerFinishedEvent_163 );
+               component.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(  Instance_TweenerFinishedEvent_163 );
             }
          }
       }
@@ -149,11 +149,11 @@ public partial class PopUpDisplayManager : uScriptLogic
       {
          if ( null != local_PopUpPanel_UnityEngine_GameObject_previous )
          {
-            uScript_Input castObject;
-            castObject = local_PopUpPanel_UnityEngine_GameObject_previous.GetComponent<uScript_Input>();
-            if ( null != castObject  )
+            uScript_Input component;
+            component = local_PopUpPanel_UnityEngine_GameObject_previous.GetComponent<uScript_Input>();
+            if ( null != component  )
             {
-               castObject.KeyEvent -= new uScript_Input.uScriptEventHandler(  Instance_KeyEvent_221 );
+               component.KeyEvent -= new uScript_Input.uScriptEventHandler(  Instance_KeyEvent_221 );
             }
             // This is a separate variable because the panel's lifecycle relay is a different
             // component type from its input relay.
@@ -169,17 +169,17 @@ public partial class PopUpDisplayManager : uScriptLogic
          local_PopUpPanel_UnityEngine_GameObject_previous = local_PopUpPanel_UnityEngine_GameObject;
          if ( null != local_PopUpPanel_UnityEngine_GameObject )
          {
-            uScript_Input castObject;
-            castObject = local_PopUpPanel_UnityEngine_GameObject.GetComponent<uScript_Input>();
-            if ( null == castObject  )
+            uScript_Input component;
+            component = local_PopUpPanel_UnityEngine_GameObject.GetComponent<uScript_Input>();
+            if ( null == component  )
             {
                // The key relay is added when the panel lacks one, so key presses reach the pop-up
                // while it is shown.
-               castObject = local_PopUpPanel_UnityEngine_GameObject.AddComponent<uScript_Input>();
+               component = local_PopUpPanel_UnityEngine_GameObject.AddComponent<uScript_Input>();
             }
-            if ( null != castObject  )
+            if ( null != component  )
             {
-               castObject.KeyEvent += new uScript_Input.uScriptEventHandler(  Instance_KeyEvent_221 );
+               component.KeyEvent += new uScript_Input.uScriptEventHandler(  Instance_KeyEvent_221 );
             }
             uScript_GameObject castObject1;
             castObject1 = local_PopUpPanel_UnityEngine_GameObject.GetComponent<uScript_GameObject>();
@@ -204,53 +204,53 @@ public partial class PopUpDisplayManager : uScriptLogic
       {
          if ( null != PopUpButtonNegative_previous )
          {
-            uScript_NGUI_Input castObject;
-            castObject = PopUpButtonNegative_previous.GetComponent<uScript_NGUI_Input>();
-            if ( null != castObject  )
+            uScript_NGUI_Input component;
+            component = PopUpButtonNegative_previous.GetComponent<uScript_NGUI_Input>();
+            if ( null != component  )
             {
-               castObject.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_123 );
-               castObject.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_123 );
-               castObject.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_123 );
-               castObject.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_123 );
-               castObject.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_123 );
-               castObject.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_123 );
-               castObject.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_123 );
-               castObject.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_123 );
-               castObject.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_123 );
-               castObject.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_123 );
-               castObject.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_123 );
-               castObject.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_123 );
-               castObject.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_123 );
-               castObject.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_123 );
-               castObject.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_123 );
+               component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_123 );
+               component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_123 );
+               component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_123 );
+               component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_123 );
+               component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_123 );
+               component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_123 );
+               component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_123 );
+               component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_123 );
+               component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_123 );
+               component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_123 );
+               component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_123 );
+               component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_123 );
+               component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_123 );
+               component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_123 );
+               component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_123 );
             }
          }
          PopUpButtonNegative_previous = PopUpButtonNegative;
          if ( null != PopUpButtonNegative )
          {
-            uScript_NGUI_Input castObject;
-            castObject = PopUpButtonNegative.GetComponent<uScript_NGUI_Input>();
-            if ( null == castObject  )
+            uScript_NGUI_Input component;
+            component = PopUpButtonNegative.GetComponent<uScript_NGUI_Input>();
+            if ( null == component  )
             {
-               castObject = PopUpButtonNegative.AddComponent<uScript_NGUI_Input>();
+               component = PopUpButtonNegative.AddComponent<uScript_NGUI_Input>();
             }
-            if ( null != castObject  )
+            if ( null != component  )
             {
-               castObject.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_123 );
-               castObject.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_123 );
-               castObject.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_123 );
-               castObject.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_123 );
-               castObject.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_123 );
-               castObject.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_123 );
-               castObject.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_123 );
-               castObject.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_123 );
-               castObject.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_123 );
-               castObject.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_123 );
-               castObject.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_123 );
-               castObject.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_123 );
-               castObject.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_123 );
-               castObject.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_123 );
-               castObject.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_123 );
+               component.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_123 );
+               component.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_123 );
+               component.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_123 );
+               component.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_123 );
+               component.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_123 );
+               component.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_123 );
+               component.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_123 );
+               component.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_123 );
+               component.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_123 );
+               component.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_123 );
+               component.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_123 );
+               component.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_123 );
+               component.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_123 );
+               component.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_123 );
+               component.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_123 );
             }
          }
       }
@@ -260,53 +260,53 @@ public partial class PopUpDisplayManager : uScriptLogic
       {
          if ( null != PopUpButtonDismiss_previous )
          {
-            uScript_NGUI_Input castObject;
-            castObject = PopUpButtonDismiss_previous.GetComponent<uScript_NGUI_Input>();
-            if ( null != castObject  )
+            uScript_NGUI_Input component;
+            component = PopUpButtonDismiss_previous.GetComponent<uScript_NGUI_Input>();
+            if ( null != component  )
             {
-               castObject.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_208 );
-               castObject.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_208 );
-               castObject.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_208 );
-               castObject.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_208 );
-               castObject.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_208 );
-               castObject.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_208 );
-               castObject.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_208 );
-               castObject.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_208 );
-               castObject.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_208 );
-               castObject.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_208 );
-               castObject.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_208 );
-               castObject.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_208 );
-               castObject.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_208 );
-               castObject.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_208 );
-               castObject.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_208 );
+               component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_208 );
+               component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_208 );
+               component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_208 );
+               component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_208 );
+               component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_208 );
+               component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_208 );
+               component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_208 );
+               component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_208 );
+               component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_208 );
+               component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_208 );
+               component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_208 );
+               component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_208 );
+               component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_208 );
+               component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_208 );
+               component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_208 );
             }
          }
          PopUpButtonDismiss_previous = PopUpButtonDismiss;
          if ( null != PopUpButtonDismiss )
          {
-            uScript_NGUI_Input castObject;
-            castObject = PopUpButtonDismiss.GetComponent<uScript_NGUI_Input>();
-            if ( null == castObject  )
+            uScript_NGUI_Input component;
+            component = PopUpButtonDismiss.GetComponent<uScript_NGUI_Input>();
+            if ( null == component  )
             {
-               castObject = PopUpButtonDismiss.AddComponent<uScript_NGUI_Input>();
+               component = PopUpButtonDismiss.AddComponent<uScript_NGUI_Input>();
             }
-            if ( null != castObject  )
+            if ( null != component  )
             {
-               castObject.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_208 );
-               castObject.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_208 );
-               castObject.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_208 );
-               castObject.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_208 );
-               castObject.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_208 );
-               castObject.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_208 );
-               castObject.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_208 );
-               castObject.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_208 );
-               castObject.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_208 );
-               castObject.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_208 );
-               castObject.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_208 );
-               castObject.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_208 );
-               castObject.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_208 );
-               castObject.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_208 );
-               castObject.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_208 );
+               component.SelectEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_SelectEvent_208 );
+               component.HoverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_HoverEvent_208 );
+               component.InputEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_InputEvent_208 );
+               component.ScrollEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ScrollEvent_208 );
+               component.KeyEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_KeyEvent_208 );
+               component.PressEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_PressEvent_208 );
+               component.DragEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEvent_208 );
+               component.DragStartEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragStartEvent_208 );
+               component.DragEndEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragEndEvent_208 );
+               component.DragOverEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOverEvent_208 );
+               component.DragOutEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DragOutEvent_208 );
+               component.DropEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DropEvent_208 );
+               component.ClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_ClickEvent_208 );
+               component.DoubleClickEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_DoubleClickEvent_208 );
+               component.TooltipEvent += new uScript_NGUI_Input.uScriptEventHandler(  Instance_TooltipEvent_208 );
             }
          }
       }
