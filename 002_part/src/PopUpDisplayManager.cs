@@ -157,13 +157,13 @@ public partial class PopUpDisplayManager : uScriptLogic
             }
             // This is a separate variable because the panel's lifecycle relay is a different
             // component type from its input relay.
-            uScript_GameObject castObject1;
-            castObject1 = local_PopUpPanel_UnityEngine_GameObject_previous.GetComponent<uScript_GameObject>();
-            if ( null != castObject1  )
+            uScript_GameObject component1;
+            component1 = local_PopUpPanel_UnityEngine_GameObject_previous.GetComponent<uScript_GameObject>();
+            if ( null != component1  )
             {
-               castObject1.EnableEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_EnableEvent_48 );
-               castObject1.DisableEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_DisableEvent_48 );
-               castObject1.DestroyEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_DestroyEvent_48 );
+               component1.EnableEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_EnableEvent_48 );
+               component1.DisableEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_DisableEvent_48 );
+               component1.DestroyEvent -= new uScript_GameObject.uScriptEventHandler(  Instance_DestroyEvent_48 );
             }
          }
          local_PopUpPanel_UnityEngine_GameObject_previous = local_PopUpPanel_UnityEngine_GameObject;
@@ -181,19 +181,19 @@ public partial class PopUpDisplayManager : uScriptLogic
             {
                component.KeyEvent += new uScript_Input.uScriptEventHandler(  Instance_KeyEvent_221 );
             }
-            uScript_GameObject castObject1;
-            castObject1 = local_PopUpPanel_UnityEngine_GameObject.GetComponent<uScript_GameObject>();
-            if ( null == castObject1  )
+            uScript_GameObject component1;
+            component1 = local_PopUpPanel_UnityEngine_GameObject.GetComponent<uScript_GameObject>();
+            if ( null == component1  )
             {
                // The lifecycle relay is added when missing, so enabling, disabling or destroying
                // the panel raises events here.
-               castObject1 = local_PopUpPanel_UnityEngine_GameObject.AddComponent<uScript_GameObject>();
+               component1 = local_PopUpPanel_UnityEngine_GameObject.AddComponent<uScript_GameObject>();
             }
-            if ( null != castObject1  )
+            if ( null != component1  )
             {
-               castObject1.EnableEvent += new uScript_GameObject.uScriptEventHandler(  Instance_EnableEvent_48 );
-               castObject1.DisableEvent += new uScript_GameObject.uScriptEventHandler(  Instance_DisableEvent_48 );
-               castObject1.DestroyEvent += new uScript_GameObject.uScriptEventHandler(  Instance_DestroyEvent_48 );
+               component1.EnableEvent += new uScript_GameObject.uScriptEventHandler(  Instance_EnableEvent_48 );
+               component1.DisableEvent += new uScript_GameObject.uScriptEventHandler(  Instance_DisableEvent_48 );
+               component1.DestroyEvent += new uScript_GameObject.uScriptEventHandler(  Instance_DestroyEvent_48 );
             }
          }
       }
