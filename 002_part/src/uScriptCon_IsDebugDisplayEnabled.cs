@@ -7,13 +7,18 @@ using UnityEngine;
 public class uScriptCon_IsDebugDisplayEnabled : uScriptLogic
 {
     /// <summary>
-    /// Both outputs read Application.isEditor live on each access, and In does nothing.
+    /// Both outputs are read live on each access, and In does nothing. True when the build
+    /// defines DEBUG_DISPLAY or when running inside the Unity editor.
     /// </summary>
     public bool True
     {
         get
         {
+#if DEBUG_DISPLAY
+            return true;
+#else
             return Application.isEditor;
+#endif
         }
     }
 
@@ -21,7 +26,7 @@ public class uScriptCon_IsDebugDisplayEnabled : uScriptLogic
     {
         get
         {
-            return !Application.isEditor;
+            return !True;
         }
     }
 
