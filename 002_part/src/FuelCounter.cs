@@ -733,16 +733,14 @@ public class FuelCounter : uScriptLogic
     
     /// <summary>
     /// Intact pieces equal VoxelCount minus VoxelDead. For example, 100 pieces with 20 broken gives
-    /// 80. The result is written back into VoxelCount. A later recalculation that does not first
-    /// get a new VoxelsCurrent value subtracts VoxelDead from that already reduced number: 80
-    /// becomes 60.
+    /// 80. VoxelCount keeps the total, so a later recalculation subtracts the new VoxelDead from
+    /// it again: 30 broken then gives 70.
     /// </summary>
     void Relay_In_22()
     {
         logic_uScriptAct_SubtractInt_A_22 = local_VoxelCount_System_Int32;
         logic_uScriptAct_SubtractInt_B_22 = local_VoxelDead_System_Int32;
         logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_22.In(logic_uScriptAct_SubtractInt_A_22, logic_uScriptAct_SubtractInt_B_22, out logic_uScriptAct_SubtractInt_IntResult_22, out logic_uScriptAct_SubtractInt_FloatResult_22);
-        local_VoxelCount_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_22;
         // The float copy feeds the multiply, so fuel is computed in float. No check prevents a
         // negative result when VoxelDead exceeds VoxelCount.
         local_Count_System_Single = logic_uScriptAct_SubtractInt_FloatResult_22;

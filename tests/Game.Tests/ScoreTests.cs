@@ -68,7 +68,9 @@ public class ScoreTests
         FuelCounter_Component total = counters.AddComponent<FuelCounter_Component>();
         total.FuelLabel = Label("Fuel Total");
         total.UpdateFuelLabel = true;
+        total.FuelMaxRealTimeUpdate = true;
         total.DataListener = new GameObject("Voxel Listener");
+        total.DataListener.AddComponent<uScript_PersistentDataListenerInt>().type = Temporary;
         FuelBurnCounter_Component burn = counters.AddComponent<FuelBurnCounter_Component>();
         burn.HoverCraft = craft;
         burn.BurnLabel = Label("Burn");
@@ -95,6 +97,14 @@ public class ScoreTests
         Assert.Contains("OutOfFuel", events);
         Assert.True(data.GetInt("OutOfFuel", Default, Persistent, 0) > 0);
         Assert.Equal("0", Text(fuel.FuelLabel));
+
+        // Real-time update: each new broken-piece count is taken from the 60 pieces, once.
+        data.SetInt("VoxelRigidBodies", Default, Temporary, 10);
+        EngineLoop.Step(2);
+        Assert.Equal(50f, data.GetFloat("FuelTotal", "VoxelCounts", Temporary, 0f));
+        data.SetInt("VoxelRigidBodies", Default, Temporary, 20);
+        EngineLoop.Step(2);
+        Assert.Equal(40f, data.GetFloat("FuelTotal", "VoxelCounts", Temporary, 0f));
     }
 
     static GameObject CameraObject(string name, Vector3 position)
