@@ -1703,8 +1703,8 @@ local_LoadingComplete_System_Boolean = logic_uScriptAct_SetBool_Target_17;
 
     /// <summary>
     /// Tiers are tested from the largest threshold down, so only one reward is granted. With the
-    /// defaults, 30+ days matches here, 7–29 days matches at Relay_In_131, 3–6 days at
-    /// Relay_In_133, and fewer than 3 days grants nothing.
+    /// defaults, 30+ days matches here (tier 3), 7–29 days matches at Relay_In_131 (tier 2), 3–6
+    /// days at Relay_In_133 (tier 1), and fewer than 3 days grants nothing.
     /// </summary>
     void Relay_In_127()
     {
@@ -1713,7 +1713,7 @@ local_LoadingComplete_System_Boolean = logic_uScriptAct_SetBool_Target_17;
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_127.In(logic_uScriptCon_CompareInt_A_127, logic_uScriptCon_CompareInt_B_127);
         if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_127.GreaterThanOrEqualTo == true)
         {
-            Relay_In_139();
+            Relay_In_150();
             return;
         }
         if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_127.LessThan == true)
@@ -1751,7 +1751,7 @@ local_LoadingComplete_System_Boolean = logic_uScriptAct_SetBool_Target_17;
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.In(logic_uScriptCon_CompareInt_A_133, logic_uScriptCon_CompareInt_B_133);
         if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133.GreaterThanOrEqualTo == true)
         {
-            Relay_In_150();
+            Relay_In_139();
             return;
         }
 

@@ -171,30 +171,35 @@ public class PopUpTests
         Assert.Equal("The store can't be reached. Please check your internet connection and try again.", Text(popUps.PopUpMessages[0]));
     }
 
-    [Fact]
-    public void AStartTenDaysAfterTheLastSessionShowsTheRewardPromptAndPaysItOnce()
+    // 7 to 29 days away: the shipped reactivation2_reward, 250 Coins; 30 or more: reactivation3's, 500.
+    [Theory]
+    [InlineData(10, "welcome back", 250)]
+    [InlineData(40, "long time no see", 500)]
+    public void AStartDaysAfterTheLastSessionShowsItsTiersRewardPromptAndPaysItOnce(int days, string title, int coins)
     {
         Fresh();
-        // The previous session's pause stored its time ten days ago.
-        PersistentData.Instance.SetLong("last_session", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddDays(-10).ToBinary());
+        // The previous session's pause stored its time days ago.
+        PersistentData.Instance.SetLong("last_session", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddDays(-days).ToBinary());
         PersistentData.Instance.Save();
         // The menu scene holds the pop-ups and the handler; its title key is the scene's setting
         // (no entry: the key shows).
         List<string> heard;
         StartTests.StartIntoMainMenu((root, spawner) => {
             PopUps();
-            new GameObject("NotificationHandler").AddComponent<NotificationHandler_Component>().ReActivation2PopUpTitle = "welcome back";
+            NotificationHandler_Component handler = new GameObject("NotificationHandler").AddComponent<NotificationHandler_Component>();
+            handler.ReActivation1PopUpTitle = "good to see you";
+            handler.ReActivation2PopUpTitle = "welcome back";
+            handler.ReActivation3PopUpTitle = "long time no see";
         }, out heard);
         EngineLoop.Step();
 
-        // 7 to 29 days away: the shipped reactivation2_reward, 250 Coins.
         Assert.True(popUps.PopUpPanels[0].activeSelf);
-        Assert.Equal("welcome back", Text(popUps.PopUpTitles[0]));
-        Assert.Equal(250, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+        Assert.Equal(title, Text(popUps.PopUpTitles[0]));
+        Assert.Equal(coins, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
         // A pause and a resume check again from the time stamped after the payment: nothing more.
         EngineLoop.SendApplicationPause(true);
         EngineLoop.SendApplicationPause(false);
         EngineLoop.Step(2);
-        Assert.Equal(250, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+        Assert.Equal(coins, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
     }
 }
